@@ -1,0 +1,657 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Jigfdt.fdt100;
+
+namespace FENRANIA.Src.Parameterize
+{
+    public sealed partial class AnalogInput1 : UserControl, IView, IResource
+    {
+        /// <summary>
+        /// Block 2 controls bind through ObjectName* properties to block-2 device parameters.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
+            this.txtStaticRevisionNo.UseSystemPasswordChar = false;
+            this.txtStaticRevisionNo.VisibleLabel = true;
+            this.txtStaticRevisionNo.VisibleUnit = true;
+            this.txtStaticRevisionNo.WidthLabel = 115;
+            this.txtStaticRevisionNo.WidthUnit = 20;
+            this.txtStaticRevisionNo.WordWrap = true;
+            // 
+            // cboSelectFuncBlock
+            // 
+            this.cboSelectFuncBlock.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cboSelectFuncBlock.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cboSelectFuncBlock.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.cboSelectFuncBlock.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.cboSelectFuncBlock.BackColorControl = System.Drawing.SystemColors.Window;
+            this.cboSelectFuncBlock.CaptionLabel = "Select Block";
+            this.cboSelectFuncBlock.CaptionUnit = null;
+            this.cboSelectFuncBlock.ComboWidth = 196;
+            this.cboSelectFuncBlock.CycleTimeCombo = 0;
+            this.cboSelectFuncBlock.DataSource = null;
+            this.cboSelectFuncBlock.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.cboSelectFuncBlock.DropDownHeight = 106;
+            this.cboSelectFuncBlock.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboSelectFuncBlock.DropDownWidth = 100;
+            this.cboSelectFuncBlock.Editable = true;
+            this.cboSelectFuncBlock.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.cboSelectFuncBlock.FormatInfo = null;
+            this.cboSelectFuncBlock.FormattingEnabled = true;
+            this.cboSelectFuncBlock.IntegralHeight = true;
+            this.cboSelectFuncBlock.ItemHeight = 13;
+            this.cboSelectFuncBlock.LabelTextId = "Select Block";
+            this.cboSelectFuncBlock.LeftCombo = 145;
+            this.cboSelectFuncBlock.LeftLabel = 0;
+            this.cboSelectFuncBlock.LeftUnit = 347;
+            this.cboSelectFuncBlock.Location = new System.Drawing.Point(18, 19);
+            this.cboSelectFuncBlock.MaxDropDownItems = 8;
+            this.cboSelectFuncBlock.MaxLength = 0;
+            this.cboSelectFuncBlock.Name = "cboSelectFuncBlock";
+            this.cboSelectFuncBlock.ObjectNameCombo = "ANALOGINPUTS";
+            this.cboSelectFuncBlock.ObjectNameUnit = "";
+            this.cboSelectFuncBlock.RegisterStatusCombo = false;
+            this.cboSelectFuncBlock.RegisterStatusUnit = false;
+            this.cboSelectFuncBlock.SelectedIndex = -1;
+            this.cboSelectFuncBlock.SelectedItem = null;
+            this.cboSelectFuncBlock.SelectedValue = null;
+            this.cboSelectFuncBlock.SetIcon = (DRAVEVIO.DTM500.Library.ComboParameterIcon)(4);
+            this.cboSelectFuncBlock.ShowIcon = false;
+            this.cboSelectFuncBlock.Size = new System.Drawing.Size(363, 21);
+            this.cboSelectFuncBlock.Sorted = false;
+            this.cboSelectFuncBlock.SuppressResize = true;
+            this.cboSelectFuncBlock.TabIndex = 15;
+            this.cboSelectFuncBlock.Tag = "1";
+            this.cboSelectFuncBlock.ToolTipIcon = null;
+            this.cboSelectFuncBlock.ToolTipText = "";
+            this.cboSelectFuncBlock.UnitTextId = "";
+            this.cboSelectFuncBlock.VisibleLabel = true;
+            this.cboSelectFuncBlock.VisibleUnit = true;
+            this.cboSelectFuncBlock.WidthLabel = 115;
+            this.cboSelectFuncBlock.WidthUnit = 15;
+            // 
+            // grpFunctionBlockSelect
+            // 
+            this.grpFunctionBlockSelect.Controls.Add(this.cboSelectFuncBlock);
+            this.grpFunctionBlockSelect.Location = new System.Drawing.Point(20, 14);
+            this.grpFunctionBlockSelect.Name = "grpFunctionBlockSelect";
+            this.grpFunctionBlockSelect.Size = new System.Drawing.Size(806, 55);
+            this.grpFunctionBlockSelect.TabIndex = 22;
+            this.grpFunctionBlockSelect.TabStop = false;
+            this.grpFunctionBlockSelect.Text = "Function Block Selection";
+            //
+            // grpAnalogInput2
+            //
+            this.grpAnalogInput2.Controls.Add(this.groupBox47);
+            this.grpAnalogInput2.Controls.Add(this.groupBox2);
+            this.grpAnalogInput2.Controls.Add(this.groupBox3);
+            this.grpAnalogInput2.Controls.Add(this.groupBox4);
+            this.grpAnalogInput2.Controls.Add(this.groupBox5);
+            this.grpAnalogInput2.Controls.Add(this.dtgLblCmbUnit2);
+            this.grpAnalogInput2.Controls.Add(this.dtgLblCmbUnit3);
+            this.grpAnalogInput2.Controls.Add(this.dtgLabelTextUnit10);
+            this.grpAnalogInput2.Controls.Add(this.dtgLabelTextUnit11);
+            this.grpAnalogInput2.Controls.Add(this.dtgLabelTextUnit12);
+            this.grpAnalogInput2.Location = new System.Drawing.Point(145, 79);
+            this.grpAnalogInput2.Name = "grpAnalogInput2";
+            this.grpAnalogInput2.Size = new System.Drawing.Size(127, 40);
+            this.grpAnalogInput2.TabIndex = 23;
+            this.grpAnalogInput2.TabStop = false;
+            this.grpAnalogInput2.Text = "Analog Input Block 2";
+            // 
+            // groupBox47
+            // 
+            this.groupBox47.Controls.Add(this.dtgLabelTextUnit129);
+            this.groupBox47.Controls.Add(this.dtgLblCmbUnit59);
+            this.groupBox47.Location = new System.Drawing.Point(12, 449);
+            this.groupBox47.Name = "groupBox47";
+            this.groupBox47.Size = new System.Drawing.Size(775, 59);
+            this.groupBox47.TabIndex = 30;
+            this.groupBox47.TabStop = false;
+            this.groupBox47.Text = "Fail Safe";
+            // 
+            // dtgLabelTextUnit129
+            // 
+            this.dtgLabelTextUnit129.AcceptsReturn = false;
+            this.dtgLabelTextUnit129.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit129.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit129.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit129.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit129.AutoSize = true;
+            this.dtgLabelTextUnit129.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit129.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit129.CaptionLabel = "Fail Safe Default Value:";
+            this.dtgLabelTextUnit129.CaptionUnit = "";
+            this.dtgLabelTextUnit129.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit129.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit129.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit129.HideSelection = true;
+            this.dtgLabelTextUnit129.LabelTextId = "Fail Safe Default Value:";
+            this.dtgLabelTextUnit129.LeftLabel = 0;
+            this.dtgLabelTextUnit129.LeftText = COMBO_WIDTH_LEFTSIDE;
+            this.dtgLabelTextUnit129.LeftUnit = 336;
+            this.dtgLabelTextUnit129.Lines = new string[0];
+            this.dtgLabelTextUnit129.Location = new System.Drawing.Point(393, 19);
+            this.dtgLabelTextUnit129.MaxLength = 32767;
+            this.dtgLabelTextUnit129.MaxLimt = "";
+            this.dtgLabelTextUnit129.MinLimt = "";
+            this.dtgLabelTextUnit129.Multiline = false;
+            this.dtgLabelTextUnit129.Name = "dtgLabelTextUnit129";
+            this.dtgLabelTextUnit129.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit129.ObjectNameText = "AI2_FSAFE_VALUE";
+            this.dtgLabelTextUnit129.ObjectNameUnit = "";
+            this.dtgLabelTextUnit129.PasswordChar = '\0';
+            this.dtgLabelTextUnit129.ReadOnly = false;
+            this.dtgLabelTextUnit129.RegisterStatusText = false;
+            this.dtgLabelTextUnit129.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit129.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit129.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit129.SetPrecision = 2;
+            this.dtgLabelTextUnit129.ShowIcon = true;
+            this.dtgLabelTextUnit129.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit129.SuppressResize = true;
+            this.dtgLabelTextUnit129.TabIndex = 18;
+            this.dtgLabelTextUnit129.Tag = "1";
+            this.dtgLabelTextUnit129.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit129.TextWidth = 160;
+            this.dtgLabelTextUnit129.ToolTipIcon = null;
+            this.dtgLabelTextUnit129.ToolTipText = "";
+            this.dtgLabelTextUnit129.UnitTextId = "";
+            this.dtgLabelTextUnit129.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit129.VisibleLabel = true;
+            this.dtgLabelTextUnit129.VisibleUnit = true;
+            this.dtgLabelTextUnit129.WidthLabel = 140;
+            this.dtgLabelTextUnit129.WidthUnit = 35;
+            this.dtgLabelTextUnit129.WordWrap = true;
+            // 
+            // dtgLblCmbUnit59
+            // 
+            this.dtgLblCmbUnit59.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit59.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit59.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit59.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit59.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit59.CaptionLabel = "Fail Safe Mode:";
+            this.dtgLblCmbUnit59.CaptionUnit = null;
+            this.dtgLblCmbUnit59.ComboWidth = 198;
+            this.dtgLblCmbUnit59.CycleTimeCombo = 0;
+            this.dtgLblCmbUnit59.DataSource = null;
+            this.dtgLblCmbUnit59.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit59.DropDownHeight = 106;
+            this.dtgLblCmbUnit59.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit59.DropDownWidth = 300;
+            this.dtgLblCmbUnit59.Editable = true;
+            this.dtgLblCmbUnit59.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit59.FormatInfo = null;
+            this.dtgLblCmbUnit59.FormattingEnabled = true;
+            this.dtgLblCmbUnit59.IntegralHeight = true;
+            this.dtgLblCmbUnit59.ItemHeight = 13;
+            this.dtgLblCmbUnit59.LabelTextId = "Fail Safe Mode:";
+            this.dtgLblCmbUnit59.LeftCombo = 145;
+            this.dtgLblCmbUnit59.LeftLabel = 0;
+            this.dtgLblCmbUnit59.LeftUnit = 349;
+            this.dtgLblCmbUnit59.Location = new System.Drawing.Point(6, 19);
+            this.dtgLblCmbUnit59.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit59.MaxLength = 0;
+            this.dtgLblCmbUnit59.Name = "dtgLblCmbUnit59";
+            this.dtgLblCmbUnit59.ObjectNameCombo = "AI2_FSAFE_TYPE";
+            this.dtgLblCmbUnit59.ObjectNameUnit = "";
+            this.dtgLblCmbUnit59.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit59.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit59.SelectedIndex = -1;
+            this.dtgLblCmbUnit59.SelectedItem = null;
+            this.dtgLblCmbUnit59.SelectedValue = null;
+            this.dtgLblCmbUnit59.SetIcon = (DRAVEVIO.DTM500.Library.ComboParameterIcon)(4);
+            this.dtgLblCmbUnit59.ShowIcon = true;
+            this.dtgLblCmbUnit59.Size = new System.Drawing.Size(365, 21);
+            this.dtgLblCmbUnit59.Sorted = false;
+            this.dtgLblCmbUnit59.SuppressResize = true;
+            this.dtgLblCmbUnit59.TabIndex = 16;
+            this.dtgLblCmbUnit59.Tag = "1";
+            this.dtgLblCmbUnit59.ToolTipIcon = null;
+            this.dtgLblCmbUnit59.ToolTipText = "";
+            this.dtgLblCmbUnit59.UnitTextId = "";
+            this.dtgLblCmbUnit59.VisibleLabel = true;
+            this.dtgLblCmbUnit59.VisibleUnit = true;
+            this.dtgLblCmbUnit59.WidthLabel = 115;
+            this.dtgLblCmbUnit59.WidthUnit = 15;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.dtgLblCmbUnit1);
+            this.groupBox2.Location = new System.Drawing.Point(12, 370);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(775, 73);
+            this.groupBox2.TabIndex = 23;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Human Interface";
+            // 
+            // dtgLblCmbUnit1
+            // 
+            this.dtgLblCmbUnit1.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit1.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit1.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit1.CaptionLabel = "Decimal Point:";
+            this.dtgLblCmbUnit1.CaptionUnit = null;
+            this.dtgLblCmbUnit1.ComboWidth = 196;
+            this.dtgLblCmbUnit1.CycleTimeCombo = 0;
+            this.dtgLblCmbUnit1.DataSource = null;
+            this.dtgLblCmbUnit1.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit1.DropDownHeight = 106;
+            this.dtgLblCmbUnit1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit1.DropDownWidth = 100;
+            this.dtgLblCmbUnit1.Editable = true;
+            this.dtgLblCmbUnit1.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit1.FormatInfo = null;
+            this.dtgLblCmbUnit1.FormattingEnabled = true;
+            this.dtgLblCmbUnit1.IntegralHeight = true;
+            this.dtgLblCmbUnit1.ItemHeight = 13;
+            this.dtgLblCmbUnit1.LabelTextId = "DTM_PARAM_DECIMAL_POINT";
+            this.dtgLblCmbUnit1.LeftCombo = 145;
+            this.dtgLblCmbUnit1.LeftLabel = 0;
+            this.dtgLblCmbUnit1.LeftUnit = 347;
+            this.dtgLblCmbUnit1.Location = new System.Drawing.Point(6, 31);
+            this.dtgLblCmbUnit1.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit1.MaxLength = 0;
+            this.dtgLblCmbUnit1.Name = "dtgLblCmbUnit1";
+            this.dtgLblCmbUnit1.ObjectNameCombo = "DECIMALPOINT2";
+            this.dtgLblCmbUnit1.ObjectNameUnit = "";
+            this.dtgLblCmbUnit1.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit1.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit1.SelectedIndex = -1;
+            this.dtgLblCmbUnit1.SelectedItem = null;
+            this.dtgLblCmbUnit1.SelectedValue = null;
+            this.dtgLblCmbUnit1.SetIcon = (DRAVEVIO.DTM500.Library.ComboParameterIcon)(4);
+            this.dtgLblCmbUnit1.ShowIcon = true;
+            this.dtgLblCmbUnit1.Size = new System.Drawing.Size(364, 21);
+            this.dtgLblCmbUnit1.Sorted = false;
+            this.dtgLblCmbUnit1.SuppressResize = true;
+            this.dtgLblCmbUnit1.TabIndex = 15;
+            this.dtgLblCmbUnit1.Tag = "1";
+            this.dtgLblCmbUnit1.ToolTipIcon = null;
+            this.dtgLblCmbUnit1.ToolTipText = "";
+            this.dtgLblCmbUnit1.UnitTextId = "";
+            this.dtgLblCmbUnit1.VisibleLabel = true;
+            this.dtgLblCmbUnit1.VisibleUnit = true;
+            this.dtgLblCmbUnit1.WidthLabel = 115;
+            this.dtgLblCmbUnit1.WidthUnit = 15;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.dtgLabelTextUnit1);
+            this.groupBox3.Controls.Add(this.dtgLabelTextUnit2);
+            this.groupBox3.Controls.Add(this.dtgLabelTextUnit3);
+            this.groupBox3.Controls.Add(this.dtgLabelTextUnit4);
+            this.groupBox3.Controls.Add(this.dtgLabelTextUnit5);
+            this.groupBox3.Location = new System.Drawing.Point(12, 254);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(775, 110);
+            this.groupBox3.TabIndex = 22;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Output Limits";
+            // 
+            // dtgLabelTextUnit1
+            // 
+            this.dtgLabelTextUnit1.AcceptsReturn = false;
+            this.dtgLabelTextUnit1.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit1.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit1.AutoSize = true;
+            this.dtgLabelTextUnit1.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit1.CaptionLabel = "Limit Hysteresis";
+            this.dtgLabelTextUnit1.CaptionUnit = "";
+            this.dtgLabelTextUnit1.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit1.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit1.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit1.HideSelection = true;
+            this.dtgLabelTextUnit1.LabelTextId = "DTM_PARAM_LIMITHYSTERESIS";
+            this.dtgLabelTextUnit1.LeftLabel = 0;
+            this.dtgLabelTextUnit1.LeftText = 145;
+            this.dtgLabelTextUnit1.LeftUnit = 311;
+            this.dtgLabelTextUnit1.Lines = new string[0];
+            this.dtgLabelTextUnit1.Location = new System.Drawing.Point(6, 81);
+            this.dtgLabelTextUnit1.MaxLength = 32767;
+            this.dtgLabelTextUnit1.MaxLimt = "";
+            this.dtgLabelTextUnit1.MinLimt = "";
+            this.dtgLabelTextUnit1.Multiline = false;
+            this.dtgLabelTextUnit1.Name = "dtgLabelTextUnit1";
+            this.dtgLabelTextUnit1.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit1.ObjectNameText = "ALARM_HYS2";
+            this.dtgLabelTextUnit1.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit1.PasswordChar = '\0';
+            this.dtgLabelTextUnit1.ReadOnly = false;
+            this.dtgLabelTextUnit1.RegisterStatusText = false;
+            this.dtgLabelTextUnit1.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit1.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit1.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit1.SetPrecision = 2;
+            this.dtgLabelTextUnit1.ShowIcon = true;
+            this.dtgLabelTextUnit1.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit1.SuppressResize = true;
+            this.dtgLabelTextUnit1.TabIndex = 12;
+            this.dtgLabelTextUnit1.Tag = "1";
+            this.dtgLabelTextUnit1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit1.TextWidth = 160;
+            this.dtgLabelTextUnit1.ToolTipIcon = null;
+            this.dtgLabelTextUnit1.ToolTipText = "";
+            this.dtgLabelTextUnit1.UnitTextId = "";
+            this.dtgLabelTextUnit1.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit1.VisibleLabel = true;
+            this.dtgLabelTextUnit1.VisibleUnit = true;
+            this.dtgLabelTextUnit1.WidthLabel = 115;
+            this.dtgLabelTextUnit1.WidthUnit = 60;
+            this.dtgLabelTextUnit1.WordWrap = true;
+            // 
+            // dtgLabelTextUnit2
+            // 
+            this.dtgLabelTextUnit2.AcceptsReturn = false;
+            this.dtgLabelTextUnit2.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit2.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit2.AutoSize = true;
+            this.dtgLabelTextUnit2.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit2.CaptionLabel = "Lower Limit Warning:";
+            this.dtgLabelTextUnit2.CaptionUnit = "";
+            this.dtgLabelTextUnit2.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit2.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit2.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit2.HideSelection = true;
+            this.dtgLabelTextUnit2.LabelTextId = "DTM_PARAM_LOWERLIMITWARNING";
+            this.dtgLabelTextUnit2.LeftLabel = 0;
+            this.dtgLabelTextUnit2.LeftText = 145;
+            this.dtgLabelTextUnit2.LeftUnit = 311;
+            this.dtgLabelTextUnit2.Lines = new string[0];
+            this.dtgLabelTextUnit2.Location = new System.Drawing.Point(6, 55);
+            this.dtgLabelTextUnit2.MaxLength = 32767;
+            this.dtgLabelTextUnit2.MaxLimt = "";
+            this.dtgLabelTextUnit2.MinLimt = "";
+            this.dtgLabelTextUnit2.Multiline = false;
+            this.dtgLabelTextUnit2.Name = "dtgLabelTextUnit2";
+            this.dtgLabelTextUnit2.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit2.ObjectNameText = "LO_LIM2";
+            this.dtgLabelTextUnit2.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit2.PasswordChar = '\0';
+            this.dtgLabelTextUnit2.ReadOnly = false;
+            this.dtgLabelTextUnit2.RegisterStatusText = false;
+            this.dtgLabelTextUnit2.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit2.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit2.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit2.SetPrecision = 2;
+            this.dtgLabelTextUnit2.ShowIcon = true;
+            this.dtgLabelTextUnit2.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit2.SuppressResize = true;
+            this.dtgLabelTextUnit2.TabIndex = 11;
+            this.dtgLabelTextUnit2.Tag = "1";
+            this.dtgLabelTextUnit2.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit2.TextWidth = 160;
+            this.dtgLabelTextUnit2.ToolTipIcon = null;
+            this.dtgLabelTextUnit2.ToolTipText = "";
+            this.dtgLabelTextUnit2.UnitTextId = "";
+            this.dtgLabelTextUnit2.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit2.VisibleLabel = true;
+            this.dtgLabelTextUnit2.VisibleUnit = true;
+            this.dtgLabelTextUnit2.WidthLabel = 115;
+            this.dtgLabelTextUnit2.WidthUnit = 60;
+            this.dtgLabelTextUnit2.WordWrap = true;
+            // 
+            // dtgLabelTextUnit3
+            // 
+            this.dtgLabelTextUnit3.AcceptsReturn = false;
+            this.dtgLabelTextUnit3.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit3.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit3.AutoSize = true;
+            this.dtgLabelTextUnit3.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit3.CaptionLabel = "Upper Limit Alarm:";
+            this.dtgLabelTextUnit3.CaptionUnit = "";
+            this.dtgLabelTextUnit3.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit3.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit3.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit3.HideSelection = true;
+            this.dtgLabelTextUnit3.LabelTextId = "DTM_PARAM_UPPERLIMITALARM";
+            this.dtgLabelTextUnit3.LeftLabel = 0;
+            this.dtgLabelTextUnit3.LeftText = 145;
+            this.dtgLabelTextUnit3.LeftUnit = 311;
+            this.dtgLabelTextUnit3.Lines = new string[0];
+            this.dtgLabelTextUnit3.Location = new System.Drawing.Point(393, 55);
+            this.dtgLabelTextUnit3.MaxLength = 32767;
+            this.dtgLabelTextUnit3.MaxLimt = "";
+            this.dtgLabelTextUnit3.MinLimt = "";
+            this.dtgLabelTextUnit3.Multiline = false;
+            this.dtgLabelTextUnit3.Name = "dtgLabelTextUnit3";
+            this.dtgLabelTextUnit3.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit3.ObjectNameText = "HI_HI_LIM2";
+            this.dtgLabelTextUnit3.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit3.PasswordChar = '\0';
+            this.dtgLabelTextUnit3.ReadOnly = false;
+            this.dtgLabelTextUnit3.RegisterStatusText = false;
+            this.dtgLabelTextUnit3.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit3.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit3.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit3.SetPrecision = 2;
+            this.dtgLabelTextUnit3.ShowIcon = true;
+            this.dtgLabelTextUnit3.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit3.SuppressResize = true;
+            this.dtgLabelTextUnit3.TabIndex = 10;
+            this.dtgLabelTextUnit3.Tag = "1";
+            this.dtgLabelTextUnit3.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit3.TextWidth = 160;
+            this.dtgLabelTextUnit3.ToolTipIcon = null;
+            this.dtgLabelTextUnit3.ToolTipText = "";
+            this.dtgLabelTextUnit3.UnitTextId = "";
+            this.dtgLabelTextUnit3.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit3.VisibleLabel = true;
+            this.dtgLabelTextUnit3.VisibleUnit = true;
+            this.dtgLabelTextUnit3.WidthLabel = 115;
+            this.dtgLabelTextUnit3.WidthUnit = 60;
+            this.dtgLabelTextUnit3.WordWrap = true;
+            // 
+            // dtgLabelTextUnit4
+            // 
+            this.dtgLabelTextUnit4.AcceptsReturn = false;
+            this.dtgLabelTextUnit4.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit4.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit4.AutoSize = true;
+            this.dtgLabelTextUnit4.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit4.CaptionLabel = "Upper Limit Warning:";
+            this.dtgLabelTextUnit4.CaptionUnit = "";
+            this.dtgLabelTextUnit4.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit4.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit4.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit4.HideSelection = true;
+            this.dtgLabelTextUnit4.LabelTextId = "DTM_PARAM_UPPERLIMITWARNING";
+            this.dtgLabelTextUnit4.LeftLabel = 0;
+            this.dtgLabelTextUnit4.LeftText = 145;
+            this.dtgLabelTextUnit4.LeftUnit = 311;
+            this.dtgLabelTextUnit4.Lines = new string[0];
+            this.dtgLabelTextUnit4.Location = new System.Drawing.Point(393, 29);
+            this.dtgLabelTextUnit4.MaxLength = 32767;
+            this.dtgLabelTextUnit4.MaxLimt = "";
+            this.dtgLabelTextUnit4.MinLimt = "";
+            this.dtgLabelTextUnit4.Multiline = false;
+            this.dtgLabelTextUnit4.Name = "dtgLabelTextUnit4";
+            this.dtgLabelTextUnit4.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit4.ObjectNameText = "HI_LIM2";
+            this.dtgLabelTextUnit4.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit4.PasswordChar = '\0';
+            this.dtgLabelTextUnit4.ReadOnly = false;
+            this.dtgLabelTextUnit4.RegisterStatusText = false;
+            this.dtgLabelTextUnit4.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit4.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit4.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit4.SetPrecision = 2;
+            this.dtgLabelTextUnit4.ShowIcon = true;
+            this.dtgLabelTextUnit4.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit4.SuppressResize = true;
+            this.dtgLabelTextUnit4.TabIndex = 9;
+            this.dtgLabelTextUnit4.Tag = "1";
+            this.dtgLabelTextUnit4.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit4.TextWidth = 160;
+            this.dtgLabelTextUnit4.ToolTipIcon = null;
+            this.dtgLabelTextUnit4.ToolTipText = "";
+            this.dtgLabelTextUnit4.UnitTextId = "";
+            this.dtgLabelTextUnit4.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit4.VisibleLabel = true;
+            this.dtgLabelTextUnit4.VisibleUnit = true;
+            this.dtgLabelTextUnit4.WidthLabel = 115;
+            this.dtgLabelTextUnit4.WidthUnit = 60;
+            this.dtgLabelTextUnit4.WordWrap = true;
+            // 
+            // dtgLabelTextUnit5
+            // 
+            this.dtgLabelTextUnit5.AcceptsReturn = false;
+            this.dtgLabelTextUnit5.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit5.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit5.AutoSize = true;
+            this.dtgLabelTextUnit5.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit5.CaptionLabel = "Lower Limit Alarm:";
+            this.dtgLabelTextUnit5.CaptionUnit = "";
+            this.dtgLabelTextUnit5.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit5.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit5.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit5.HideSelection = true;
+            this.dtgLabelTextUnit5.LabelTextId = "DTM_PARAM_LOWERLIMITALARM";
+            this.dtgLabelTextUnit5.LeftLabel = 0;
+            this.dtgLabelTextUnit5.LeftText = 145;
+            this.dtgLabelTextUnit5.LeftUnit = 311;
+            this.dtgLabelTextUnit5.Lines = new string[0];
+            this.dtgLabelTextUnit5.Location = new System.Drawing.Point(6, 29);
+            this.dtgLabelTextUnit5.MaxLength = 32767;
+            this.dtgLabelTextUnit5.MaxLimt = "";
+            this.dtgLabelTextUnit5.MinLimt = "";
+            this.dtgLabelTextUnit5.Multiline = false;
+            this.dtgLabelTextUnit5.Name = "dtgLabelTextUnit5";
+            this.dtgLabelTextUnit5.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit5.ObjectNameText = "LO_LO_LIM2";
+            this.dtgLabelTextUnit5.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit5.PasswordChar = '\0';
+            this.dtgLabelTextUnit5.ReadOnly = false;
+            this.dtgLabelTextUnit5.RegisterStatusText = false;
+            this.dtgLabelTextUnit5.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit5.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit5.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit5.SetPrecision = 2;
+            this.dtgLabelTextUnit5.ShowIcon = true;
+            this.dtgLabelTextUnit5.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit5.SuppressResize = true;
+            this.dtgLabelTextUnit5.TabIndex = 8;
+            this.dtgLabelTextUnit5.Tag = "1";
+            this.dtgLabelTextUnit5.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit5.TextWidth = 160;
+            this.dtgLabelTextUnit5.ToolTipIcon = null;
+            this.dtgLabelTextUnit5.ToolTipText = "";
+            this.dtgLabelTextUnit5.UnitTextId = "";
+            this.dtgLabelTextUnit5.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit5.VisibleLabel = true;
+            this.dtgLabelTextUnit5.VisibleUnit = true;
+            this.dtgLabelTextUnit5.WidthLabel = 115;
+            this.dtgLabelTextUnit5.WidthUnit = 60;
+            this.dtgLabelTextUnit5.WordWrap = true;
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.dtgLabelTextUnit6);
+            this.groupBox4.Controls.Add(this.dtgLabelTextUnit7);
+            this.groupBox4.Location = new System.Drawing.Point(12, 178);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(775, 70);
+            this.groupBox4.TabIndex = 21;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Output Scale";
+            // 
+            // dtgLabelTextUnit6
+            // 
+            this.dtgLabelTextUnit6.AcceptsReturn = false;
+            this.dtgLabelTextUnit6.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit6.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit6.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit6.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit6.AutoSize = true;
+            this.dtgLabelTextUnit6.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit6.CaptionLabel = "Upper Value:";
+            this.dtgLabelTextUnit6.CaptionUnit = "";
+            this.dtgLabelTextUnit6.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit6.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit6.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit6.HideSelection = true;
+            this.dtgLabelTextUnit6.LabelTextId = "DTM_PARAM_UPPERVALUE";
+            this.dtgLabelTextUnit6.LeftLabel = 0;
+            this.dtgLabelTextUnit6.LeftText = 145;
+            this.dtgLabelTextUnit6.LeftUnit = 311;
+            this.dtgLabelTextUnit6.Lines = new string[0];
+            this.dtgLabelTextUnit6.Location = new System.Drawing.Point(393, 29);
+            this.dtgLabelTextUnit6.MaxLength = 32767;
+            this.dtgLabelTextUnit6.MaxLimt = "";
+            this.dtgLabelTextUnit6.MinLimt = "";
+            this.dtgLabelTextUnit6.Multiline = false;
+            this.dtgLabelTextUnit6.Name = "dtgLabelTextUnit6";
+            this.dtgLabelTextUnit6.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit6.ObjectNameText = "OUT_SCALE_UPPERVALUE2";
+            this.dtgLabelTextUnit6.ObjectNameUnit = "OUT_UNIT_TEXT2";
+            this.dtgLabelTextUnit6.PasswordChar = '\0';
+            this.dtgLabelTextUnit6.ReadOnly = false;
+            this.dtgLabelTextUnit6.RegisterStatusText = false;
+            this.dtgLabelTextUnit6.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit6.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit6.SetIcon = (DRAVEVIO.DTM500.Library.ParameterIcon)(4);
+            this.dtgLabelTextUnit6.SetPrecision = 2;
+            this.dtgLabelTextUnit6.ShowIcon = true;
+            this.dtgLabelTextUnit6.Size = new System.Drawing.Size(372, 20);
+            this.dtgLabelTextUnit6.SuppressResize = true;
+            this.dtgLabelTextUnit6.TabIndex = 9;
+            this.dtgLabelTextUnit6.Tag = "1";
+            this.dtgLabelTextUnit6.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit6.TextWidth = 160;
+            this.dtgLabelTextUnit6.ToolTipIcon = null;
+            this.dtgLabelTextUnit6.ToolTipText = "";
+            this.dtgLabelTextUnit6.UnitTextId = "";
+            this.dtgLabelTextUnit6.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit6.VisibleLabel = true;
+            this.dtgLabelTextUnit6.VisibleUnit = true;
+            this.dtgLabelTextUnit6.WidthLabel = 115;
+            this.dtgLabelTextUnit6.WidthUnit = 60;
+            this.dtgLabelTextUnit6.WordWrap = true;
+            // 
+            // dtgLabelTextUnit7
+            // 
+            this.dtgLabelTextUnit7.AcceptsReturn = false;
+            this.dtgLabelTextUnit7.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit7.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit7.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit7.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit7.AutoSize = true;
+            this.dtgLabelTextUnit7.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit7.CaptionLabel = "Lower Value:";
+            this.dtgLabelTextUnit7.CaptionUnit = "";
+            this.dtgLabelTextUnit7.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit7.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit7.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit7.HideSelection = true;
+            this.dtgLabelTextUnit7.LabelTextId = "DTM_PARAM_LOWERVALUE";
+            this.dtgLabelTextUnit7.LeftLabel = 0;
+            this.dtgLabelTextUnit7.LeftText = 145;
+            this.dtgLabelTextUnit7.LeftUnit = 311;
+            this.dtgLabelTextUnit7.Lines = new string[0];
+            this.dtgLabelTextUnit7.Location = new System.Drawing.Point(6, 29);
+        }
+    }
+}

@@ -1,0 +1,657 @@
+#region Using directives
+
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using DRAVEVIO.DTM500.Library;
+using DTGSVItemManager;
+using DRAVEVIO.COR.IF.SAV;
+using DRAVEVIO.COR.IF.SAV.Service;
+using DRAVEVIO.COR.IF.SAV.SVSpecialData;
+using DRAVEVIO.COR.IF.SAV.SVParameterData;
+using FENRANIA;
+using FENRANIA.Src;
+
+#endregion
+
+namespace FENRANIA.Src.Parameterize
+{
+    public sealed partial class AnalogInput1 : UserControl, IView, IResource
+    {
+        /// <summary>
+        /// Each field binds a device parameter by object name carrying its block number, as in
+        /// CHANNEL7 or LO_LIM8.
+        /// </summary>
+        private void InitializeComponentPart12()
+        {
+            // 
+            // dtgLabelTextUnit69
+            // 
+            this.dtgLabelTextUnit69.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit69.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit69.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit69.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit69.AutoSize = true;
+            this.dtgLabelTextUnit69.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit69.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit69.CaptionLabel = "Lower Value:";
+            this.dtgLabelTextUnit69.CaptionUnit = "%";
+            this.dtgLabelTextUnit69.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit69.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit69.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit69.HideSelection = true;
+            this.dtgLabelTextUnit69.LabelTextId = "DTM_PARAM_LOWERVALUE";
+            this.dtgLabelTextUnit69.LeftLabel = 0;
+            this.dtgLabelTextUnit69.LeftText = 145;
+            this.dtgLabelTextUnit69.LeftUnit = 311;
+            this.dtgLabelTextUnit69.Lines = new string[0];
+            this.dtgLabelTextUnit69.Location = new System.Drawing.Point(6, 29);
+            this.dtgLabelTextUnit69.MaxLength = 32767;
+            this.dtgLabelTextUnit69.MaxLimt = "";
+            this.dtgLabelTextUnit69.MinLimt = "";
+            this.dtgLabelTextUnit69.Multiline = false;
+            this.dtgLabelTextUnit69.Name = "dtgLabelTextUnit69";
+            this.dtgLabelTextUnit69.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit69.ObjectNameText = "PV_SCALE_LOWERVALUE7";
+            this.dtgLabelTextUnit69.ObjectNameUnit = "";
+            this.dtgLabelTextUnit69.PasswordChar = '\0';
+            this.dtgLabelTextUnit69.ReadOnly = false;
+            this.dtgLabelTextUnit69.RegisterStatusText = false;
+            this.dtgLabelTextUnit69.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit69.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit69.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit69.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit69.ShowIcon = true;
+            this.dtgLabelTextUnit69.Size = new System.Drawing.Size(331, 20);
+            this.dtgLabelTextUnit69.SuppressResize = true;
+            this.dtgLabelTextUnit69.TabIndex = 8;
+            this.dtgLabelTextUnit69.Tag = "1";
+            this.dtgLabelTextUnit69.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit69.TextWidth = 160;
+            this.dtgLabelTextUnit69.ToolTipIcon = null;
+            this.dtgLabelTextUnit69.ToolTipText = "";
+            this.dtgLabelTextUnit69.UnitTextId = "%";
+            this.dtgLabelTextUnit69.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit69.VisibleLabel = true;
+            this.dtgLabelTextUnit69.VisibleUnit = true;
+            this.dtgLabelTextUnit69.WidthLabel = 115;
+            this.dtgLabelTextUnit69.WidthUnit = 20;
+            this.dtgLabelTextUnit69.WordWrap = true;
+            // 
+            // dtgLblCmbUnit17
+            // 
+            this.dtgLblCmbUnit17.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit17.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit17.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit17.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit17.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit17.CaptionLabel = "Unit";
+            this.dtgLblCmbUnit17.CaptionUnit = null;
+            this.dtgLblCmbUnit17.ComboWidth = 196;
+            this.dtgLblCmbUnit17.CycleTimeCombo = ((ushort)(0));
+            this.dtgLblCmbUnit17.DataSource = null;
+            this.dtgLblCmbUnit17.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit17.DropDownHeight = 106;
+            this.dtgLblCmbUnit17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit17.DropDownWidth = 100;
+            this.dtgLblCmbUnit17.Editable = true;
+            this.dtgLblCmbUnit17.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit17.FormatInfo = null;
+            this.dtgLblCmbUnit17.FormattingEnabled = true;
+            this.dtgLblCmbUnit17.IntegralHeight = true;
+            this.dtgLblCmbUnit17.ItemHeight = 13;
+            this.dtgLblCmbUnit17.LabelTextId = "DTM_PARAM_UNIT";
+            this.dtgLblCmbUnit17.LeftCombo = 145;
+            this.dtgLblCmbUnit17.LeftLabel = 0;
+            this.dtgLblCmbUnit17.LeftUnit = 347;
+            this.dtgLblCmbUnit17.Location = new System.Drawing.Point(404, 46);
+            this.dtgLblCmbUnit17.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit17.MaxLength = 0;
+            this.dtgLblCmbUnit17.Name = "dtgLblCmbUnit17";
+            this.dtgLblCmbUnit17.ObjectNameCombo = "OUT_UNIT_TEXT7";
+            this.dtgLblCmbUnit17.ObjectNameUnit = "";
+            this.dtgLblCmbUnit17.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit17.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit17.SelectedIndex = -1;
+            this.dtgLblCmbUnit17.SelectedItem = null;
+            this.dtgLblCmbUnit17.SelectedValue = null;
+            this.dtgLblCmbUnit17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.dtgLblCmbUnit17.ShowIcon = true;
+            this.dtgLblCmbUnit17.Size = new System.Drawing.Size(363, 21);
+            this.dtgLblCmbUnit17.Sorted = false;
+            this.dtgLblCmbUnit17.SuppressResize = true;
+            this.dtgLblCmbUnit17.TabIndex = 15;
+            this.dtgLblCmbUnit17.Tag = "1";
+            this.dtgLblCmbUnit17.ToolTipIcon = null;
+            this.dtgLblCmbUnit17.ToolTipText = "";
+            this.dtgLblCmbUnit17.UnitTextId = "";
+            this.dtgLblCmbUnit17.VisibleLabel = true;
+            this.dtgLblCmbUnit17.VisibleUnit = true;
+            this.dtgLblCmbUnit17.WidthLabel = 115;
+            this.dtgLblCmbUnit17.WidthUnit = 15;
+            // 
+            // dtgLblCmbUnit18
+            // 
+            this.dtgLblCmbUnit18.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit18.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit18.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit18.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit18.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit18.CaptionLabel = "Channel";
+            this.dtgLblCmbUnit18.CaptionUnit = null;
+            this.dtgLblCmbUnit18.ComboWidth = 196;
+            this.dtgLblCmbUnit18.CycleTimeCombo = ((ushort)(0));
+            this.dtgLblCmbUnit18.DataSource = null;
+            this.dtgLblCmbUnit18.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit18.DropDownHeight = 106;
+            this.dtgLblCmbUnit18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit18.DropDownWidth = 100;
+            this.dtgLblCmbUnit18.Editable = true;
+            this.dtgLblCmbUnit18.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit18.FormatInfo = null;
+            this.dtgLblCmbUnit18.FormattingEnabled = true;
+            this.dtgLblCmbUnit18.IntegralHeight = true;
+            this.dtgLblCmbUnit18.ItemHeight = 13;
+            this.dtgLblCmbUnit18.LabelTextId = "DTM_PARAM_CHANNEL";
+            this.dtgLblCmbUnit18.LeftCombo = 145;
+            this.dtgLblCmbUnit18.LeftLabel = 0;
+            this.dtgLblCmbUnit18.LeftUnit = 347;
+            this.dtgLblCmbUnit18.Location = new System.Drawing.Point(404, 19);
+            this.dtgLblCmbUnit18.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit18.MaxLength = 0;
+            this.dtgLblCmbUnit18.Name = "dtgLblCmbUnit18";
+            this.dtgLblCmbUnit18.ObjectNameCombo = "CHANNEL7";
+            this.dtgLblCmbUnit18.ObjectNameUnit = "";
+            this.dtgLblCmbUnit18.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit18.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit18.SelectedIndex = -1;
+            this.dtgLblCmbUnit18.SelectedItem = null;
+            this.dtgLblCmbUnit18.SelectedValue = null;
+            this.dtgLblCmbUnit18.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.dtgLblCmbUnit18.ShowIcon = true;
+            this.dtgLblCmbUnit18.Size = new System.Drawing.Size(363, 21);
+            this.dtgLblCmbUnit18.Sorted = false;
+            this.dtgLblCmbUnit18.SuppressResize = true;
+            this.dtgLblCmbUnit18.TabIndex = 14;
+            this.dtgLblCmbUnit18.Tag = "1";
+            this.dtgLblCmbUnit18.ToolTipIcon = null;
+            this.dtgLblCmbUnit18.ToolTipText = "";
+            this.dtgLblCmbUnit18.UnitTextId = "";
+            this.dtgLblCmbUnit18.VisibleLabel = true;
+            this.dtgLblCmbUnit18.VisibleUnit = true;
+            this.dtgLblCmbUnit18.WidthLabel = 115;
+            this.dtgLblCmbUnit18.WidthUnit = 15;
+            // 
+            // dtgLabelTextUnit70
+            // 
+            this.dtgLabelTextUnit70.AcceptsReturn = false;
+            this.dtgLabelTextUnit70.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit70.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit70.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit70.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit70.AutoSize = true;
+            this.dtgLabelTextUnit70.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit70.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit70.CaptionLabel = "Filter Time Const:";
+            this.dtgLabelTextUnit70.CaptionUnit = "s";
+            this.dtgLabelTextUnit70.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit70.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit70.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit70.HideSelection = true;
+            this.dtgLabelTextUnit70.LabelTextId = "DTM_PARAM_FILTERTIMECONST";
+            this.dtgLabelTextUnit70.LeftLabel = 0;
+            this.dtgLabelTextUnit70.LeftText = 145;
+            this.dtgLabelTextUnit70.LeftUnit = 311;
+            this.dtgLabelTextUnit70.Lines = new string[0];
+            this.dtgLabelTextUnit70.Location = new System.Drawing.Point(17, 73);
+            this.dtgLabelTextUnit70.MaxLength = 32767;
+            this.dtgLabelTextUnit70.MaxLimt = "";
+            this.dtgLabelTextUnit70.MinLimt = "";
+            this.dtgLabelTextUnit70.Multiline = false;
+            this.dtgLabelTextUnit70.Name = "dtgLabelTextUnit70";
+            this.dtgLabelTextUnit70.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit70.ObjectNameText = "PV_FTIME7";
+            this.dtgLabelTextUnit70.ObjectNameUnit = "";
+            this.dtgLabelTextUnit70.PasswordChar = '\0';
+            this.dtgLabelTextUnit70.ReadOnly = false;
+            this.dtgLabelTextUnit70.RegisterStatusText = false;
+            this.dtgLabelTextUnit70.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit70.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit70.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit70.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit70.ShowIcon = true;
+            this.dtgLabelTextUnit70.Size = new System.Drawing.Size(332, 20);
+            this.dtgLabelTextUnit70.SuppressResize = true;
+            this.dtgLabelTextUnit70.TabIndex = 9;
+            this.dtgLabelTextUnit70.Tag = "1";
+            this.dtgLabelTextUnit70.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit70.TextWidth = 160;
+            this.dtgLabelTextUnit70.ToolTipIcon = null;
+            this.dtgLabelTextUnit70.ToolTipText = "";
+            this.dtgLabelTextUnit70.UnitTextId = "s";
+            this.dtgLabelTextUnit70.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit70.VisibleLabel = true;
+            this.dtgLabelTextUnit70.VisibleUnit = true;
+            this.dtgLabelTextUnit70.WidthLabel = 115;
+            this.dtgLabelTextUnit70.WidthUnit = 20;
+            this.dtgLabelTextUnit70.WordWrap = true;
+            // 
+            // dtgLabelTextUnit71
+            // 
+            this.dtgLabelTextUnit71.AcceptsReturn = false;
+            this.dtgLabelTextUnit71.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit71.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit71.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit71.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit71.AutoSize = true;
+            this.dtgLabelTextUnit71.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit71.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit71.CaptionLabel = "TAG";
+            this.dtgLabelTextUnit71.CaptionUnit = "";
+            this.dtgLabelTextUnit71.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit71.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit71.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit71.HideSelection = true;
+            this.dtgLabelTextUnit71.LabelTextId = "DTM_PARAM_TAG";
+            this.dtgLabelTextUnit71.LeftLabel = 0;
+            this.dtgLabelTextUnit71.LeftText = 145;
+            this.dtgLabelTextUnit71.LeftUnit = 311;
+            this.dtgLabelTextUnit71.Lines = new string[0];
+            this.dtgLabelTextUnit71.Location = new System.Drawing.Point(17, 45);
+            this.dtgLabelTextUnit71.MaxLength = 32767;
+            this.dtgLabelTextUnit71.MaxLimt = "";
+            this.dtgLabelTextUnit71.MinLimt = "";
+            this.dtgLabelTextUnit71.Multiline = false;
+            this.dtgLabelTextUnit71.Name = "dtgLabelTextUnit71";
+            this.dtgLabelTextUnit71.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit71.ObjectNameText = "TAG_DESC7";
+            this.dtgLabelTextUnit71.ObjectNameUnit = "";
+            this.dtgLabelTextUnit71.PasswordChar = '\0';
+            this.dtgLabelTextUnit71.ReadOnly = false;
+            this.dtgLabelTextUnit71.RegisterStatusText = false;
+            this.dtgLabelTextUnit71.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit71.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit71.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit71.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit71.ShowIcon = true;
+            this.dtgLabelTextUnit71.Size = new System.Drawing.Size(331, 20);
+            this.dtgLabelTextUnit71.SuppressResize = true;
+            this.dtgLabelTextUnit71.TabIndex = 8;
+            this.dtgLabelTextUnit71.Tag = "1";
+            this.dtgLabelTextUnit71.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit71.TextWidth = 160;
+            this.dtgLabelTextUnit71.ToolTipIcon = null;
+            this.dtgLabelTextUnit71.ToolTipText = "";
+            this.dtgLabelTextUnit71.UnitTextId = "";
+            this.dtgLabelTextUnit71.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit71.VisibleLabel = true;
+            this.dtgLabelTextUnit71.VisibleUnit = true;
+            this.dtgLabelTextUnit71.WidthLabel = 115;
+            this.dtgLabelTextUnit71.WidthUnit = 20;
+            this.dtgLabelTextUnit71.WordWrap = true;
+            // 
+            // dtgLabelTextUnit72
+            // 
+            this.dtgLabelTextUnit72.AcceptsReturn = false;
+            this.dtgLabelTextUnit72.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit72.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit72.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit72.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit72.AutoSize = true;
+            this.dtgLabelTextUnit72.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit72.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit72.CaptionLabel = "Static Revision No.";
+            this.dtgLabelTextUnit72.CaptionUnit = "";
+            this.dtgLabelTextUnit72.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit72.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit72.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit72.HideSelection = true;
+            this.dtgLabelTextUnit72.LabelTextId = "DTM_PARAM_STATICREVISIONNO";
+            this.dtgLabelTextUnit72.LeftLabel = 0;
+            this.dtgLabelTextUnit72.LeftText = 145;
+            this.dtgLabelTextUnit72.LeftUnit = 311;
+            this.dtgLabelTextUnit72.Lines = new string[0];
+            this.dtgLabelTextUnit72.Location = new System.Drawing.Point(17, 19);
+            this.dtgLabelTextUnit72.MaxLength = 32767;
+            this.dtgLabelTextUnit72.MaxLimt = "";
+            this.dtgLabelTextUnit72.MinLimt = "";
+            this.dtgLabelTextUnit72.Multiline = false;
+            this.dtgLabelTextUnit72.Name = "dtgLabelTextUnit72";
+            this.dtgLabelTextUnit72.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit72.ObjectNameText = "ST_REV7";
+            this.dtgLabelTextUnit72.ObjectNameUnit = "";
+            this.dtgLabelTextUnit72.PasswordChar = '\0';
+            this.dtgLabelTextUnit72.ReadOnly = false;
+            this.dtgLabelTextUnit72.RegisterStatusText = false;
+            this.dtgLabelTextUnit72.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit72.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit72.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit72.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit72.ShowIcon = true;
+            this.dtgLabelTextUnit72.Size = new System.Drawing.Size(331, 20);
+            this.dtgLabelTextUnit72.SuppressResize = true;
+            this.dtgLabelTextUnit72.TabIndex = 7;
+            this.dtgLabelTextUnit72.Tag = "1";
+            this.dtgLabelTextUnit72.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit72.TextWidth = 160;
+            this.dtgLabelTextUnit72.ToolTipIcon = null;
+            this.dtgLabelTextUnit72.ToolTipText = "";
+            this.dtgLabelTextUnit72.UnitTextId = "";
+            this.dtgLabelTextUnit72.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit72.VisibleLabel = true;
+            this.dtgLabelTextUnit72.VisibleUnit = true;
+            this.dtgLabelTextUnit72.WidthLabel = 115;
+            this.dtgLabelTextUnit72.WidthUnit = 20;
+            this.dtgLabelTextUnit72.WordWrap = true;
+            // 
+            // grpAnalogInput8
+            // 
+            this.grpAnalogInput8.Controls.Add(this.groupBox51);
+            this.grpAnalogInput8.Controls.Add(this.groupBox31);
+            this.grpAnalogInput8.Controls.Add(this.groupBox32);
+            this.grpAnalogInput8.Controls.Add(this.groupBox33);
+            this.grpAnalogInput8.Controls.Add(this.groupBox34);
+            this.grpAnalogInput8.Controls.Add(this.dtgLblCmbUnit20);
+            this.grpAnalogInput8.Controls.Add(this.dtgLblCmbUnit21);
+            this.grpAnalogInput8.Controls.Add(this.dtgLabelTextUnit82);
+            this.grpAnalogInput8.Controls.Add(this.dtgLabelTextUnit83);
+            this.grpAnalogInput8.Controls.Add(this.dtgLabelTextUnit84);
+            this.grpAnalogInput8.Location = new System.Drawing.Point(157, 133);
+            this.grpAnalogInput8.Name = "grpAnalogInput8";
+            this.grpAnalogInput8.Size = new System.Drawing.Size(125, 40);
+            this.grpAnalogInput8.TabIndex = 29;
+            this.grpAnalogInput8.TabStop = false;
+            this.grpAnalogInput8.Text = "Analog Input Block 8";
+            // 
+            // groupBox51
+            // 
+            this.groupBox51.Controls.Add(this.dtgLabelTextUnit131);
+            this.groupBox51.Controls.Add(this.dtgLblCmbUnit61);
+            this.groupBox51.Location = new System.Drawing.Point(12, 449);
+            this.groupBox51.Name = "groupBox51";
+            this.groupBox51.Size = new System.Drawing.Size(775, 59);
+            this.groupBox51.TabIndex = 30;
+            this.groupBox51.TabStop = false;
+            this.groupBox51.Text = "Fail Safe";
+            // 
+            // dtgLabelTextUnit131
+            // 
+            this.dtgLabelTextUnit131.AcceptsReturn = false;
+            this.dtgLabelTextUnit131.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit131.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit131.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit131.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit131.AutoSize = true;
+            this.dtgLabelTextUnit131.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit131.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit131.CaptionLabel = "Fail Safe Default Value:";
+            this.dtgLabelTextUnit131.CaptionUnit = "";
+            this.dtgLabelTextUnit131.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit131.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit131.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit131.HideSelection = true;
+            this.dtgLabelTextUnit131.LabelTextId = "Fail Safe Default Value:";
+            this.dtgLabelTextUnit131.LeftLabel = 0;
+            this.dtgLabelTextUnit131.LeftText = COMBO_WIDTH_LEFTSIDE;
+            this.dtgLabelTextUnit131.LeftUnit = 336;
+            this.dtgLabelTextUnit131.Lines = new string[0];
+            this.dtgLabelTextUnit131.Location = new System.Drawing.Point(393, 19);
+            this.dtgLabelTextUnit131.MaxLength = 32767;
+            this.dtgLabelTextUnit131.MaxLimt = "";
+            this.dtgLabelTextUnit131.MinLimt = "";
+            this.dtgLabelTextUnit131.Multiline = false;
+            this.dtgLabelTextUnit131.Name = "dtgLabelTextUnit131";
+            this.dtgLabelTextUnit131.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit131.ObjectNameText = "AI8_FSAFE_VALUE";
+            this.dtgLabelTextUnit131.ObjectNameUnit = "";
+            this.dtgLabelTextUnit131.PasswordChar = '\0';
+            this.dtgLabelTextUnit131.ReadOnly = false;
+            this.dtgLabelTextUnit131.RegisterStatusText = false;
+            this.dtgLabelTextUnit131.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit131.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit131.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit131.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit131.ShowIcon = true;
+            this.dtgLabelTextUnit131.Size = new System.Drawing.Size(372, 20);
+            this.dtgLabelTextUnit131.SuppressResize = true;
+            this.dtgLabelTextUnit131.TabIndex = 18;
+            this.dtgLabelTextUnit131.Tag = "1";
+            this.dtgLabelTextUnit131.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit131.TextWidth = 160;
+            this.dtgLabelTextUnit131.ToolTipIcon = null;
+            this.dtgLabelTextUnit131.ToolTipText = "";
+            this.dtgLabelTextUnit131.UnitTextId = "";
+            this.dtgLabelTextUnit131.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit131.VisibleLabel = true;
+            this.dtgLabelTextUnit131.VisibleUnit = true;
+            this.dtgLabelTextUnit131.WidthLabel = 140;
+            this.dtgLabelTextUnit131.WidthUnit = 35;
+            this.dtgLabelTextUnit131.WordWrap = true;
+            // 
+            // dtgLblCmbUnit61
+            // 
+            this.dtgLblCmbUnit61.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit61.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit61.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit61.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit61.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit61.CaptionLabel = "Fail Safe Mode:";
+            this.dtgLblCmbUnit61.CaptionUnit = null;
+            this.dtgLblCmbUnit61.ComboWidth = 198;
+            this.dtgLblCmbUnit61.CycleTimeCombo = ((ushort)(0));
+            this.dtgLblCmbUnit61.DataSource = null;
+            this.dtgLblCmbUnit61.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit61.DropDownHeight = 106;
+            this.dtgLblCmbUnit61.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit61.DropDownWidth = 300;
+            this.dtgLblCmbUnit61.Editable = true;
+            this.dtgLblCmbUnit61.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit61.FormatInfo = null;
+            this.dtgLblCmbUnit61.FormattingEnabled = true;
+            this.dtgLblCmbUnit61.IntegralHeight = true;
+            this.dtgLblCmbUnit61.ItemHeight = 13;
+            this.dtgLblCmbUnit61.LabelTextId = "Fail Safe Mode:";
+            this.dtgLblCmbUnit61.LeftCombo = 145;
+            this.dtgLblCmbUnit61.LeftLabel = 0;
+            this.dtgLblCmbUnit61.LeftUnit = 349;
+            this.dtgLblCmbUnit61.Location = new System.Drawing.Point(6, 19);
+            this.dtgLblCmbUnit61.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit61.MaxLength = 0;
+            this.dtgLblCmbUnit61.Name = "dtgLblCmbUnit61";
+            this.dtgLblCmbUnit61.ObjectNameCombo = "AI8_FSAFE_TYPE";
+            this.dtgLblCmbUnit61.ObjectNameUnit = "";
+            this.dtgLblCmbUnit61.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit61.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit61.SelectedIndex = -1;
+            this.dtgLblCmbUnit61.SelectedItem = null;
+            this.dtgLblCmbUnit61.SelectedValue = null;
+            this.dtgLblCmbUnit61.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.dtgLblCmbUnit61.ShowIcon = true;
+            this.dtgLblCmbUnit61.Size = new System.Drawing.Size(365, 21);
+            this.dtgLblCmbUnit61.Sorted = false;
+            this.dtgLblCmbUnit61.SuppressResize = true;
+            this.dtgLblCmbUnit61.TabIndex = 16;
+            this.dtgLblCmbUnit61.Tag = "1";
+            this.dtgLblCmbUnit61.ToolTipIcon = null;
+            this.dtgLblCmbUnit61.ToolTipText = "";
+            this.dtgLblCmbUnit61.UnitTextId = "";
+            this.dtgLblCmbUnit61.VisibleLabel = true;
+            this.dtgLblCmbUnit61.VisibleUnit = true;
+            this.dtgLblCmbUnit61.WidthLabel = 115;
+            this.dtgLblCmbUnit61.WidthUnit = 15;
+            // 
+            // groupBox31
+            // 
+            this.groupBox31.Controls.Add(this.dtgLblCmbUnit19);
+            this.groupBox31.Location = new System.Drawing.Point(12, 370);
+            this.groupBox31.Name = "groupBox31";
+            this.groupBox31.Size = new System.Drawing.Size(775, 73);
+            this.groupBox31.TabIndex = 23;
+            this.groupBox31.TabStop = false;
+            this.groupBox31.Text = "Human Interface";
+            // 
+            // dtgLblCmbUnit19
+            // 
+            this.dtgLblCmbUnit19.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit19.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLblCmbUnit19.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLblCmbUnit19.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLblCmbUnit19.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLblCmbUnit19.CaptionLabel = "Decimal Point:";
+            this.dtgLblCmbUnit19.CaptionUnit = null;
+            this.dtgLblCmbUnit19.ComboWidth = 196;
+            this.dtgLblCmbUnit19.CycleTimeCombo = ((ushort)(0));
+            this.dtgLblCmbUnit19.DataSource = null;
+            this.dtgLblCmbUnit19.DrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.dtgLblCmbUnit19.DropDownHeight = 106;
+            this.dtgLblCmbUnit19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dtgLblCmbUnit19.DropDownWidth = 100;
+            this.dtgLblCmbUnit19.Editable = true;
+            this.dtgLblCmbUnit19.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.dtgLblCmbUnit19.FormatInfo = null;
+            this.dtgLblCmbUnit19.FormattingEnabled = true;
+            this.dtgLblCmbUnit19.IntegralHeight = true;
+            this.dtgLblCmbUnit19.ItemHeight = 13;
+            this.dtgLblCmbUnit19.LabelTextId = "DTM_PARAM_DECIMAL_POINT";
+            this.dtgLblCmbUnit19.LeftCombo = 145;
+            this.dtgLblCmbUnit19.LeftLabel = 0;
+            this.dtgLblCmbUnit19.LeftUnit = 347;
+            this.dtgLblCmbUnit19.Location = new System.Drawing.Point(6, 31);
+            this.dtgLblCmbUnit19.MaxDropDownItems = 8;
+            this.dtgLblCmbUnit19.MaxLength = 0;
+            this.dtgLblCmbUnit19.Name = "dtgLblCmbUnit19";
+            this.dtgLblCmbUnit19.ObjectNameCombo = "DECIMALPOINT8";
+            this.dtgLblCmbUnit19.ObjectNameUnit = "";
+            this.dtgLblCmbUnit19.RegisterStatusCombo = false;
+            this.dtgLblCmbUnit19.RegisterStatusUnit = false;
+            this.dtgLblCmbUnit19.SelectedIndex = -1;
+            this.dtgLblCmbUnit19.SelectedItem = null;
+            this.dtgLblCmbUnit19.SelectedValue = null;
+            this.dtgLblCmbUnit19.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.dtgLblCmbUnit19.ShowIcon = true;
+            this.dtgLblCmbUnit19.Size = new System.Drawing.Size(364, 21);
+            this.dtgLblCmbUnit19.Sorted = false;
+            this.dtgLblCmbUnit19.SuppressResize = true;
+            this.dtgLblCmbUnit19.TabIndex = 15;
+            this.dtgLblCmbUnit19.Tag = "1";
+            this.dtgLblCmbUnit19.ToolTipIcon = null;
+            this.dtgLblCmbUnit19.ToolTipText = "";
+            this.dtgLblCmbUnit19.UnitTextId = "";
+            this.dtgLblCmbUnit19.VisibleLabel = true;
+            this.dtgLblCmbUnit19.VisibleUnit = true;
+            this.dtgLblCmbUnit19.WidthLabel = 115;
+            this.dtgLblCmbUnit19.WidthUnit = 15;
+            // 
+            // groupBox32
+            // 
+            this.groupBox32.Controls.Add(this.dtgLabelTextUnit73);
+            this.groupBox32.Controls.Add(this.dtgLabelTextUnit74);
+            this.groupBox32.Controls.Add(this.dtgLabelTextUnit75);
+            this.groupBox32.Controls.Add(this.dtgLabelTextUnit76);
+            this.groupBox32.Controls.Add(this.dtgLabelTextUnit77);
+            this.groupBox32.Location = new System.Drawing.Point(12, 254);
+            this.groupBox32.Name = "groupBox32";
+            this.groupBox32.Size = new System.Drawing.Size(775, 110);
+            this.groupBox32.TabIndex = 22;
+            this.groupBox32.TabStop = false;
+            this.groupBox32.Text = "Output Limits";
+            // 
+            // dtgLabelTextUnit73
+            // 
+            this.dtgLabelTextUnit73.AcceptsReturn = false;
+            this.dtgLabelTextUnit73.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit73.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit73.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit73.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit73.AutoSize = true;
+            this.dtgLabelTextUnit73.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit73.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit73.CaptionLabel = "Limit Hysteresis";
+            this.dtgLabelTextUnit73.CaptionUnit = "";
+            this.dtgLabelTextUnit73.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit73.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit73.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit73.HideSelection = true;
+            this.dtgLabelTextUnit73.LabelTextId = "DTM_PARAM_LIMITHYSTERESIS";
+            this.dtgLabelTextUnit73.LeftLabel = 0;
+            this.dtgLabelTextUnit73.LeftText = 145;
+            this.dtgLabelTextUnit73.LeftUnit = 311;
+            this.dtgLabelTextUnit73.Lines = new string[0];
+            this.dtgLabelTextUnit73.Location = new System.Drawing.Point(6, 81);
+            this.dtgLabelTextUnit73.MaxLength = 32767;
+            this.dtgLabelTextUnit73.MaxLimt = "";
+            this.dtgLabelTextUnit73.MinLimt = "";
+            this.dtgLabelTextUnit73.Multiline = false;
+            this.dtgLabelTextUnit73.Name = "dtgLabelTextUnit73";
+            this.dtgLabelTextUnit73.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit73.ObjectNameText = "ALARM_HYS8";
+            this.dtgLabelTextUnit73.ObjectNameUnit = "OUT_UNIT_TEXT8";
+            this.dtgLabelTextUnit73.PasswordChar = '\0';
+            this.dtgLabelTextUnit73.ReadOnly = false;
+            this.dtgLabelTextUnit73.RegisterStatusText = false;
+            this.dtgLabelTextUnit73.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit73.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit73.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit73.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit73.ShowIcon = true;
+            this.dtgLabelTextUnit73.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit73.SuppressResize = true;
+            this.dtgLabelTextUnit73.TabIndex = 12;
+            this.dtgLabelTextUnit73.Tag = "1";
+            this.dtgLabelTextUnit73.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.dtgLabelTextUnit73.TextWidth = 160;
+            this.dtgLabelTextUnit73.ToolTipIcon = null;
+            this.dtgLabelTextUnit73.ToolTipText = "";
+            this.dtgLabelTextUnit73.UnitTextId = "";
+            this.dtgLabelTextUnit73.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit73.VisibleLabel = true;
+            this.dtgLabelTextUnit73.VisibleUnit = true;
+            this.dtgLabelTextUnit73.WidthLabel = 115;
+            this.dtgLabelTextUnit73.WidthUnit = 60;
+            this.dtgLabelTextUnit73.WordWrap = true;
+            // 
+            // dtgLabelTextUnit74
+            // 
+            this.dtgLabelTextUnit74.AcceptsReturn = false;
+            this.dtgLabelTextUnit74.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit74.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit74.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.dtgLabelTextUnit74.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.dtgLabelTextUnit74.AutoSize = true;
+            this.dtgLabelTextUnit74.BackColorControl = System.Drawing.SystemColors.Window;
+            this.dtgLabelTextUnit74.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit74.CaptionLabel = "Lower Limit Warning:";
+            this.dtgLabelTextUnit74.CaptionUnit = "";
+            this.dtgLabelTextUnit74.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtgLabelTextUnit74.CycleTimeText = ((short)(0));
+            this.dtgLabelTextUnit74.CycleTimeUnit = ((short)(0));
+            this.dtgLabelTextUnit74.HideSelection = true;
+            this.dtgLabelTextUnit74.LabelTextId = "DTM_PARAM_LOWERLIMITWARNING";
+            this.dtgLabelTextUnit74.LeftLabel = 0;
+            this.dtgLabelTextUnit74.LeftText = 145;
+            this.dtgLabelTextUnit74.LeftUnit = 311;
+            this.dtgLabelTextUnit74.Lines = new string[0];
+            this.dtgLabelTextUnit74.Location = new System.Drawing.Point(6, 55);
+            this.dtgLabelTextUnit74.MaxLength = 32767;
+            this.dtgLabelTextUnit74.MaxLimt = "";
+            this.dtgLabelTextUnit74.MinLimt = "";
+            this.dtgLabelTextUnit74.Multiline = false;
+            this.dtgLabelTextUnit74.Name = "dtgLabelTextUnit74";
+            this.dtgLabelTextUnit74.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit74.ObjectNameText = "LO_LIM8";
+            this.dtgLabelTextUnit74.ObjectNameUnit = "OUT_UNIT_TEXT8";
+            this.dtgLabelTextUnit74.PasswordChar = '\0';
+            this.dtgLabelTextUnit74.ReadOnly = false;
+            this.dtgLabelTextUnit74.RegisterStatusText = false;
+            this.dtgLabelTextUnit74.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit74.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.dtgLabelTextUnit74.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Default;
+            this.dtgLabelTextUnit74.SetPrecision = ((ushort)(2));
+            this.dtgLabelTextUnit74.ShowIcon = true;
+            this.dtgLabelTextUnit74.Size = new System.Drawing.Size(371, 20);
+            this.dtgLabelTextUnit74.SuppressResize = true;
+            this.dtgLabelTextUnit74.TabIndex = 11;
+        }
+    }
+}
