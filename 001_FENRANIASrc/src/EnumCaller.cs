@@ -1,10 +1,6 @@
-using DTGResourceServer;
-using DTGCommon;
 
 using System.Windows.Forms;
 
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 
 namespace FENRANIA.Src
 {

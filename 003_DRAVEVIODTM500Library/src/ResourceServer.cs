@@ -1,0 +1,107 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Resources;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    /// Reads strings from the .resx files in the Resources folder beside the library: the file
+    /// "name.culture.resx" first, then "name.language.resx", then "name.resx". Icons and images
+    /// are blank placeholders.
+    /// </summary>
+    public class ResourceServer : IResourceServer
+    {
+        /// <summary>
+        /// Name of the library's own resource file.
+        /// </summary>
+        private const string LIBRARY_RESOURCES = "DTM500.Library";
+
+        /// <summary>
+        /// Strings read so far, by file name and culture.
+        /// </summary>
+        private static readonly Dictionary<string, Dictionary<string, string>> files = new Dictionary<string, Dictionary<string, string>>();
+
+        private CultureInfo culture = new CultureInfo("en-US");
+
+        public string GetString(string resourceId)
+        {
+            return GetStringFromFile(resourceId, LIBRARY_RESOURCES);
+        }
+
+        public string GetStringFromFile(string resourceId, string resourceFile)
+        {
+            if (resourceId == null)
+                return null;
+            string text;
+            foreach (string name in new[] { resourceFile + "." + culture.Name, resourceFile + "." + culture.TwoLetterISOLanguageName, resourceFile })
+            {
+                if (Read(name).TryGetValue(resourceId, out text))
+                    return text;
+            }
+            return resourceId;
+        }
+
+        public Icon GetIcon(string resourceId)
+        {
+            return BlankIcon();
+        }
+
+        public Icon GetIconFromFile(string resourceId, string resourceFile)
+        {
+            return BlankIcon();
+        }
+
+        public Image GetImageFromFile(string resourceId, string resourceFile)
+        {
+            return new Bitmap(16, 16);
+        }
+
+        public void SetCulture(string cultureName)
+        {
+            culture = new CultureInfo(cultureName);
+        }
+
+        public void SetCulture(int cultureId)
+        {
+            culture = new CultureInfo(cultureId);
+        }
+
+        /// <summary>
+        /// The strings of one .resx file; none where the file is missing.
+        /// </summary>
+        private static Dictionary<string, string> Read(string name)
+        {
+            lock (files)
+            {
+                Dictionary<string, string> strings;
+                if (files.TryGetValue(name, out strings))
+                    return strings;
+                strings = new Dictionary<string, string>();
+                string path = Path.Combine(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ResourceServer).Assembly.CodeBase).LocalPath), "Resources"), name + ".resx");
+                if (File.Exists(path))
+                {
+                    using (ResXResourceReader reader = new ResXResourceReader(path))
+                    {
+                        foreach (DictionaryEntry entry in reader)
+                            strings[(string)entry.Key] = entry.Value as string;
+                    }
+                }
+                files[name] = strings;
+                return strings;
+            }
+        }
+
+        /// <summary>
+        /// A transparent 16x16 icon.
+        /// </summary>
+        private static Icon BlankIcon()
+        {
+            using (Bitmap bitmap = new Bitmap(16, 16))
+                return Icon.FromHandle(bitmap.GetHicon());
+        }
+    }
+}

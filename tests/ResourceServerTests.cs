@@ -1,0 +1,24 @@
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace FlowmeterDtm.Tests
+{
+    public class ResourceServerTests
+    {
+        private const string FILE = "DRAVEVIO DTM Cor_IF DP Resources";
+
+        [Fact]
+        public void StringsFollowTheCultureAndAMissingKeyComesBackAsItself()
+        {
+            IResourceServer server = new ResourceServer();
+            server.SetCulture("en-US");
+            Assert.Equal("Close", server.GetStringFromFile("DTGBUTTONCONTROL_CLOSE", FILE));
+            server.SetCulture(1031);
+            Assert.Equal("Schließen", server.GetStringFromFile("DTGBUTTONCONTROL_CLOSE", FILE));
+            // A key the German file lacks falls back to the neutral file.
+            Assert.Equal("Command: ", server.GetStringFromFile("RECMGR_COMMAND", FILE));
+            Assert.Equal("NO_SUCH_KEY", server.GetStringFromFile("NO_SUCH_KEY", FILE));
+            Assert.Equal("DTGBUTTONCONTROL_CLOSE", server.GetString("DTGBUTTONCONTROL_CLOSE"));
+        }
+    }
+}
