@@ -9,10 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using DORMEVIA.Src;
-using Jigfdt.fdt100;
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Graphics;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System.Security.AccessControl;
 using System.Security.Principal;
@@ -264,15 +260,15 @@ namespace FENRANIA.Src
             {
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register");
             }
-            if (svItems.Register(DataTypeId.DTG_BYTE, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
+            if (svItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
             {
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register ");
             }
-            if (svItems.Register(DataTypeId.DTG_BYTE, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
+            if (svItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
             {
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register");
             }
-            if (svItems.Register(DataTypeId.DTG_BYTE, "&&private_Fdt&&Locked", false, DTGSVItemType.VIEW) == null)
+            if (svItems.Register(DataTypeId.DTG_UINT, "&&private_Fdt&&Locked", false, DTGSVItemType.VIEW) == null)
             {
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register ");
             }
@@ -304,7 +300,7 @@ namespace FENRANIA.Src
             // This relies on OK being 0 in GeneralCodes.
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Registering AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
@@ -313,7 +309,7 @@ namespace FENRANIA.Src
                    ref intFDTActiveXViewNameHdl, 0, 0);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Registering AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
             intRetVal = objAppManager.fncRegisterViewAtAppletItem(
@@ -321,7 +317,7 @@ namespace FENRANIA.Src
                    ref intFDTOperationHdl, 0, 0);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Registering AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
             }
 
@@ -332,7 +328,7 @@ namespace FENRANIA.Src
                     lViewHandle, intFDTInvokeIdHdl, false);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Unregister AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
@@ -340,14 +336,14 @@ namespace FENRANIA.Src
                     lViewHandle, intFDTActiveXViewNameHdl, false);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Unregister AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
             intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
                   lViewHandle, intFDTOperationHdl, false);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(StrComponentName, SeverityLevel.DTGBUG, "Unregister AppletItems inside ActiveX " +
+                objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
             }
         }
@@ -399,7 +395,7 @@ namespace FENRANIA.Src
                 objAppManager.fncPutStringValue(intFDTInvokeIdHdl, strInvokeID);
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(Name, SeverityLevel.DTGERR,
+                objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
             }
             intRetVal =
@@ -407,14 +403,14 @@ namespace FENRANIA.Src
                                                "DRAVEVIO.DTM500.Library.DTGAbout");
             if (intRetVal != 0)
             {
-                objDlg.DTGErrorMsg(Name, SeverityLevel.DTGERR,
+                objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
             }
             intRetVal =
                   objAppManager.fncPutStringValue(intFDTOperationHdl,
                                              "IFdtActiveX::OpenActiveXControlRequest");
             if (intRetVal != 0)
-                objDlg.DTGErrorMsg(Name, SeverityLevel.DTGERR,
+                objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTOperationHdl FAILED");
         }
 
@@ -459,7 +455,7 @@ namespace FENRANIA.Src
                                          IAlwaysView objAlwaysView, string strInvokeID)
         {
             objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                    SeverityLevel.DTGWARN, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+                    Severity.Warning, objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
             ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Exception:" + ex.Message);
             ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
             ParameterizeCloseGUI(svItems, strInvokeID);
@@ -472,7 +468,7 @@ namespace FENRANIA.Src
                                         IAlwaysView objAlwaysView, string strInvokeID, string messageID)
         {
             objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                    SeverityLevel.DTGWARN, objAlwaysView.LoadResString(messageID));
+                    Severity.Warning, objAlwaysView.LoadResString(messageID));
             ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Exception:" + ex.Message);
             ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
             ParameterizeCloseGUI(svItems, strInvokeID);
@@ -496,14 +492,14 @@ namespace FENRANIA.Src
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                        SeverityLevel.DTGINFO, objAlwaysView.LoadResString("DTM_EBOX_S"));
+                        Severity.Info, objAlwaysView.LoadResString("DTM_EBOX_S"));
                     dtgHeaderBar1.CheckDevice = false;
                     dtgHeaderBar1.CheckDataBase = true;
                 }
                 else
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                        SeverityLevel.DTGERR, objAlwaysView.LoadResString("DTM_EBOX_F"));
+                        Severity.Error, objAlwaysView.LoadResString("DTM_EBOX_F"));
                 }
             }
             catch (NullReferenceException ex)
@@ -527,14 +523,14 @@ namespace FENRANIA.Src
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                        SeverityLevel.DTGINFO, objAlwaysView.LoadResString("DTM_EBOX_SDEV"));
+                        Severity.Info, objAlwaysView.LoadResString("DTM_EBOX_SDEV"));
                     dtgHeaderBar1.CheckDevice = true;
                     dtgHeaderBar1.CheckDataBase = false;
                 }
                 else
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
-                        SeverityLevel.DTGERR, objAlwaysView.LoadResString("DTM_EBOX_FDEV"));
+                        Severity.Error, objAlwaysView.LoadResString("DTM_EBOX_FDEV"));
                 }
             }
             catch (NullReferenceException ex)
@@ -561,7 +557,7 @@ namespace FENRANIA.Src
                 {
                     // This reads the transmitter type from the static view field, not from the
                     // objAlwaysView parameter. The two can differ if a caller passes another view.
-                    if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX1xx)
+                    if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         retVal = svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                     else
                         retVal = svItems.StartSequence("Parameterize_Download_AllValues");
@@ -584,7 +580,7 @@ namespace FENRANIA.Src
             GeneralCodes retVal;
             // As in ToDeviceButtonClick, the transmitter type comes from the static field, while
             // the sequence is started on the parameter view.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX1xx)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 retVal = objAlwaysView.StartSequence("Parameterize_Upload_FCX1xx_Version");
             else
                 retVal = objAlwaysView.StartSequence("Parameterize_Upload");
@@ -1176,7 +1172,7 @@ namespace FENRANIA.Src
             // Only this getter guards against a null view. The boolean, octets and put helpers
             // throw NullReferenceException if the view is null.
             if (_objAlwaysView == null)
-                return GeneralCodes.NotOK;
+                return GeneralCodes.OtherError;
             AppletItemManager = _objAlwaysView.GetIAppletItemManager;
             GeneralCodes retVal = GeneralCodes.OtherError;
             retVal = AppletItemManager.GetItemHandle(strObjectName, out itemHdlObj);
@@ -1245,7 +1241,7 @@ namespace FENRANIA.Src
             {
                 DebugTrace.LogError("FEXHelper", "Exception Occured in PutItemValue :" + ex.Message);
                 DebugTrace.LogError("FEXHelper", "Stack Trace :" + ex.StackTrace);
-                return GeneralCodes.NotOK;
+                return GeneralCodes.OtherError;
             }
         }
 

@@ -580,12 +580,12 @@ namespace DORMEVIA.Src
         /// <returns>Return GeneralCodes,return 0 when success,else specific error code.</returns>
         GeneralCodes IAlwaysView.StartSequence(string sequenceName)
         {
-            GeneralCodes retcode = GeneralCodes.Fail;
+            GeneralCodes retcode = GeneralCodes.OtherError;
 
             ////Adding session flag to the connected state
             if (!this._blnIsConnected)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Can't Start Sequence : Device State is not connected");
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Can't Start Sequence : Device State is not connected");
                 return retcode;
             }
 
@@ -593,11 +593,11 @@ namespace DORMEVIA.Src
             retcode = this._objDtgItems.StartSequence(sequenceName);
             if ((uint)retcode == 0)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Sequence Started Successfully " + sequenceName);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
             else
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Error in Starting Sequence " + sequenceName + retcode);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Error in Starting Sequence " + sequenceName + retcode);
             }
 
             //// All other status codes are treated as failure.
@@ -609,23 +609,23 @@ namespace DORMEVIA.Src
         /// <returns>Return GeneralCodes,return 0 when success,else specific error code.</returns>
         GeneralCodes IAlwaysView.ForceSequence(string sequenceName)
         {
-            GeneralCodes retcode = GeneralCodes.Fail;
+            GeneralCodes retcode = GeneralCodes.OtherError;
 
             ////Adding session flag to the connected state
             if (!this._blnIsConnected)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Can't Start Sequence : Device State is not connected");
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Can't Start Sequence : Device State is not connected");
                 return retcode;
             }
 
             retcode = this._objDtgItems.ForceSequence(sequenceName);
             if ((uint)retcode == 0)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Sequence Started Successfully " + sequenceName);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
             else
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Error in Starting Sequence " + sequenceName + retcode);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Error in Starting Sequence " + sequenceName + retcode);
             }
 
             //// All other status codes are treated as failure.
@@ -713,7 +713,7 @@ namespace DORMEVIA.Src
             {
                 if (this._objDtgItems == null)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "dtgItems is null in IDTMStartAlwaysCallback.VerifyDataset");
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "dtgItems is null in IDTMStartAlwaysCallback.VerifyDataset");
                     return true;
                 }
 
@@ -721,20 +721,20 @@ namespace DORMEVIA.Src
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
             catch (OverflowException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
             catch (InvalidCastException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDataset :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
         }
@@ -750,7 +750,7 @@ namespace DORMEVIA.Src
         {
             if (this._objDtgItems == null)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "dtgItems is null in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess");
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "dtgItems is null in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess");
                 return true;
             }
 
@@ -762,20 +762,20 @@ namespace DORMEVIA.Src
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
             catch (OverflowException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
             catch (InvalidCastException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IDTMStartAlwaysCallback.VerifyDatasetandUpdateforSingleDataAccess :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
                 return false;
             }
         }
@@ -813,7 +813,7 @@ namespace DORMEVIA.Src
                 str = this.LoadResString(resourceId);
             }
 
-            this._objDebugger.DTGTraceMessage("String Test", Severity.ERROR, resourceId + " : " + str);
+            this._objDebugger.DTGTraceMessage("String Test", Severity.Error, resourceId + " : " + str);
             return str;
         }
 
@@ -880,20 +880,20 @@ namespace DORMEVIA.Src
         /// <summary>
         /// Destrys and clear up the resources.
         /// </summary>
-        /// <returns>Returns ViewResult.viewResultSuccess, ViewResult.viewResultFail etc.</returns>
+        /// <returns>Returns ViewResult.OK, ViewResult.Error etc.</returns>
         ViewResult IView.Destroy()
         {
             this.DisposeInternal();
-            return ViewResult.viewResultSuccess;
+            return ViewResult.OK;
         }
 
         /// <summary>
         /// Hides the window.
         /// </summary>
-        /// <returns>ViewResult.viewResultSuccess, ViewResult.viewResultFail etc.</returns>
+        /// <returns>ViewResult.OK, ViewResult.Error etc.</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.viewResultSuccess;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -903,20 +903,20 @@ namespace DORMEVIA.Src
         /// <param name="bShadowValue">to know whether shadow is changed or not.</param>
         /// <param name="lStateInfo">details about the APPLETITEM state.</param>
         /// <param name="lUserlong">user long value given while registering, not used in this DTM.</param>
-        /// <returns>Always returns ViewResult.viewResultSuccess else failure.</returns>
+        /// <returns>Always returns ViewResult.OK else failure.</returns>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             try
             {
                 if (this._objDtgItems == null)
                 {
-                    return ViewResult.viewResultFail;
+                    return ViewResult.Error;
                 }
 
                 DTGSVItem objSvItem = this._objDtgItems.GetItemByHandle(lAppletItemHandle);
                 if (objSvItem == null)
                 {
-                    return ViewResult.viewResultFail;
+                    return ViewResult.Error;
                 }
 
                 object objValue = this._objDtgItems.GetItemCurrentValue(objSvItem.ItemName);
@@ -925,7 +925,7 @@ namespace DORMEVIA.Src
                 // below.
                 if ((lStateInfo & (int)Qualifier.VALUECHANGED_DOWNLOAD) != 0)
                 {
-                    return ViewResult.viewResultSuccess;
+                    return ViewResult.OK;
                 }
 
                 switch (objSvItem.ItemName)
@@ -1032,7 +1032,7 @@ namespace DORMEVIA.Src
                         // full upload or download is started only once per real read.
                         if ((lStateInfo & (uint)Qualifier.VALUECHANGED_CYCLIC) != 0)
                         {
-                            return ViewResult.viewResultSuccess;
+                            return ViewResult.OK;
                         }
 
                         int data = this.GetUIntObjectValue("PhysicalBlockFEB_transmType", true);
@@ -1175,7 +1175,7 @@ namespace DORMEVIA.Src
                     }
                 }
 
-                return ViewResult.viewResultSuccess;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
@@ -1289,7 +1289,7 @@ namespace DORMEVIA.Src
         /// </summary>
         /// <param name="lViewHandle">View handle to be passed while RegisterView() API.</param>
         /// <param name="clsAppletItemManager">AppletItem Manager to be sent to DTM to be used only within DTM.</param>
-        /// <returns>Always returns ViewResult.viewResultSuccess.</returns>
+        /// <returns>Always returns ViewResult.OK.</returns>
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             try
@@ -1302,9 +1302,9 @@ namespace DORMEVIA.Src
 
                 if (this._objDtgItems == null)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to retrieve any items using DTGSVItems ");
-                    this._objDebugger.DTGDebugMessage("  record start alwaysview", Severity.ERROR, "!");
-                    return ViewResult.viewResultSuccess;
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to retrieve any items using DTGSVItems ");
+                    this._objDebugger.DTGDebugMessage("  record start alwaysview", Severity.Error, "!");
+                    return ViewResult.OK;
                 }
 
                 this._objMenuManager = new DTGMenuManager(this._objDtgItems);
@@ -1343,11 +1343,11 @@ namespace DORMEVIA.Src
 
                 if (bRegisterStatus)
                 {
-                    iRetCode = ViewResult.viewResultSuccess;
+                    iRetCode = ViewResult.OK;
                 }
                 else
                 {
-                    iRetCode = ViewResult.viewResultFail;
+                    iRetCode = ViewResult.Error;
                 }
 
                 // Helper.AlwaysView must be set before ResponseCodesReader is built, since the
@@ -1360,32 +1360,32 @@ namespace DORMEVIA.Src
                 this._objResCodeReader = new ResponseCodesReader(path, this);
 
                 //// Registering PRIV_APPLETITEM_PRINT_FILE to support DD Popup Messages
-                this._objDtgItems.Register(DataTypeId.DTM_STRING, "&&private&&PRINT_FILE", false, DTGSVItemType.TYPE_DATAITEM_BASIC);
+                this._objDtgItems.Register(DataTypeId.String, "&&private&&PRINT_FILE", false, DTGSVItemType.VIEW);
 
-                this._objDebugger.DTGDebugMessage("  record END SETAPP alwaysview", Severity.ERROR, "!");
+                this._objDebugger.DTGDebugMessage("  record END SETAPP alwaysview", Severity.Error, "!");
                 return iRetCode;
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IView.SetAppletItemManagRef :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.viewResultFail;
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IView.SetAppletItemManagRef :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IView.SetAppletItemManagRef :" + ex.Message);
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.viewResultFail;
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IView.SetAppletItemManagRef :" + ex.Message);
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
         /// <summary>
         /// This function shows the window.
         /// </summary>
-        /// <returns>Always returns ViewResult.viewResultSuccess.</returns>
+        /// <returns>Always returns ViewResult.OK.</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.viewResultSuccess;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -1393,7 +1393,7 @@ namespace DORMEVIA.Src
         /// </summary>
         private void CreateComponents()
         {
-            this._objDebugger.DTGDebugMessage("  record satrt", Severity.ERROR, "CreateComponents!");
+            this._objDebugger.DTGDebugMessage("  record satrt", Severity.Error, "CreateComponents!");
             // RecordMgr receives this view and forwards its abort requests through
             // OnAbortSequence.
             RecordMgr objRecordMgr = new RecordMgr(this._objRecordManager, this._objSequenceManager, this, this._objAppletItemManager);
@@ -1565,18 +1565,18 @@ namespace DORMEVIA.Src
             // again with the requested setting before it is read.
             if (item == null)
             {
-                item = this._objDtgItems.Register(enmDataTypeId, svdObject, shadow, groupName, DTGSVItemType.TYPE_DATAITEM_BASIC);
+                item = this._objDtgItems.Register(enmDataTypeId, svdObject, shadow, groupName, DTGSVItemType.VIEW);
             }
             else if (item.Shadow != shadow)
             {
-                item = this._objDtgItems.Register(enmDataTypeId, svdObject, shadow, groupName, DTGSVItemType.TYPE_DATAITEM_BASIC);
+                item = this._objDtgItems.Register(enmDataTypeId, svdObject, shadow, groupName, DTGSVItemType.VIEW);
             }
 
             if (item != null)
             {
                 string strValue = string.Empty;
 
-                if (enmDataTypeId == DataTypeId.DTM_VISIBLESTRING)
+                if (enmDataTypeId == DataTypeId.String)
                 {
                     this._objAppletItemManager.fncGetAsString(this._objDtgItems.GetItemByName(svdObject).ItemHandle, ref strValue, false);
                 }
@@ -1615,14 +1615,14 @@ namespace DORMEVIA.Src
         {
             bStatus = true;
 
-            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, " svdObject + +++++  bStatus" + svdObject + "   " + true.ToString(CultureInfo.InvariantCulture));
+            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, " svdObject + +++++  bStatus" + svdObject + "   " + true.ToString(CultureInfo.InvariantCulture));
             string sDatasetValue = string.Empty;
             DTGSVItem item = this._objDtgItems.GetItemByName(svdObject);
             if (item == null)
             {
                 // An item registered here only for this read is unregistered once its value has
                 // been copied, so the registered item set stays as it was.
-                item = this._objDtgItems.Register(enmDataTypeId, svdObject, false, DTGSVItemType.TYPE_DATAITEM_BASIC);
+                item = this._objDtgItems.Register(enmDataTypeId, svdObject, false, DTGSVItemType.VIEW);
                 bRegistered = true;
             }
 
@@ -1632,7 +1632,7 @@ namespace DORMEVIA.Src
             }
             else
             {
-                if (enmDataTypeId == DataTypeId.DTM_VISIBLESTRING)
+                if (enmDataTypeId == DataTypeId.String)
                 {
                     this._objAppletItemManager.fncGetAsString(this._objDtgItems.GetItemByName(svdObject).ItemHandle, ref sDatasetValue, false);
                 }
@@ -1655,7 +1655,7 @@ namespace DORMEVIA.Src
                 }
 
                 intCount = intCount + 1;
-                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, " svdObject + +++++  bStatus" + svdObject + "   " + true.ToString(CultureInfo.InvariantCulture));
+                this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, " svdObject + +++++  bStatus" + svdObject + "   " + true.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -1719,7 +1719,7 @@ namespace DORMEVIA.Src
             List<DTGSequence> seqlist = this._objSequenceManager.FetchAllRegisteredSequences();
             if (seqlist == null)
             {
-                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.WARN, "No Sequence is Registered");
+                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Warning, "No Sequence is Registered");
             }
             else
             {
@@ -1741,7 +1741,7 @@ namespace DORMEVIA.Src
             List<DTGSequence> seqlist = this._objSequenceManager.FetchAllRegisteredSequences();
             if (seqlist == null)
             {
-                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.WARN, "No Sequence is Registered");
+                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Warning, "No Sequence is Registered");
             }
             else
             {
@@ -1770,7 +1770,7 @@ namespace DORMEVIA.Src
             }
 
             ////changesyy: sequenceIdentifier logging is added instead of Sequence Name
-            this._objDebugger.DTGTraceMessage(this._currentSequenceName, Severity.WARN, "seq_SequenceStateChanged  " + seqState);
+            this._objDebugger.DTGTraceMessage(this._currentSequenceName, Severity.Warning, "seq_SequenceStateChanged  " + seqState);
             try
             {
                 ////these critical state must be handled. for others if there is no explicit action required by Applet then
@@ -1830,11 +1830,11 @@ namespace DORMEVIA.Src
 
                                 if ((uint)result != 0)
                                 {
-                                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to start Adjust for Parametrize_Upload. reason :" + result);
+                                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to start Adjust for Parametrize_Upload. reason :" + result);
                                 }
                                 else
                                 {
-                                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Started Adjust for Parametrize_Upload Sequence");
+                                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Started Adjust for Parametrize_Upload Sequence");
                                 }
 
                                 if (this._objCurrentSequence.Identifier == Constants.SEQ_OPERATEUPLOAD)
@@ -2053,7 +2053,7 @@ namespace DORMEVIA.Src
             }
             catch (Exception ex)
             {
-                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.ERROR, "Exception in Seq handling" + ex.Message + ex.StackTrace);
+                this._objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Error, "Exception in Seq handling" + ex.Message + ex.StackTrace);
                 // The same Go rule is kept after an exception, so a failed handler does not stall
                 // the sequence.
                 if (e.SeqState != Sequence.ReadyToGo)
@@ -2147,8 +2147,8 @@ namespace DORMEVIA.Src
         /// <returns>Returns false.</returns>
         private ViewResult ErrorMessage(string errMessage)
         {
-            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Exception Occured in IView.NotifyChanged :" + errMessage);
-            return ViewResult.viewResultFail;
+            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in IView.NotifyChanged :" + errMessage);
+            return ViewResult.Error;
         }
 
         private void UpdateDeviceID()
@@ -2257,14 +2257,14 @@ namespace DORMEVIA.Src
 
                 if ((uint)iRetCode != 0)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     iRetCode = this._objAppletItemManager.GetUInt(itemHandle, ref uintValue, shadow);
                     if ((uint)iRetCode != 0)
                     {
-                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
 
@@ -2272,7 +2272,7 @@ namespace DORMEVIA.Src
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
                 return uintValue;
             }
         }
@@ -2295,14 +2295,14 @@ namespace DORMEVIA.Src
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
                 if ((uint)result != 0)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.GetFloat(_intItemHandle, ref floatValue, shadow);
                     if ((uint)result != 0)
                     {
-                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
 
@@ -2310,7 +2310,7 @@ namespace DORMEVIA.Src
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
                 return floatValue;
             }
         }
@@ -2332,7 +2332,7 @@ namespace DORMEVIA.Src
                 result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
                 if ((uint)result != 0)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
@@ -2340,13 +2340,13 @@ namespace DORMEVIA.Src
 
                     if ((uint)result != 0)
                     {
-                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
                 return floatValue;
             }
 
@@ -2366,20 +2366,20 @@ namespace DORMEVIA.Src
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
                 if ((uint)result != 0)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncPutFloatValue(_intItemHandle, value);
                     if ((uint)result != 0)
                     {
-                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
             }
         }
 
@@ -2405,20 +2405,20 @@ namespace DORMEVIA.Src
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
                 if ((uint)result != 0)
                 {
-                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.PutUIntValue(_intItemHandle, value, false);
                     if ((uint)result != 0)
                     {
-                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
             }
         }
 
@@ -2436,14 +2436,14 @@ namespace DORMEVIA.Src
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _iItemHandle);
                 if ((uint)result != 0)
                 {
-                    this._objDebugger.DTGDebugMessage("Always View", Severity.ERROR, "Failed to get the Item Handle for " + objectName);
+                    this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncGetFloatValue(_iItemHandle, ref val);
                     if ((uint)result != 0)
                     {
-                        this._objDebugger.DTGDebugMessage("Always View", Severity.ERROR, "Failed to update the value for " + objectName);
+                        this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to update the value for " + objectName);
                     }
                 }
 
@@ -2451,7 +2451,7 @@ namespace DORMEVIA.Src
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.ERROR, ex.Message + "           " + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage("FEX Helper", Severity.Error, ex.Message + "           " + ex.StackTrace);
                 return val;
             }
         }
@@ -2575,8 +2575,8 @@ namespace DORMEVIA.Src
                         // byte is 255.
                         if (!((intResponseCodes[1] != 0) || (intResponseCodes[2] != 0)) || (intResponseCodes[1] == 255))
                         {
-                            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, this._strRecordName + "Read/Write request response fail-Aborting sequence");
-                            objRecord.DoAction(RecordState.Abort);
+                            this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, this._strRecordName + "Read/Write request response fail-Aborting sequence");
+                            objRecord.DoAction(RecordState.RecordAbort);
                             return;
                         }
 
@@ -2663,7 +2663,7 @@ namespace DORMEVIA.Src
                                 }
                                 else
                                 {
-                                    objRecord.DoAction(RecordState.IdleToDevice);
+                                    objRecord.DoAction(RecordState.RecordIdle);
                                 }
                             }
 
@@ -2714,17 +2714,17 @@ namespace DORMEVIA.Src
                             }
                             else
                             {
-                                objRecord.DoAction(RecordState.IdleToDevice);
+                                objRecord.DoAction(RecordState.RecordIdle);
                             }
                         }
                         else
                         {
-                            objRecord.DoAction(RecordState.IdleToDevice);
+                            objRecord.DoAction(RecordState.RecordIdle);
                         }
 
                         break;
                     default:
-                        objRecord.DoAction(RecordState.IdleToDevice);
+                        objRecord.DoAction(RecordState.RecordIdle);
                         break;
                 }
             }
@@ -2733,7 +2733,7 @@ namespace DORMEVIA.Src
                 DebugTrace.LogError(COMPONENT_NAME, ex.Message + ex.StackTrace);
                 // Any error while handling the response sets the record idle so the sequence is
                 // not left waiting on it.
-                objRecord.DoAction(RecordState.IdleToDevice);
+                objRecord.DoAction(RecordState.RecordIdle);
             }
         }
 
@@ -2910,7 +2910,7 @@ namespace DORMEVIA.Src
             {
                 // The transmitter type is registered as a shadow integer item; NotifyChanged
                 // unregisters it after the first non-cyclic value.
-                this._objDtgItems.Register(DataTypeId.DTM_INTEGER, "PhysicalBlockFEB_transmType", true, 0, 1, DTGSVItemType.TYPE_DATAITEM_BASIC);
+                this._objDtgItems.Register(DataTypeId.eSigned8, "PhysicalBlockFEB_transmType", true, 0, 1, DTGSVItemType.VIEW);
             }
             else
             {

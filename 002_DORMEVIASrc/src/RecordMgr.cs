@@ -244,7 +244,7 @@ namespace DORMEVIA.Src
                 DTGSequence seq = sequenceManager.GetSequenceByIdentifier(seqName);
 
                 if (seq != null)
-                    seq.DOAction(Sequence.StopSequence);
+                    seq.DOAction(Sequence.Abort);
 
                 _objDebugger.DTGDebugMessage("Dev : AbortSequence Record Manager", Severity.Info, " Sequcen Aborted");
             }
@@ -371,7 +371,7 @@ namespace DORMEVIA.Src
             bCheck = false;
             bWriteProtect = false;
 
-            if (state == RecordState.ResponseResultFailed || state == RecordState.ResponseResultSuccess)
+            if (state == RecordState.ToDevice || state == RecordState.FromDevice)
             {
                 bCheck = true;
                 // This expects at least three entries. [0] is the command number, [1] the response

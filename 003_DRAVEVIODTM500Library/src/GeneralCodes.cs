@@ -20,7 +20,7 @@ namespace DRAVEVIO.DTM500.Library
     /// </summary>
     public enum Severity
     {
-        Debug,
+        DTG_DEBUG,
         Info,
         Warning,
         Error,

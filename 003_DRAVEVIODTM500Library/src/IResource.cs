@@ -44,7 +44,7 @@ namespace DRAVEVIO.DTM500.Library
     public enum DataState
     {
         /// <summary>No edit is pending.</summary>
-        Valid = 0,
+        Confirmed = 0,
         /// <summary>An edit is pending.</summary>
         Modified,
         /// <summary>An edit is pending that the item does not accept.</summary>

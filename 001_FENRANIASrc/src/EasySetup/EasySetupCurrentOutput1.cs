@@ -205,7 +205,7 @@ namespace FENRANIA.Src.EasySetup
                 // The form is started under its full type name. That string must follow any rename
                 // or namespace change of this class.
                 GeneralCodes eError = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupCurrentOutput1");
-                if (eError != GeneralCodes.dtgGNORMAL_EXIT) return false;
+                if (eError != GeneralCodes.OK) return false;
 
                 _strInvokeID = invokeId;
 
@@ -295,12 +295,12 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VR_SUCCESS;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.VR_SUCCESS;
+            return ViewResult.OK;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong) //lint !e578
@@ -309,13 +309,13 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Event-manager notifications carry no item value for this page. They are
                 // acknowledged without looking the item up.
-                if (lStateInfo == (int)eNotifyMode.eEventManager)
-                    return ViewResult.VR_SUCCESS;
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
+                    return ViewResult.OK;
                 if (_objSvItems == null)
-                    return ViewResult.VR_FAILURE;
+                    return ViewResult.Error;
                 DTGSVItem svItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (svItem == null)
-                    return ViewResult.VR_FAILURE;
+                    return ViewResult.Error;
                 object objValue = _objSvItems.GetItemCurrentValue(svItem);
                 switch (svItem.ItemName)
                 {
@@ -353,17 +353,17 @@ namespace FENRANIA.Src.EasySetup
                         break;
                 }
 
-                return ViewResult.VR_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, ex.Message + ex.StackTrace);  //lint !e732
-                return ViewResult.VR_SUCCESS;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, ex.Message + ex.StackTrace);  //lint !e732
-                return ViewResult.VR_SUCCESS;
+                return ViewResult.OK;
             }
         }
 
@@ -388,60 +388,60 @@ namespace FENRANIA.Src.EasySetup
                 // If the FDT items fail to register, the method returns before any page items are
                 // registered and before the culture-change event is hooked.
                 if (_objSvItems.RegisterFDTItems() == false)
-                    return ViewResult.VR_FAILURE;
+                    return ViewResult.Error;
 
 
                 /*#1*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgENUM_ENH, "&&private&&PreparetoRelease",
-                        false, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease",
+                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register &&private&&PreparetoRelease");
                     registrationSuccess = false;
                 }
 
                 /*#2*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgENUM_ENH, "&&private&&PreparetoReleaseComm",
-                        false, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm",
+                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register &&private&&PreparetoReleaseComm");
                     registrationSuccess = false;
                 }
 
                 /*#3*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgUINT32, "PhysicalBlockFEB_transmType",
-                        false, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlockFEB_transmType",
+                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register PhysicalBlockFEB_transmType");
                     registrationSuccess = false;
                 }
 
                 /*#4*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgUINT32, "PhysicalBlock_optioncardSlot1",
-                        true, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot1",
+                        true, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register PhysicalBlock_optioncardSlot1");
                     registrationSuccess = false;
                 }
 
                 /*#5*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgUINT32, "PhysicalBlock_optioncardSlot2",
-                        true, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot2",
+                        true, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register PhysicalBlock_optioncardSlot2");
                     registrationSuccess = false;
                 }
 
                 /*#6*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgUINT32, "PrimaryCalcs_DensiMassEnabledState",
-                        true, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PrimaryCalcs_DensiMassEnabledState",
+                        true, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register PrimaryCalcs_DensiMassEnabledState");
                     registrationSuccess = false;
                 }
 
                 /*#7*/ // Register SV Items
-                if (_objSvItems.Register(DataTypeId.dtgUINT32, "dummyobjectforregistration",
-                        false, DTGSVItemType.dtgRESULT_VALUE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration",
+                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Failed to Register dummyobjectforregistration");
                     registrationSuccess = false;
@@ -477,24 +477,24 @@ namespace FENRANIA.Src.EasySetup
                 // Registration failures do not stop the remaining items from registering or the UI
                 // from refreshing. They only turn the final result into failure.
                 if (!registrationSuccess)
-                    return ViewResult.VR_FAILURE;
-                return ViewResult.VR_SUCCESS;
+                    return ViewResult.Error;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, ex.Message + ex.StackTrace);  //lint !e732
-                return ViewResult.VR_FAILURE;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, ex.Message + ex.StackTrace);  //lint !e732
-                return ViewResult.VR_FAILURE;
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.VR_SUCCESS;
+            return ViewResult.OK;
         }
 
         #endregion
@@ -532,7 +532,7 @@ namespace FENRANIA.Src.EasySetup
         void EnableDisableGUIBasedOnConnectState()
         {
             var actualConnectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"), _objCurrentCulture);
-            if (actualConnectState == ConnectState.CONNECTSTATE_Online)
+            if (actualConnectState == ConnectState.Online)
             {
                 Enabled = true;
             }
@@ -551,7 +551,7 @@ namespace FENRANIA.Src.EasySetup
         void TransmitterTypeChanged()
         {
             grpCO1OutputValue.Enabled = true;
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Base_FEB)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpCO1OutputValue.Enabled = false;
             }

@@ -10,8 +10,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using Jigfdt.Fdt100;
 using DRAVEVIO.DTM500.Library;
-using COR_IF_DP_DTM.Src.Structures;
-using COR_IF_DP_DTM.Src.SAV;
 using DORMEVIA.Src;
 
 #endregion Using Directive
@@ -158,7 +156,7 @@ namespace FENRANIA.Src.EasySetup
                 // returns here before _objFDTManagerRef is dereferenced below.
                 if (!blnRegisterView)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
 
@@ -176,7 +174,7 @@ namespace FENRANIA.Src.EasySetup
                 enumRetval = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupCurrentOutput2");
                 // On any result other than GEN_OK, _strInvokeID is not stored, so a later
                 // CloseActivex would get a null id.
-                if (enumRetval != GeneralCodes.GEN_OK)
+                if (enumRetval != GeneralCodes.OK)
                     return false;
                 _strInvokeID = invokeId;
 
@@ -184,12 +182,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
                 return false;
             }
             catch (Exception exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
                 return false;
             }
         }
@@ -322,7 +320,7 @@ namespace FENRANIA.Src.EasySetup
             // Destroy and PrepareToRelease share Cleanup. Its disposed flag makes the second call
             // harmless.
             Cleanup();
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -331,7 +329,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>ViewResult as introduced in interface IView_Hide</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -349,12 +347,12 @@ namespace FENRANIA.Src.EasySetup
                 //if value does not change nothing has to be processed
                 if (lStateInfo == 0)
                 {
-                    return ViewResult.VIEW_OK;
+                    return ViewResult.OK;
                 }
 
                 if (_objSvItems == null)
                 {
-                    return ViewResult.VIEW_ERROR;
+                    return ViewResult.Error;
                 }
 
                 //fetch the object by handle
@@ -362,7 +360,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (objSvItem == null)
                 {
-                   return ViewResult.VIEW_ERROR;
+                   return ViewResult.Error;
                 }
 
                 //fetch the current value of the object by using the implemented method getitemcurrent value
@@ -421,17 +419,17 @@ namespace FENRANIA.Src.EasySetup
                     break;
                 
                 }
-                return ViewResult.VIEW_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
-                return ViewResult.VIEW_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
+                return ViewResult.OK;
             }
             catch (Exception exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
-                return ViewResult.VIEW_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
+                return ViewResult.OK;
             }
         }
         /// <summary>
@@ -464,51 +462,51 @@ namespace FENRANIA.Src.EasySetup
                 // before any item is registered or the UI is touched.
                 if (!_objSvItems.RegisterFDTItems())
                 {
-                    return ViewResult.VIEW_ERROR;
+                    return ViewResult.Error;
                 }
 
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     suceeded = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     suceeded = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.UNSIGNED_INTEGER8, "PhysicalBlockFEB_transmType", false, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlockFEB_transmType", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register PhysicalBlockFEB_transmType");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlockFEB_transmType");
                     suceeded = false;
                 }
 
                 // The slot and density items are registered with true, unlike the release and
                 // transmitter items. The shown handlers react to notifications for all of these
                 // names.
-                if (_objSvItems.Register(DataTypeId.UNSIGNED_INTEGER8, "PhysicalBlock_optioncardSlot1", true, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot1", true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register PhysicalBlock_optioncardSlot1");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot1");
                     suceeded = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.UNSIGNED_INTEGER8, "PhysicalBlock_optioncardSlot2", true, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot2", true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register PhysicalBlock_optioncardSlot2");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot2");
                     suceeded = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.UNSIGNED_INTEGER8, "PrimaryCalcs_DensiMassEnabledState", true, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PrimaryCalcs_DensiMassEnabledState", true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register PrimaryCalcs_DensiMassEnabledState");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PrimaryCalcs_DensiMassEnabledState");
                     suceeded = false;
                 }
                 
-                if (_objSvItems.Register(DataTypeId.UNSIGNED_INTEGER8, "dummyobjectforregistration", false, DTGSVItemType.DTG_SVITEM_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "Failed to Register dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     suceeded = false;
                 }
 
@@ -533,19 +531,19 @@ namespace FENRANIA.Src.EasySetup
                 // and a single VIEW_ERROR is reported at the end. The UI refresh and event hookup
                 // above still happen in that case.
                 if (!suceeded)
-                    return ViewResult.VIEW_ERROR;
+                    return ViewResult.Error;
 
-                return ViewResult.VIEW_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
-                return ViewResult.VIEW_ERROR;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception exc)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, exc.Message + exc.StackTrace);
-                return ViewResult.VIEW_ERROR;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exc.Message + exc.StackTrace);
+                return ViewResult.Error;
             }
         }
         /// <summary>
@@ -554,7 +552,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>ViewResult as in interface IView_Show</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
         #endregion Implementation IView
 
@@ -575,7 +573,7 @@ namespace FENRANIA.Src.EasySetup
             // called when the object is about to get destroyed
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.High, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
 
         }//End of function RegisterEvent
@@ -607,7 +605,7 @@ namespace FENRANIA.Src.EasySetup
             ConnectState dtgConnect = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"), _objCurrentCulture);
 
             //Disable this particular screen if connection is established 
-            if (dtgConnect == ConnectState.Connected)
+            if (dtgConnect == ConnectState.Online)
             {
                 this.Enabled = true;
             }
@@ -627,7 +625,7 @@ namespace FENRANIA.Src.EasySetup
             // the last handler to run wins.
             this.grpCO2OutputValue.Enabled = true;
 
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.COR)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 this.grpCO2OutputValue.Enabled = false;
             }
@@ -735,7 +733,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException ne)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.High, ne.Message + ne.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ne.Message + ne.StackTrace);
             }
             finally
             {

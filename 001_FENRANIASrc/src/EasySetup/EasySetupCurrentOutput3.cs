@@ -191,7 +191,7 @@ namespace FENRANIA.Src.EasySetup
             catch (NullReferenceException eNullRef)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eNullRef.Message + eNullRef.StackTrace);
+                    Severity.Fatal, eNullRef.Message + eNullRef.StackTrace);
             }
             finally
             {
@@ -258,7 +258,7 @@ namespace FENRANIA.Src.EasySetup
                         InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
                 if (!blnCallBack)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Returning since not registered.");
                     return false;
                 }
@@ -286,13 +286,13 @@ namespace FENRANIA.Src.EasySetup
             catch (NullReferenceException eNullRef)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eNullRef.Message + eNullRef.StackTrace);
+                    Severity.Fatal, eNullRef.Message + eNullRef.StackTrace);
                 return false;
             }
             catch (Exception eExp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, 
-                    Severity.Assert, eExp.Message + eExp.StackTrace);
+                    Severity.Fatal, eExp.Message + eExp.StackTrace);
                 return false;
             }
         }
@@ -506,7 +506,7 @@ namespace FENRANIA.Src.EasySetup
             catch (NullReferenceException eNullRef)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eNullRef.Message + eNullRef.StackTrace);
+                    Severity.Fatal, eNullRef.Message + eNullRef.StackTrace);
                 // Exceptions are logged and reported as OK, so a failing notification never
                 // reaches the FDT host as an error.
                 return ViewResult.OK;//To Avoid FDT Exceptions.
@@ -514,7 +514,7 @@ namespace FENRANIA.Src.EasySetup
             catch (Exception eExp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eExp.Message + eExp.StackTrace);
+                    Severity.Fatal, eExp.Message + eExp.StackTrace);
                 return ViewResult.OK;//To Avoid FDT Exceptions.
             }
         }
@@ -541,56 +541,56 @@ namespace FENRANIA.Src.EasySetup
                 // Each registration failure is logged and only clears the flag, so every remaining
                 // item is still attempted. Error is reported only after the UI refresh and event
                 // registration have run.
-                if (_objSvItems.Register(DataTypeId.eOctetString, "&&private&&PreparetoRelease",
-                    false, DTGSVItemType.ALWAYS) == null)
+                if (_objSvItems.Register(DataTypeId.DTM_OCTETSTRING, "&&private&&PreparetoRelease",
+                    false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register &&private&&PreparetoRelease");
                     blnItemRegistered = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.eOctetString, "&&private&&PreparetoReleaseComm",
-                    false, DTGSVItemType.ALWAYS) == null)
+                if (_objSvItems.Register(DataTypeId.DTM_OCTETSTRING, "&&private&&PreparetoReleaseComm",
+                    false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register &&private&&PreparetoReleaseComm");
                     blnItemRegistered = false;
                 }
                 
                 if (_objSvItems.Register(DataTypeId.eSigned8, "PhysicalBlockFEB_transmType",
-                    false, DTGSVItemType.ALWAYS) == null)
+                    false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register PhysicalBlockFEB_transmType");
                     blnItemRegistered = false;
                 }
                 // For the option-card slots and the density-mass state, the third argument is
                 // true; for the other items it is false.
                 if (_objSvItems.Register(DataTypeId.eSigned8, "PhysicalBlock_optioncardSlot1",
-                    true, DTGSVItemType.ALWAYS) == null)
+                    true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register PhysicalBlock_optioncardSlot1");
                     blnItemRegistered = false;
                 }
                 if (_objSvItems.Register(DataTypeId.eSigned8, "PhysicalBlock_optioncardSlot2",
-                    true, DTGSVItemType.ALWAYS) == null)
+                    true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register PhysicalBlockFEB_transmType");
                     blnItemRegistered = false;
                 }
                 if (_objSvItems.Register(DataTypeId.eSigned8, "PrimaryCalcs_DensiMassEnabledState",
-                    true, DTGSVItemType.ALWAYS) == null)
+                    true, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register PrimaryCalcs_DensiMassEnabledState");
                     blnItemRegistered = false;
                 }
                 if (_objSvItems.Register(DataTypeId.eSigned8, "dummyobjectforregistration",
-                    false, DTGSVItemType.ALWAYS) == null)
+                    false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Assert,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal,
                         "Failed to Register dummyobjectforregistration");
                     blnItemRegistered = false;
                 }
@@ -616,13 +616,13 @@ namespace FENRANIA.Src.EasySetup
             catch(NullReferenceException eNullRef)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eNullRef.Message + eNullRef.StackTrace);
+                    Severity.Fatal, eNullRef.Message + eNullRef.StackTrace);
                 return ViewResult.Error;//To Avoid FDT Exceptions.
             }
             catch (Exception eExp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME,
-                    Severity.Assert, eExp.Message + eExp.StackTrace);
+                    Severity.Fatal, eExp.Message + eExp.StackTrace);
                 return ViewResult.Error;//To Avoid FDT Exceptions.
             }
         }
@@ -651,7 +651,7 @@ namespace FENRANIA.Src.EasySetup
             catch (ThreadAbortException)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, 
-                    Severity.Assert, "RegisterEvent for culture change failed");
+                    Severity.Fatal, "RegisterEvent for culture change failed");
             }
         }
 
@@ -689,7 +689,7 @@ namespace FENRANIA.Src.EasySetup
             // The group is first re-enabled and then disabled only for the not-connected
             // transmitter type. Any other type leaves it enabled.
             grpCO3OutputValue.Enabled = true;
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TransmitterCoriolisNotConnected)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpCO3OutputValue.Enabled = false;
             }

@@ -151,7 +151,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (!blnIsRegisterViewSucceeded)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.FATAL, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Returning since not registered.");
                     return false;
                 }
 
@@ -160,7 +160,7 @@ namespace FENRANIA.Src.EasySetup
                 // class or its namespace without changing this string makes the form start fail.
                 eResult = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupDensityMax");
 
-                if (eResult != GeneralCodes.SUCCESS)
+                if (eResult != GeneralCodes.OK)
                     return false;
 
                 // The invoke id is kept only after a successful start, since it is the key that
@@ -170,12 +170,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
                 return false;
             }
             catch (Exception objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
                 return false;
             }
         }
@@ -294,7 +294,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VIEW_S_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEW_S_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -321,17 +321,17 @@ namespace FENRANIA.Src.EasySetup
                 // A state of zero means there is nothing to act on, so it returns OK before any
                 // item lookup.
                 if (lStateInfo == 0)
-                    return ViewResult.VIEW_S_OK;
+                    return ViewResult.OK;
 
                 // This can be null before SetAppletItemManagRef has run or after Cleanup has run;
                 // the notification is then cancelled.
                 if (_objSvItems == null)
-                    return ViewResult.VIEW_S_CANCEL;
+                    return ViewResult.Error;
 
                 DTGSVItem objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objSvItem == null)
-                    return ViewResult.VIEW_S_CANCEL;
+                    return ViewResult.Error;
 
                 object objCurrentValue = _objSvItems.GetItemCurrentValue(objSvItem);
 
@@ -352,17 +352,17 @@ namespace FENRANIA.Src.EasySetup
                     default:
                         break;
                 }
-                return ViewResult.VIEW_S_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
-                return ViewResult.VIEW_S_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
+                return ViewResult.OK;
             }
             catch (Exception objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
-                return ViewResult.VIEW_S_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
+                return ViewResult.OK;
             }
         }
 
@@ -387,20 +387,20 @@ namespace FENRANIA.Src.EasySetup
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
-                if (_objSvItems.RegisterFDTItems() == false) return ViewResult.VIEW_S_CANCEL;
+                if (_objSvItems.RegisterFDTItems() == false) return ViewResult.Error;
 
                 // A failed registration of either private item does not stop the next step; the
                 // failure is recorded and reported as cancel only at the end, after the UI has
                 // been refreshed.
-                if (_objSvItems.Register(DataTypeId.T_UINT, "&&private&&PreparetoRelease", false, DTGSVItemType.REGULAR_ITEM) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.FATAL, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Failed to Register &&private&&PreparetoRelease");
                     blnSuccess = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.T_UINT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.REGULAR_ITEM) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.FATAL, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnSuccess = false;
                 }
                 // The host may call this from a thread other than the UI thread, and Windows Forms
@@ -415,20 +415,20 @@ namespace FENRANIA.Src.EasySetup
                 // The culture handler has already been attached by this point even when cancel is
                 // returned.
                 if (!blnSuccess)
-                    return ViewResult.VIEW_S_CANCEL;
+                    return ViewResult.Error;
 
-                return ViewResult.VIEW_S_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException objException)
             {
 
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
-                return ViewResult.VIEW_S_CANCEL;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
-                return ViewResult.VIEW_S_CANCEL;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -438,7 +438,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.VIEW_S_OK;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -481,7 +481,7 @@ namespace FENRANIA.Src.EasySetup
             }            
             catch (NullReferenceException objException)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.FATAL, objException.Message + objException.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, objException.Message + objException.StackTrace);
             }
             finally
             {
@@ -509,7 +509,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.FATAL, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "RegisterEvent for culture change failed");
             }
         }
 

@@ -134,7 +134,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError,
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error,
                     e.Message + e.StackTrace);
             }
             finally
@@ -195,13 +195,13 @@ namespace FENRANIA.Src.EasySetup
                 // then returns here, before _objFDTManagerRef is dereferenced on the next line.
                 if (!blnRegister)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
                 // Create and load this object
                 GeneralCodes status = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupDensityMin");
-                if (status != GeneralCodes.fmSuccess)
+                if (status != GeneralCodes.OK)
                     return false;
                 // The invoke ID is stored only after a successful start. CloseActivex later relies
                 // on it.
@@ -210,12 +210,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException exception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, exception.Message + exception.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exception.Message + exception.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
         }
@@ -289,7 +289,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.fmSuccess;
+            return ViewResult.OK;
         }
         /// <summary>
         /// Called by appletitemmanager when the operator View needs to be hided temporarily (view remains open, but deactivated).
@@ -297,7 +297,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.fmSuccess;
+            return ViewResult.OK;
         }
         /// <summary>
         /// Called by appletitemmanager when a specific servicedata-item value has changed.
@@ -313,14 +313,14 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Confirmation stamps carry no new value, so they are acknowledged without reading
                 // the item.
-                if (lStateInfo == (int)IED_SV_USERSTAMP.IED_VALUE_CONFIRMED)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
-                    return ViewResult.fmSuccess;
+                    return ViewResult.OK;
                 }
                 if (_objSvItems == null)
-                    return ViewResult.fmFailure;
+                    return ViewResult.Error;
                 DTGSVItem objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
-                if (objSvItem == null) return ViewResult.fmFailure;
+                if (objSvItem == null) return ViewResult.Error;
                 object varData = _objSvItems.GetItemCurrentValue(objSvItem);
                 // Both release items are handled the same way. They are converted using the
                 // culture taken from the host's country code.
@@ -333,19 +333,19 @@ namespace FENRANIA.Src.EasySetup
                             _objSvItems.CloseActivex(_strInvokeID);
                         break;
                 }
-                return ViewResult.fmSuccess;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, exception.Message + exception.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exception.Message + exception.StackTrace);
                 // Exceptions are logged but reported as success, so a faulty notification does not
                 // fail the manager's notify call.
-                return ViewResult.fmSuccess;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, ex.Message + ex.StackTrace);
-                return ViewResult.fmSuccess;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.OK;
             }
         }
         /// <summary>
@@ -371,17 +371,17 @@ namespace FENRANIA.Src.EasySetup
                 // Failing to register the FDT items returns at once. The private items, the UI
                 // refresh and the culture subscription are then all skipped.
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.fmFailure;
+                    return ViewResult.Error;
                 // A failed private item registration does not stop setup. The UI is still
                 // refreshed and the event is subscribed, and failure is returned only at the end.
-                if (_objSvItems.Register(DataTypeId.T_BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.NON_ALWAYS) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     allRegistered = false;
                 }
-                if (_objSvItems.Register(DataTypeId.T_BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.NON_ALWAYS) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     allRegistered = false;
                 }
                 // The manager may call from another thread, so the label update is marshalled to
@@ -392,18 +392,18 @@ namespace FENRANIA.Src.EasySetup
                     RefreshUI();
                 RegisterEvent();
                 if (!allRegistered)
-                    return ViewResult.fmFailure;
-                return ViewResult.fmSuccess;
+                    return ViewResult.Error;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, ex.Message + ex.StackTrace);
-                return ViewResult.fmFailure;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, ex.Message + ex.StackTrace);
-                return ViewResult.fmFailure;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
         /// <summary>
@@ -412,7 +412,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.fmSuccess;
+            return ViewResult.OK;
         }
         /// <summary>
         /// This method Registers event handlers.
@@ -428,7 +428,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.fmSevMajorError, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
         /// <summary>

@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using Jigfdt.Fdt100;
 using DRAVEVIO.DTM500.Library;
 using DORMEVIA.Src;
-using DRAVEVIO_COR_IF_DP_DD.Src;
 using System.Drawing;
 using System.ComponentModel;
 using System.Reflection;
 using System.Globalization;
 using Microsoft.Win32;
-using DRAVEVIO.DTM500.DLL;
 
 #endregion
 
@@ -108,7 +106,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 if (!success)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.INFO_5, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Info, "Returning since not registered.");
                     return false;
                 }
 
@@ -133,12 +131,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
                 return false;
             }
 
@@ -290,14 +288,14 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objSvItems == null)
                 {
-                    return ViewResult.NOT_OK;
+                    return ViewResult.Error;
                 }
 
                 // An unknown handle yields NOT_OK and closes nothing.
                 DTGSVItem item = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null)
                 {
-                    return ViewResult.NOT_OK;
+                    return ViewResult.Error;
                 }
 
                 object value = _objSvItems.GetItemCurrentValue(item);
@@ -324,12 +322,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
                 return ViewResult.OK;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
                 return ViewResult.OK;
             }
         }
@@ -356,7 +354,7 @@ namespace FENRANIA.Src.EasySetup
                 // device item is registered, and the UI is not refreshed.
                 if (_objSvItems.RegisterFDTItems() == false)
                 {
-                    return ViewResult.NOT_OK;
+                    return ViewResult.Error;
                 }
                 // Store DD Item Manager reference in DTMHelper
 
@@ -366,61 +364,61 @@ namespace FENRANIA.Src.EasySetup
                 // Each remaining registration failure is logged and recorded, but the others are
                 // still attempted. This way one failure does not hide further ones.
                 if (_objSvItems.Register(
-                                    DataTypeId.BOOLEAN_T,
+                                    DataTypeId.BOOLEAN,
                                     "&&private&&PreparetoRelease",
                                     false,
-                                    DTGSVItemType.dtg_no_requirements) == null)
+                                    DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(
-                        STR_COMPONENT_NAME, Severity.INFO_5, "Failed to Register &&private&&PreparetoRelease");
+                        STR_COMPONENT_NAME, Severity.Info, "Failed to Register &&private&&PreparetoRelease");
                     registersuccess = false;
                 }
 
                 if (_objSvItems.Register(
-                                    DataTypeId.BOOLEAN_T,
+                                    DataTypeId.BOOLEAN,
                                     "&&private&&PreparetoReleaseComm",
                                     false,
-                                    DTGSVItemType.dtg_no_requirements) == null)
+                                    DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(
-                        STR_COMPONENT_NAME, Severity.INFO_5, "Failed to Register &&private&&PreparetoReleaseComm");
+                        STR_COMPONENT_NAME, Severity.Info, "Failed to Register &&private&&PreparetoReleaseComm");
                     registersuccess = false;
                 }
 
                 // Register required ddx item
                 if (_objSvItems.Register(
-                                    DataTypeId.ORDERED_ENUM_T,
+                                    DataTypeId.DTG_UINT,
                                     "PhysicalBlockFEB_transmType",
                                     false,
-                                    DTGSVItemType.dtg_no_requirements) == null)
+                                    DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(
-                        STR_COMPONENT_NAME, Severity.INFO_5,
+                        STR_COMPONENT_NAME, Severity.Info,
                         "Failed to Register PhysicalBlockFEB_transmType");
                     registersuccess = false;
                 }
 
                 // Register required ddx item
                 if (_objSvItems.Register(
-                                    DataTypeId.ORDERED_ENUM_T,
+                                    DataTypeId.DTG_UINT,
                                     "Coordinator_digitalOut1Mode",
                                     false,
-                                    DTGSVItemType.dtg_no_requirements) == null)
+                                    DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(
-                        STR_COMPONENT_NAME, Severity.INFO_5,
+                        STR_COMPONENT_NAME, Severity.Info,
                         "Failed to Register Coordinator_digitalOut1Mode");
                     registersuccess = false;
                 }
 
                 if (_objSvItems.Register(
-                   DataTypeId.ORDERED_ENUM_T,
+                   DataTypeId.DTG_UINT,
                    "dummyobjectforregistration",
                    false,
-                   DTGSVItemType.dtg_no_requirements) == null)
+                   DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(
-                        STR_COMPONENT_NAME, Severity.INFO_5,
+                        STR_COMPONENT_NAME, Severity.Info,
                         "Failed to Register dummyobjectforregistration");
                     registersuccess = false;
                 }
@@ -443,19 +441,19 @@ namespace FENRANIA.Src.EasySetup
                 // If the the requierd _objSvItems are not registered then exit
                 if (registersuccess == false)
                 {
-                    return ViewResult.NOT_OK;
+                    return ViewResult.Error;
                 }
                 return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
-                return ViewResult.NOT_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, ex.Message + ex.StackTrace);
-                return ViewResult.NOT_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -483,7 +481,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.INFO_5, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Info, "RegisterEvent for culture change failed");
             } 
         }
 
@@ -531,11 +529,11 @@ namespace FENRANIA.Src.EasySetup
             // The stored connect value is converted to a short and cast to ConnectState. The whole
             // page is enabled only for Connected, and every other state disables it.
             ConnectState connectState = (ConnectState)Convert.ToInt16(
-                _objSvItems.GetItemCurrentValue(DTMConstants.STR_PRIVATE_CONNECT), _objCurrentCulture);
+                _objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT), _objCurrentCulture);
 
             // Enable the UI only in connected state
 
-            if (connectState == ConnectState.Connected)
+            if (connectState == ConnectState.Online)
             {
                 this.Enabled = true;
             }
@@ -555,7 +553,7 @@ namespace FENRANIA.Src.EasySetup
             // The group is enabled first and then disabled only for an INVALID transmitter type,
             // so every valid type leaves it usable.
             grpFunction.Enabled = true;
-            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.INVALID)
+            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpFunction.Enabled = false;                           
             }
@@ -593,7 +591,7 @@ namespace FENRANIA.Src.EasySetup
 
             catch (NullReferenceException nrex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.INFO_5, nrex.Message + nrex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, nrex.Message + nrex.StackTrace);
             }
             finally
             {

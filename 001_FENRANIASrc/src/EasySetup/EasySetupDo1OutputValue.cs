@@ -208,7 +208,7 @@ namespace FENRANIA.Src.EasySetup
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 GeneralCodes genCode = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupDo1OutputValue");
-                if (genCode != GeneralCodes.RC_OK) return false;
+                if (genCode != GeneralCodes.OK) return false;
                 DensiMassOnOffChanged();
                 _strInvokeID = invokeId;
                 return true;
@@ -279,7 +279,7 @@ namespace FENRANIA.Src.EasySetup
                     if (!_blnMovedToNextScreen)
                     {
                         DataState generalCodes = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                        if (generalCodes == DataState.ParameterChanged)
+                        if (generalCodes == DataState.Invalid)
                         {
                             this.Enabled = true;
                             this.Cursor = Cursors.Default;
@@ -287,12 +287,12 @@ namespace FENRANIA.Src.EasySetup
                             IsLastControl = false;
                             break;
                         }
-                        else if (generalCodes == DataState.ModifiedParameterConfirmed)
+                        else if (generalCodes == DataState.Modified)
                         {
                             dtgCtrlItemHandler1.CommitDataChanges();
                             if (_intActiveFlag == 0)
                             {
-                                if ((int)DownloadOutputValue() == (int)GeneralCodes.RC_E_SEQUENCE_RUNNING)
+                                if ((int)DownloadOutputValue() == (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                                 {
                                     this.Enabled = true;
                                     this.Cursor = Cursors.Default;
@@ -340,20 +340,20 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Result_OK;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
             //Not Required in FDT-DTG V1
-            return ViewResult.Result_OK;
+            return ViewResult.OK;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             try
             {
-                if (lStateInfo == 0) return ViewResult.Result_OK;
+                if (lStateInfo == 0) return ViewResult.OK;
 
                 string strItemName;
 
@@ -404,17 +404,17 @@ namespace FENRANIA.Src.EasySetup
                         }
                         break;
                 }
-                return ViewResult.Result_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nRefExec)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nRefExec.Message + nRefExec.StackTrace);
-                return ViewResult.Result_OK;
+                return ViewResult.OK;
             }
             catch (Exception gExe)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, gExe.Message + gExe.StackTrace);
-                return ViewResult.Result_OK;
+                return ViewResult.OK;
             }
         }
 
@@ -435,38 +435,38 @@ namespace FENRANIA.Src.EasySetup
 
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
-                if (!_objSvItems.RegisterFDTItems()) return ViewResult.Result_NOK;
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lRtVal, 100, 0))
+                if (!_objSvItems.RegisterFDTItems()) return ViewResult.Error;
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoRelease");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoReleaseComm");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PhysicalBlockFEB_transmType");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "Coordinator_digitalOut1Mode");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_DensiMassEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_BatchFlowEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.RC_OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lRtVal, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "dummyobjectforregistration");
                     blnReturn = false;
@@ -474,25 +474,25 @@ namespace FENRANIA.Src.EasySetup
                 DensiMassOnOffChanged();
                 if (InvokeRequired) BeginInvoke(new MethodInvoker(RefreshUI)); else RefreshUI();
                 RegisterEvent();
-                if (!blnReturn) return ViewResult.Result_NOK;
-                return ViewResult.Result_OK;
+                if (!blnReturn) return ViewResult.Error;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nRefExec)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nRefExec.Message + nRefExec.StackTrace);
-                return ViewResult.Result_NOK;
+                return ViewResult.Error;
             }
             catch (Exception gExe)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, gExe.Message + gExe.StackTrace);
-                return ViewResult.Result_NOK;
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
             //Not Required in FDT-DTG V1
-            return (ViewResult.Result_OK);
+            return (ViewResult.OK);
         }
 
         #endregion IView Implemented Members
@@ -521,7 +521,7 @@ namespace FENRANIA.Src.EasySetup
         {
             /* Enable or disable whole UI based on the connect status. */
             ConnectState connectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"), _objCurrentCulture);
-            if (connectState == ConnectState.GoOnline)
+            if (connectState == ConnectState.Online)
             {
                 Enabled = true;
             }
@@ -535,7 +535,7 @@ namespace FENRANIA.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             grpOutputValue.Enabled = true;
-            if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.DatacalAnalyticalTransmitter)
+            if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpOutputValue.Enabled = false;
             }
@@ -655,19 +655,19 @@ namespace FENRANIA.Src.EasySetup
             _intActiveFlag = 1;
             GeneralCodes returnValue;
             returnValue = _objAlwaysView.StartSequence("EASYSETUP_OUTPUTVALUE");
-            if (returnValue != GeneralCodes.RC_OK)
+            if (returnValue != GeneralCodes.OK)
             {
-                if (returnValue == GeneralCodes.RC_E_SEQUENCE_NOT_NEEDED)
+                if (returnValue == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Normal, "There is no change in the values, Sequence is no needed!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (returnValue == GeneralCodes.RC_E_SEQUENCE_RUNNING)
+                else if (returnValue == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Normal, "Sequence is running in background, Please Wait!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Critical, "Error in Starting Sequence");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, "Error in Starting Sequence");
                 }
             }
             return returnValue;

@@ -201,7 +201,7 @@ namespace FENRANIA.Src.EasySetup
                 if (!blnRet)
                 {
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
 
                     return false;
 
@@ -226,7 +226,7 @@ namespace FENRANIA.Src.EasySetup
                 // false.
                 DigitalOutput1ModeChanged();
 
-                if (initresult != GeneralCodes.GErrSuccess)
+                if (initresult != GeneralCodes.OK)
                     return false;
 
 
@@ -242,12 +242,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.NullReferenceException nullexception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, nullexception.Message + nullexception.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullexception.Message + nullexception.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
         }
@@ -330,7 +330,7 @@ namespace FENRANIA.Src.EasySetup
             else
             {
                 //check type if NONE then directly process set amplifier page. 
-                if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.None)
+                if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     nextControlIndex = 21;
                 }
@@ -407,7 +407,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nullexception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, nullexception.Message + nullexception.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullexception.Message + nullexception.StackTrace);
 
             }
             finally
@@ -478,13 +478,13 @@ namespace FENRANIA.Src.EasySetup
                     return ViewResult.Continue;
 
                 if (_objSvItems == null)
-                    return ViewResult.ExitFail;
+                    return ViewResult.Error;
 
                 //Get the current SVObject from the objSVItems collection 
                 var objitem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objitem == null)
-                    return ViewResult.ExitFail;
+                    return ViewResult.Error;
 
 
                 //Get the Values of the SVItem            
@@ -527,7 +527,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nullexception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, nullexception.Message + nullexception.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullexception.Message + nullexception.StackTrace);
 
                 // Exceptions are logged and the view still returns Continue, so a single bad
                 // notification does not end the view.
@@ -535,7 +535,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
 
                 return ViewResult.Continue;
             }
@@ -575,7 +575,7 @@ namespace FENRANIA.Src.EasySetup
                 // the method returns before the DTMHelper references or the culture event are set.
                 if (_objSvItems.RegisterFDTItems() == false)
                 {
-                    return ViewResult.ExitFail;
+                    return ViewResult.Error;
                 }
 
                 DTMHelper.objSvItems = _objSvItems;
@@ -584,46 +584,46 @@ namespace FENRANIA.Src.EasySetup
 
                 // Each item registration failure only clears bRC, so the remaining items, the UI
                 // refresh and the culture event still go ahead before ExitFail is returned.
-                if (_objSvItems.Register(DataTypeId.Index, "&&private&&PreparetoRelease") == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease") == null)
                 {
 
                     bRC = false;
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                 }
 
-                if (_objSvItems.Register(DataTypeId.Index, "&&private&&PreparetoReleaseComm") == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm") == null)
                 {
 
                     bRC = false;
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                 }
 
-                if (_objSvItems.Register(DataTypeId.Unsigned8, "PhysicalBlockFEB_transmType") == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlockFEB_transmType") == null)
                 {
 
                     bRC = false;
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Failed to Register PhysicalBlockFEB_transmType");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlockFEB_transmType");
                 }
 
-                if (_objSvItems.Register(DataTypeId.Unsigned8, "Coordinator_digitalOut1Mode") == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "Coordinator_digitalOut1Mode") == null)
                 {
 
                     bRC = false;
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Failed to Register Coordinator_digitalOut1Mode");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register Coordinator_digitalOut1Mode");
                 }
 
                 // The registration of this item is checked like the others, so a failure here also
                 // makes the method return ExitFail.
-                if (_objSvItems.Register(DataTypeId.Unsigned8, "dummyobjectforregistration") == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration") == null)
                 {
 
                     bRC = false;
 
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "Failed to Register dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                 }
 
 
@@ -637,7 +637,7 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (bRC == false)
-                    return ViewResult.ExitFail;
+                    return ViewResult.Error;
 
                 // Return OK 
                 return ViewResult.Continue;
@@ -645,14 +645,14 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nullexception)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, nullexception.Message + nullexception.StackTrace);
-                return ViewResult.ExitFail;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullexception.Message + nullexception.StackTrace);
+                return ViewResult.Error;
 
             }
             catch (System.Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.sError, ex.Message + ex.StackTrace);
-                return ViewResult.ExitFail;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -682,7 +682,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.sError, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
 
         }
@@ -722,7 +722,7 @@ namespace FENRANIA.Src.EasySetup
             // group box.
             var nConState = (ConnectState)System.Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"), _objCurrentCulture);
 
-            if (nConState == ConnectState.DeviceOnline)
+            if (nConState == ConnectState.Online)
             {
                 Enabled = true;
             }
@@ -740,7 +740,7 @@ namespace FENRANIA.Src.EasySetup
 
             var type = _objAlwaysView.TransmitterTypeValue;
 
-            if (type == DORMEVIA.Src.AlwaysView.TransmitterType.None)
+            if (type == DORMEVIA.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpDO2Function.Enabled = false;
             }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DORMEVIA.Src.Proxy;
 using DORMEVIA.Src;
 using Jigfdt.Fdt100;
 using System.Drawing.Printing;
@@ -257,7 +256,7 @@ namespace FENRANIA.Src.EasySetup
                 // start this form.
                 var enmReturn = _objAppManager.fncStartFormbyRef(ref _objIView
                     , "FENRANIA.Src.EasySetup.EasySetupDo3Function");
-                if (enmReturn != DRAVEVIO.DTM500.Library.GeneralCodes.OKAY)
+                if (enmReturn != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                 {
                     return false;
                 }
@@ -405,7 +404,7 @@ namespace FENRANIA.Src.EasySetup
         DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
         {
             Cleanup();
-            return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+            return DRAVEVIO.DTM500.Library.ViewResult.OK;
         }
 
         /// <summary>
@@ -413,7 +412,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
         {
-            return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+            return DRAVEVIO.DTM500.Library.ViewResult.OK;
         }
 
         DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -422,12 +421,12 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state is treated as "nothing to do" and returns OKAY before any item
                 // lookup.
-                if (lStateInfo == 0) return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
-                if (_objSvItems == null) return DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR;
+                if (lStateInfo == 0) return DRAVEVIO.DTM500.Library.ViewResult.OK;
+                if (_objSvItems == null) return DRAVEVIO.DTM500.Library.ViewResult.Error;
 
                 var objAppletItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
-                if (objAppletItem == null) return DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR;
+                if (objAppletItem == null) return DRAVEVIO.DTM500.Library.ViewResult.Error;
 
                 var vntValue = _objSvItems.GetItemCurrentValue(objAppletItem);
                 switch (objAppletItem.ItemName)
@@ -472,19 +471,19 @@ namespace FENRANIA.Src.EasySetup
                         break;
                 }
 
-                return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+                return DRAVEVIO.DTM500.Library.ViewResult.OK;
             }
             catch (System.NullReferenceException nullExcp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullExcp.Message + nullExcp.StackTrace);
 
-                return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+                return DRAVEVIO.DTM500.Library.ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
 
-                return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+                return DRAVEVIO.DTM500.Library.ViewResult.OK;
             }
         }
 
@@ -521,23 +520,23 @@ namespace FENRANIA.Src.EasySetup
                 // are all attempted even if one fails, and any failure turns the final result into
                 // OTHER_ERROR.
                 if (!_objSvItems.RegisterFDTItems())
-                    return DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR;
+                    return DRAVEVIO.DTM500.Library.ViewResult.Error;
 
-                if(_objSvItems.Register(DataTypeId.Bool, "&&private&&PreparetoRelease", false) == null)
+                if(_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnReturnValue = false;
 
                 }
 
-                if (_objSvItems.Register(DataTypeId.Bool, "&&private&&PreparetoReleaseComm", false) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnReturnValue = false;
 
                 }
                 
-                if (_objSvItems.Register(DataTypeId.Enumeration, "PhysicalBlockFEB_transmType", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlockFEB_transmType", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlockFEB_transmType");
                     blnReturnValue = false;
@@ -545,24 +544,24 @@ namespace FENRANIA.Src.EasySetup
 
                 // The option card slots are registered with true, unlike the other items, which
                 // pass false.
-                if (_objSvItems.Register(DataTypeId.Enumeration, "PhysicalBlock_optioncardSlot1", true) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot1", true) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot1");
                     blnReturnValue = false;
                 }
-                if (_objSvItems.Register(DataTypeId.Enumeration, "PhysicalBlock_optioncardSlot2", true) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "PhysicalBlock_optioncardSlot2", true) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot2");
                     blnReturnValue = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.Enumeration, "DigitalOutput_DO3_Mode", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "DigitalOutput_DO3_Mode", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register DigitalOutput_DO3_Mode");
                     blnReturnValue = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.Enumeration, "dummyobjectforregistration", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     blnReturnValue = false;
@@ -585,19 +584,19 @@ namespace FENRANIA.Src.EasySetup
 
                 // Any failed item registration makes the result OTHER_ERROR, but the view is still
                 // fully set up and subscribed.
-                return (!blnReturnValue) ? DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR : DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+                return (!blnReturnValue) ? DRAVEVIO.DTM500.Library.ViewResult.Error : DRAVEVIO.DTM500.Library.ViewResult.OK;
             }
             catch (System.NullReferenceException nullExcp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullExcp.Message + nullExcp.StackTrace);
 
-                return DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR;
+                return DRAVEVIO.DTM500.Library.ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
 
-                return DRAVEVIO.DTM500.Library.ViewResult.OTHER_ERROR;
+                return DRAVEVIO.DTM500.Library.ViewResult.Error;
             }
         }
 
@@ -607,7 +606,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Show()
         {
-            return DRAVEVIO.DTM500.Library.ViewResult.OKAY;
+            return DRAVEVIO.DTM500.Library.ViewResult.OK;
         }
         #endregion
 
@@ -658,7 +657,7 @@ namespace FENRANIA.Src.EasySetup
             // Reset to enabled first so that leaving the PosiLoop type enables the group again.
             // Only PosiLoop disables it.
             grpDOV1V2Mode.Enabled = true;
-            if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.PosiLoop)
+            if (_objAlwaysView.TransmitterTypeValue == DORMEVIA.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpDOV1V2Mode.Enabled = false;
             }

@@ -309,12 +309,12 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -330,8 +330,8 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 //When there is no state info no need to process
-                if (lStateInfo == (int)ViewNotifyState.NoStateInfo)
-                    return ViewResult.Ok;
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
+                    return ViewResult.OK;
 
                 string strName;
 
@@ -353,12 +353,12 @@ namespace FENRANIA.Src.EasySetup
                         {
                             MethodInvoker doModeInvoke = DOModeChanged;
                             BeginInvoke(doModeInvoke);
-                            return ViewResult.Ok;
+                            return ViewResult.OK;
                         }
                         else
                         {
                             DOModeChanged();
-                            return ViewResult.Ok;
+                            return ViewResult.OK;
                         }
 
                     case "PrimaryCalcs_DensiMassEnabledState":
@@ -366,16 +366,16 @@ namespace FENRANIA.Src.EasySetup
                         {
                             MethodInvoker massOnOffCalInvoke = DensiMassOnOffChanged;
                             BeginInvoke(massOnOffCalInvoke);
-                            return ViewResult.Ok;
+                            return ViewResult.OK;
                         }
                         else
                         {
                             DensiMassOnOffChanged();
-                            return ViewResult.Ok;
+                            return ViewResult.OK;
                         }
                     default:
 
-                        return ViewResult.Ok;
+                        return ViewResult.OK;
                 }
                 _objAppManager.GetUIntEx(lAppletItemHandle, ref uintCPreparetoReleaseComm, false);
                 // A nonzero value read from the notified item means the host asks this control to
@@ -383,17 +383,17 @@ namespace FENRANIA.Src.EasySetup
                 bool blnRelease = Convert.ToBoolean(uintCPreparetoReleaseComm, _objCurrentCulture);
                 if (blnRelease)
                     _objSvItems.CloseActivex(_strInvokeID);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nex.Message + nex.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
         }
 
@@ -421,7 +421,7 @@ namespace FENRANIA.Src.EasySetup
                 // If the common items fail to register, the method stops at once, before any
                 // page-specific item is registered.
                 if (_objSvItems.RegisterFDTItems() != true)
-                    return ViewResult.Failed;
+                    return ViewResult.Error;
 
                 // Each failed registration is logged and flagged, but the later ones are still
                 // attempted. The page is fully initialised before Failed is reported at the end.
@@ -498,25 +498,25 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
                 // Failed is returned here only after all registrations have been attempted and the
                 // UI has been refreshed.
-                if (!blnIsRegisterBufferArea) return ViewResult.Failed;
+                if (!blnIsRegisterBufferArea) return ViewResult.Error;
 
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nex.Message + nex.StackTrace);
-                return ViewResult.Failed;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.Failed;
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         #endregion
         #region IDtmActiveXControl
@@ -639,7 +639,7 @@ namespace FENRANIA.Src.EasySetup
             ConnectState currentConnect =
                 (ConnectState) Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"),
                                                _objCurrentCulture);
-            if (currentConnect == ConnectState.Connected)
+            if (currentConnect == ConnectState.Online)
             {
                 Enabled = true;
               

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using Jigfdt.Fdt100;
 using System.Globalization;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.Port;
 
 using DORMEVIA.Src;
-using DRAVEVIO.DTM500.Library.APG;
 
 namespace FENRANIA.Src.EasySetup
 {
@@ -304,7 +302,7 @@ namespace FENRANIA.Src.EasySetup
                 // Starting the form by reference is expected to call back SetAppletItemManagRef on
                 // this view before control returns here.
                 GeneralCodes rc = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupDoV1V2Logic");
-                if (rc != GeneralCodes.okay) return false;
+                if (rc != GeneralCodes.OK) return false;
 
                 // The choice limits are applied once here so the list is already narrowed before
                 // the form is shown, even if no density or batch change notification ever arrives.
@@ -445,7 +443,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.ok;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -454,7 +452,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.ok;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -471,7 +469,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state carries no change for this view, so it is ignored before the item
                 // name is looked up.
-                if (lStateInfo == 0) return ViewResult.ok;
+                if (lStateInfo == 0) return ViewResult.OK;
 
                 string strItemName;
                 uint intValue = 0;
@@ -519,17 +517,17 @@ namespace FENRANIA.Src.EasySetup
 
                 }
                 
-                return ViewResult.ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullRefExcep)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullRefExcep.Message + nullRefExcep.StackTrace);
-                return ViewResult.ok;
+                return ViewResult.OK;
             }
             catch (Exception objException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objException.Message + objException.StackTrace);
-                return ViewResult.ok;
+                return ViewResult.OK;
             }
         }
 
@@ -564,18 +562,18 @@ namespace FENRANIA.Src.EasySetup
                 //Before Regisitering the RegisterFDTItems()  needs to be called
                 if (!_objSvItems.RegisterFDTItems())
                 {
-                    return ViewResult.error;
+                    return ViewResult.Error;
                 }
 
                 // Each registration failure is logged and the remaining registrations still run.
                 // The combined result is only returned at the end, after the UI has been updated.
-                if (_objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lViewItemHandle, 0, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lViewItemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object &&private&&PreparetoRelease");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lViewItemHandle, 0, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lViewItemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object &&private&&PreparetoReleaseComm");
                     blnResult = false;
@@ -584,43 +582,43 @@ namespace FENRANIA.Src.EasySetup
                 // Only the transmitter type and option-card slots pass true here, unlike the mode
                 // and feature states. The same handle variable is reused, so only the last
                 // registration's handle is kept.
-                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PhysicalBlockFEB_transmType");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot1", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot1", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPhysicalBlock_optioncardSlot1");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot2", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot2", true, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPhysicalBlock_optioncardSlot2");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("DigitalOutput_DO3_Mode", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("DigitalOutput_DO3_Mode", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectDigitalOutput_DO3_Mode");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PrimaryCalcs_DensiMassEnabledState");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PrimaryCalcs_BatchFlowEnabledState");
                     blnResult = false;
                 }
 
-                if (_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.okay)
+                if (_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lViewItemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "dummyobjectforregistration");
                     blnResult = false;
@@ -645,19 +643,19 @@ namespace FENRANIA.Src.EasySetup
 
                 if (!blnResult)
                 {
-                    return ViewResult.error;
+                    return ViewResult.Error;
                 }
-                return ViewResult.ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullRefExcep)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullRefExcep.Message + nullRefExcep.StackTrace);
-                return ViewResult.error;
+                return ViewResult.Error;
             }
             catch (Exception objException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objException.Message + objException.StackTrace);
-                return ViewResult.error;
+                return ViewResult.Error;
             }
         }
 
@@ -667,7 +665,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.ok;
+            return ViewResult.OK;
         }
         #endregion IView Members
 
@@ -711,7 +709,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // The connect state is read as a 16-bit number using the current culture; any state
             // other than Online disables the whole page.
-            ConnectState connState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(ObjectNamingConstants.ConnectState), _objCurrentCulture);
+            ConnectState connState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT), _objCurrentCulture);
 
             // If Connect State is Online then Enable the Windows else Disable
             if (connState == ConnectState.Online)
@@ -735,7 +733,7 @@ namespace FENRANIA.Src.EasySetup
             // whichever runs last decides the state.
             grpDOV1V2Logic.Enabled = true;
 
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.VT100)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpDOV1V2Logic.Enabled = false;
             }

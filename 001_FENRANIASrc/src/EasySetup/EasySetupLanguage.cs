@@ -276,14 +276,14 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         /// <summary>
         /// Hides this view.
         /// </summary>
         ViewResult IView.Hide()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         /// Notify the applet from DPM about the changes in datbase values
         /// IN: 
@@ -295,17 +295,17 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // Updates that carry No_Change are acknowledged and not acted on.
-                if (lStateInfo == (int)IO_StateInfo.No_Change)
-                    return ViewResult.Ok;
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
+                    return ViewResult.OK;
 
                 // Until SetAppletItemManagRef has created the item list, notifications are
                 // reported as errors.
                 if (_objSvItems == null)
-                    return ViewResult.UnspecifiedError;
+                    return ViewResult.Error;
 
                 var dtgSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (dtgSvItem == null)
-                    return ViewResult.UnspecifiedError;
+                    return ViewResult.Error;
                 var objValue = _objSvItems.GetItemCurrentValue(dtgSvItem);
                 switch (dtgSvItem.ItemName)
                 {
@@ -329,17 +329,17 @@ namespace FENRANIA.Src.EasySetup
                         break;
                 }
 
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, nullException.Message + nullException.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, ex.Message + ex.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
         }
         /// Sets the DTMAppletItemManager reference for this applet.
@@ -363,37 +363,37 @@ namespace FENRANIA.Src.EasySetup
                 // If the base FDT items fail to register, the method stops before any named item
                 // is registered and before the UI is refreshed.
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.UnspecifiedError;
+                    return ViewResult.Error;
 
                 //Priority: 1; Mandatory: Yes
-                if (_objSvItems.Register(DataTypeId.TDT_ASCII,
+                if (_objSvItems.Register(DataTypeId.String,
                                         "&&private&&PreparetoRelease",
-                                        false, DTGSVItemType.MethodDataType) == null)
+                                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register &&private&&PreparetoRelease");
                     toReturn = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.TDT_ASCII,
+                if (_objSvItems.Register(DataTypeId.String,
                                         "&&private&&PreparetoReleaseComm",
-                                        false, DTGSVItemType.MethodDataType) == null)
+                                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register &&private&&PreparetoReleaseComm");
                     toReturn = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.TDT_INTEGER,
+                if (_objSvItems.Register(DataTypeId.eSigned8,
                                         "PhysicalBlockFEB_transmType",
-                                        false, DTGSVItemType.MethodDataType) == null)
+                                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register PhysicalBlockFEB_transmType");
                     toReturn = false;
                 }
 
                 // create a dummy item of interger type for registration
-                if (_objSvItems.Register(DataTypeId.TDT_INTEGER,
+                if (_objSvItems.Register(DataTypeId.eSigned8,
                                         "dummyobjectforregistration",
-                                        false, DTGSVItemType.MethodDataType) == null)
+                                        false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register dummyobjectforregistration");
                     toReturn = false;
@@ -416,25 +416,25 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!toReturn)
-                    return ViewResult.UnspecifiedError;
+                    return ViewResult.Error;
 
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, nullException.Message + nullException.StackTrace);
-                return ViewResult.UnspecifiedError;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, ex.Message + ex.StackTrace);
-                return ViewResult.UnspecifiedError;
+                return ViewResult.Error;
             }
         }
         /// Shows this view
         ViewResult IView.Show()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -480,7 +480,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // A missing or non-numeric connect value makes Convert throw here. Any value other
             // than Online disables the whole control.
-            var connectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(CommonConstants.STR_CTRLITEM_CONNECT), _objCurrentCulture);
+            var connectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT), _objCurrentCulture);
 
             if (connectState == ConnectState.Online)
             {
@@ -497,7 +497,7 @@ namespace FENRANIA.Src.EasySetup
             // available again.
             grpLanguage.Enabled = true;
             // Only the Extended transmitter type turns the language choice off.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Extended)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpLanguage.Enabled = false;
             }

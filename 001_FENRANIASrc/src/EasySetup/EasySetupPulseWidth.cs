@@ -399,17 +399,17 @@ namespace FENRANIA.Src.EasySetup
                 // A failed registration does not stop the sequence. Each failure only clears
                 // blnRegistered, so the remaining items, the UI refresh and the culture event are
                 // still set up, and Error is returned at the end.
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.SV_CONFIG) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnRegistered = false;
                 }
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.SV_CONFIG) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnRegistered = false;
                 }
-                if (_objSvItems.Register(DataTypeId.INTEGER, "Coordinator_digitalOut1Mode", false, DTGSVItemType.SV_CONFIG) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "Coordinator_digitalOut1Mode", false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register Coordinator_digitalOut1Mode");
                     blnRegistered = false;
@@ -482,7 +482,7 @@ namespace FENRANIA.Src.EasySetup
             // other than Connected disables the whole page.
             ConnectState connection = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"),
             _objCurrentCulture);
-            if (connection == ConnectState.Connected)
+            if (connection == ConnectState.Online)
             {
                 this.Enabled = true;
             }
@@ -496,7 +496,7 @@ namespace FENRANIA.Src.EasySetup
         {
             grpPulseWidth.Enabled = true;
             // The group starts enabled and is disabled only for the TASDigIn transmitter type.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TASDigIn)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpPulseWidth.Enabled = false;
             }

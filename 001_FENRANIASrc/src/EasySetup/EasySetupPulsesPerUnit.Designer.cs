@@ -5,7 +5,6 @@ using DORMEVIA.Src;
 using Jigfdt.Fdt100;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
-using Syncfusion.Chart;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace FENRANIA.Src.EasySetup

@@ -9,7 +9,6 @@ using DRAVEVIO.DTM500.Library;
 using DORMEVIA.Src;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
-using Syncfusion.Chart;
 
 
 namespace FENRANIA.Src.EasySetup
@@ -114,7 +113,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.viewRES_SUCCESS;
+            return ViewResult.OK;
         }
 
 
@@ -124,7 +123,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>Returns ViewResult enum</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.viewRES_SUCCESS;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -140,10 +139,10 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 //To check the Updatemask whether u have changed Value, if not return
-                if (lStateInfo == (int)DTGCommonDef.UpdateMask.UpdateNone)
-                    return ViewResult.viewRES_SUCCESS;
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
+                    return ViewResult.OK;
                 if (_objSvItems == null)
-                    return ViewResult.viewRES_FAIL;
+                    return ViewResult.Error;
                 // The unit labels are refreshed on every notification that carries a change,
                 // before the handle is checked. This runs on the calling thread, not through
                 // BeginInvoke.
@@ -151,7 +150,7 @@ namespace FENRANIA.Src.EasySetup
                 DTGSVItem objSVItem;
                 //To check if Item Handler is correct or not 
                 if ((objSVItem = _objSvItems.GetItemByHandle(lAppletItemHandle)) == null)
-                    return ViewResult.viewRES_FAIL;
+                    return ViewResult.Error;
 
 
                 //To hold the item value
@@ -201,17 +200,17 @@ namespace FENRANIA.Src.EasySetup
                     default:
                         break;
                 }
-                return ViewResult.viewRES_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException objNullRefEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objNullRefEx.Message + objNullRefEx.StackTrace);
-                return ViewResult.viewRES_SUCCESS;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objNullRefEx.Message + objNullRefEx.StackTrace);
+                return ViewResult.OK;
             }
             catch (Exception objExcepion)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objExcepion.Message + objExcepion.StackTrace);
-                return ViewResult.viewRES_SUCCESS;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objExcepion.Message + objExcepion.StackTrace);
+                return ViewResult.OK;
             }
 
         }
@@ -242,51 +241,51 @@ namespace FENRANIA.Src.EasySetup
                 // A failure in RegisterFDTItems returns at once. The failures that follow only
                 // clear blnValue, so every remaining item still gets a registration attempt.
                 if (!(_objSvItems.RegisterFDTItems()))
-                    return ViewResult.viewRES_FAIL;
+                    return ViewResult.Error;
                 if (
-                    _objSvItems.Register(DataTypeId.VT_BOOL, "&&private&&PreparetoRelease", false,
-                                         DTGSVItemType.fdtDTM) == null)
+                    _objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnValue = false;
                 }
                 if (
-                    _objSvItems.Register(DataTypeId.VT_BOOL, "&&private&&PreparetoReleaseComm", false,
-                                         DTGSVItemType.fdtDTM) == null)
+                    _objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnValue = false;
                 }
                 if (
-                    _objSvItems.Register(DataTypeId.VT_UI2, "Coordinator_digitalOut1Mode", false,
-                                         DTGSVItemType.fdtDTM) == null)
+                    _objSvItems.Register(DataTypeId.DTG_UINT, "Coordinator_digitalOut1Mode", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register Coordinator_digitalOut1Mode");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register Coordinator_digitalOut1Mode");
                     blnValue = false;
                 }
                 
                 // The three items registered through the applet manager all share intViewAppItem.
                 // Each call overwrites the handle that the previous call returned.
-                if ((_objAppManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.viewRES_SUCCESS)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register SVD ObjectCoordinator_outputMappingPulseDO1");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCoordinator_outputMappingPulseDO1");
                     blnValue = false;
                 }
 
-                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.viewRES_SUCCESS)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register SVD ObjectCustomUnit_MassTotalizer");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_MassTotalizer");
                     blnValue = false;
                 }
-                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.viewRES_SUCCESS)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register SVD ObjectCustomUnit_VolumeTotalizer");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_VolumeTotalizer");
                     blnValue = false;
                 }
                 //Dummy object forced added since base engineer is not providing to invoke the function
-                if ((_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intViewAppItem, 100, 0)) != ViewResult.viewRES_SUCCESS)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intViewAppItem, 100, 0)) != ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Failed to Register SVD Object dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     blnValue = false;
                 }
 
@@ -299,19 +298,19 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!blnValue)
-                    return ViewResult.viewRES_FAIL;
+                    return ViewResult.Error;
 
-                return ViewResult.viewRES_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException objNullRefEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objNullRefEx.Message + objNullRefEx.StackTrace);
-                return ViewResult.viewRES_FAIL;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objNullRefEx.Message + objNullRefEx.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception objExcepion)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objExcepion.Message + objExcepion.StackTrace);
-                return ViewResult.viewRES_FAIL;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objExcepion.Message + objExcepion.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -322,7 +321,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>Returns ViewResult enum</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.viewRES_SUCCESS;
+            return ViewResult.OK;
         }
 
         #endregion
@@ -416,7 +415,7 @@ namespace FENRANIA.Src.EasySetup
                 // A second call after a successful advance only clears _blnMovedToNextScreen and
                 // returns without touching the indexes, so every other call runs this check again.
                 DataState eState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                if (eState == DataState.Unchanged)
+                if (eState == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -427,7 +426,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (eState == DataState.Dirty)
+                    if (eState == DataState.Modified)
                     {
                         dtgCtrlItemHandler1.CommitDataChanges();
                         if (_intActiveFlag == 0)
@@ -435,7 +434,7 @@ namespace FENRANIA.Src.EasySetup
                             // If a download sequence is already running in the background, the
                             // page stays put and the flag is set to 1. The next click then skips
                             // the download and advances instead of starting a second sequence.
-                            if (DownloadPulsesPerUnit() == GeneralCodes.guiERROR_SEQUENCE_BACKGROUND_RUNNING)
+                            if (DownloadPulsesPerUnit() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                             {
                                 Enabled = true;
                                 Cursor = Cursors.Default;
@@ -525,7 +524,7 @@ namespace FENRANIA.Src.EasySetup
                 // _objFDTManagerRef are never reached while it is null.
                 if (blnRetVal == false)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
@@ -536,7 +535,7 @@ namespace FENRANIA.Src.EasySetup
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 GeneralCodes eError = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupPulsesPerUnit");
-                if (eError != GeneralCodes.guiOK)
+                if (eError != GeneralCodes.OK)
                     return false;
                 PulseOutputValueChanged();
                 // The invoke ID is stored only after a successful start. If Init fails,
@@ -546,12 +545,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException objNullRefEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objNullRefEx.Message + objNullRefEx.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objNullRefEx.Message + objNullRefEx.StackTrace);
                 return false;
             }
             catch (Exception objExcepion)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objExcepion.Message + objExcepion.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objExcepion.Message + objExcepion.StackTrace);
                 return false;
             }
         }
@@ -685,7 +684,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException objNullRefEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityError, objNullRefEx.Message + objNullRefEx.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, objNullRefEx.Message + objNullRefEx.StackTrace);
             }
             finally
             {
@@ -716,7 +715,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SeverityError, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
 
@@ -742,8 +741,8 @@ namespace FENRANIA.Src.EasySetup
         {
             // The connect state is read through the current culture. Any state other than
             // Connected disables the whole control.
-            ConnectState eConnectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(DTMItems.Connect), _objCurrentCulture);
-            if (eConnectState == ConnectState.Connected)
+            ConnectState eConnectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT), _objCurrentCulture);
+            if (eConnectState == ConnectState.Online)
             {
                 Enabled = true;
             }
@@ -760,7 +759,7 @@ namespace FENRANIA.Src.EasySetup
         {
             grpPulsesPerUnit.Enabled = true;
             // Transmitter type AXX always disables the group. Every other type enables it.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.AXX)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpPulsesPerUnit.Enabled = false;
             }
@@ -830,21 +829,21 @@ namespace FENRANIA.Src.EasySetup
             // a background run lets the caller advance, including a failure, which is only traced.
             _intActiveFlag = 1;
             GeneralCodes eError = _objAlwaysView.StartSequence("EASYSETUP_PULSESPERUNIT");
-            if (eError != GeneralCodes.guiOK)
+            if (eError != GeneralCodes.OK)
             {
                 // A "not needed" result means the device already holds the values. It is logged at
                 // info level and handled like success.
-                if (eError == GeneralCodes.guiERROR_SEQUENCE_NOTNEEDED)
+                if (eError == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityInfo, "There is no change in the values, Sequence is no needed!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (eError == GeneralCodes.guiERROR_SEQUENCE_BACKGROUND_RUNNING)
+                else if (eError == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityInfo, "Sequence is running in background, Please Wait!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SeverityWarning, "Error in Starting Sequence");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, "Error in Starting Sequence");
                 }
             }
             return eError;

@@ -163,7 +163,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, nEx.Message + nEx.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
             }
             finally
             {
@@ -231,7 +231,7 @@ namespace FENRANIA.Src.EasySetup
                 // implement IFDTManagerCallback.
                 if (!ret)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
 
@@ -252,12 +252,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, nEx.Message + nEx.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
         }
@@ -378,13 +378,13 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Visibility notifications carry no value this page uses, so they are accepted
                 // without a lookup.
-                if (lStateInfo == (int)ValueState.ITEM_IS_VISIBLE)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return 0;
 
-                if (_objSvItems == null) return ViewResult.GENERAL_ERR;
+                if (_objSvItems == null) return ViewResult.Error;
 
                 DTGSVItem objItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
-                if (objItem == null) return ViewResult.GENERAL_ERR;
+                if (objItem == null) return ViewResult.Error;
 
                 object oCurrentValue = _objSvItems.GetItemCurrentValue(objItem);
                 switch (objItem.ItemName)
@@ -406,12 +406,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException nEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, nEx.Message + nEx.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
                 return 0;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return 0;
             }
         }
@@ -445,17 +445,17 @@ namespace FENRANIA.Src.EasySetup
 
                 // A failure here returns before RegisterEvent, so the page will not follow
                 // language changes.
-                if (_objSvItems.RegisterFDTItems() == false) return ViewResult.GENERAL_ERR;
+                if (_objSvItems.RegisterFDTItems() == false) return ViewResult.Error;
                 // A failure to register either release flag does not stop setup. The UI refresh
                 // and the culture event still happen, and the error is reported at the end.
-                if (_objSvItems.Register(DataTypeId.FLAG_ENUMERATION, "&&private&&PreparetoRelease", false, DTGSVItemType.FDT_GLOB_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     regsuccess = false;
                 }
-                if (_objSvItems.Register(DataTypeId.FLAG_ENUMERATION, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.FDT_GLOB_VARIABLE) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     regsuccess = false;
                 }
                 // The host may call in on a non-UI thread. BeginInvoke queues the refresh to the
@@ -467,18 +467,18 @@ namespace FENRANIA.Src.EasySetup
 
                 RegisterEvent();
 
-                if (!regsuccess) return ViewResult.GENERAL_ERR;
+                if (!regsuccess) return ViewResult.Error;
                 return 0;
             }
             catch (NullReferenceException nEx)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, nEx.Message + nEx.StackTrace);
-                return ViewResult.GENERAL_ERR;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, ex.Message + ex.StackTrace);
-                return ViewResult.GENERAL_ERR;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -501,7 +501,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTG_ERROR, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
         /// <summary>
@@ -522,11 +522,11 @@ namespace FENRANIA.Src.EasySetup
         private void EnableDisableGUIBasedOnConnectState()
         {
             // The connect item is read as a 16-bit number and cast to ConnectState.
-            ConnectState eConnect = (ConnectState)(Convert.ToInt16(_objSvItems.GetItemCurrentValue(DTMHelper.OBJ_CONNECT), _objCurrentCulture));
+            ConnectState eConnect = (ConnectState)(Convert.ToInt16(_objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT), _objCurrentCulture));
 
             // The page is enabled only in the ONLINE_E state. Every other state disables it,
             // including those the enum may add later.
-            if (eConnect == ConnectState.ONLINE_E)
+            if (eConnect == ConnectState.Online)
             {
                 Enabled = true;
             }

@@ -149,7 +149,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
             }
             finally
             {
@@ -206,7 +206,7 @@ namespace FENRANIA.Src.EasySetup
                                                                                  invokeId, functionCall);
                 if (!blnResult)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SevError,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                                                  "Returning since not registered.");
 
                     return false;
@@ -219,7 +219,7 @@ namespace FENRANIA.Src.EasySetup
                 // The form name passed here must match this class's full type name, or the item
                 // manager cannot start the form.
                 GeneralCodes enmRes = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupQvMax");
-                if (enmRes == GeneralCodes.GC_SUCCESS)
+                if (enmRes == GeneralCodes.OK)
                 {
                     // The invoke ID is stored only after a successful start. CloseActivex uses it
                     // later, so on any failure it stays null.
@@ -233,12 +233,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
         }
@@ -319,12 +319,12 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VCR_SUCCESS;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.VCR_SUCCESS;
+            return ViewResult.OK;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo,
@@ -334,12 +334,12 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state info is acknowledged without reading the item.
                 if (lStateInfo == 0)
-                    return ViewResult.VCR_SUCCESS;
+                    return ViewResult.OK;
                 if (_objSvItems == null)
-                    return ViewResult.VCR_FAILURE;
+                    return ViewResult.Error;
                 DTGSVItem svItem = _objSvItems.GetItemByHandle (lAppletItemHandle);
                 if (svItem == null)
-                    return ViewResult.VCR_FAILURE;
+                    return ViewResult.Error;
                 object objValue = _objSvItems.GetItemCurrentValue(svItem);
 
                 // Only the two release items registered in SetAppletItemManagRef are acted on. Any
@@ -358,19 +358,19 @@ namespace FENRANIA.Src.EasySetup
                         }
                 }
 
-                return ViewResult.VCR_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 // Errors are logged but reported as success, so one bad notification does not fail
                 // the host's notify call.
-                return ViewResult.VCR_SUCCESS;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
-                return ViewResult.VCR_SUCCESS;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.OK;
             }
         }
 
@@ -390,19 +390,19 @@ namespace FENRANIA.Src.EasySetup
 
                 // If the device items fail to register, the call stops before the private release
                 // items, the UI refresh and the culture event.
-                if (!_objSvItems.RegisterFDTItems()) return ViewResult.VCR_FAILURE;
+                if (!_objSvItems.RegisterFDTItems()) return ViewResult.Error;
                 
                     // Register
-                if (_objSvItems.Register (DataTypeId.TYPE_USIGNED8, "&&private&&PreparetoRelease", false, DTGSVItemType.Normal) == null)
+                if (_objSvItems.Register (DataTypeId.DTG_UINT, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SevError, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnSucess = false;
                 }
                 // This second registration is attempted even if the first failed. Both outcomes
                 // are gathered in blnSucess and reported together.
-                if (_objSvItems.Register(DataTypeId.TYPE_USIGNED8, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Normal) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SevError, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnSucess = false;
                 }
                 // The host may call from a non-UI thread, so the caption refresh is marshalled
@@ -413,24 +413,24 @@ namespace FENRANIA.Src.EasySetup
                 // The culture handler is attached even when a release item failed to register,
                 // before the failure is returned.
                 RegisterEvent();
-                if (!blnSucess) return ViewResult.VCR_FAILURE;
-               return  ViewResult.VCR_SUCCESS;
+                if (!blnSucess) return ViewResult.Error;
+               return  ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
-                return ViewResult.VCR_FAILURE;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SevError, ex.Message + ex.StackTrace);
-                return ViewResult.VCR_FAILURE;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.VCR_SUCCESS;
+            return ViewResult.OK;
         }
 
         #endregion
@@ -450,7 +450,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.Threading.ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SevError, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
 

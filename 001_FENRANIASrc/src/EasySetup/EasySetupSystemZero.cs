@@ -260,7 +260,7 @@ namespace FENRANIA.Src.EasySetup
                 // Starting the form is expected to call back into SetAppletItemManagRef. The fully
                 // qualified type name identifies this view to the applet item manager.
                 GeneralCodes retCode = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupSystemZero");
-                if (retCode != GeneralCodes.Ok)
+                if (retCode != GeneralCodes.OK)
                     return false;
                 // The invoke id is stored only on success. PrepareToRelease passes it back when
                 // closing the control.
@@ -418,7 +418,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         /// <summary>Implementation of IView interface`s declared method`s
         /// This function is called when the view needs to be hidden on invoke
@@ -426,7 +426,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         ViewResult IView.Hide()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         /// <summary>Implementation of IView interface`s declared function
         /// This method will updates the UI with the value received for 
@@ -444,18 +444,18 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Notifications that carry the change state flag are acknowledged without reading
                 // a value. Only read notifications go on to update the page.
-                if ((lStateInfo & (int)InfoStates.ChgState) != 0)
-                    return ViewResult.Ok; // Return Ok if InfoState is change state
+                if ((lStateInfo & (int)Qualifier.VALUECHANGED) != 0)
+                    return ViewResult.OK; // Return Ok if InfoState is change state
                 // The items collection exists only between SetAppletItemManagRef and Cleanup.
                 // Notifications outside that window report failure instead of touching it.
                 if (_objSvItems == null)
-                    return ViewResult.Failed; // Return as failed if items collection is null
+                    return ViewResult.Error; // Return as failed if items collection is null
 
                 //// Get SV item for the current applet
                 DTGSVItem objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 // A handle that is not in this view's item collection is reported as a failure.
                 if (objSvItem == null)
-                    return ViewResult.Failed;
+                    return ViewResult.Error;
                 object objValue = _objSvItems.GetItemCurrentValue(objSvItem);
                 int lValue = 0;
 
@@ -468,7 +468,7 @@ namespace FENRANIA.Src.EasySetup
                     case "FrontendCalcs_QmSystemZeroAdjustResults_progressTimer":
                         enmRetCode = _objAppManager.GetUInt(lAppletItemHandle, ref lValue, true);
                         _objSvItems.GetItemCurrentUIntValue(objSvItem, ref lValue);
-                        if (enmRetCode != GeneralCodes.Ok)
+                        if (enmRetCode != GeneralCodes.OK)
                         {
                             _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to get the value for FrontendCalcs_QmSystemZeroAdjustResults_progressTimer");
                             break;
@@ -492,7 +492,7 @@ namespace FENRANIA.Src.EasySetup
                                 // The upload is started before the item is unregistered. A failed
                                 // start is only traced, so the buttons are enabled again either
                                 // way.
-                                if (_objAlwaysView.StartSequence("Upload_AdjustSetValues") != GeneralCodes.Ok)
+                                if (_objAlwaysView.StartSequence("Upload_AdjustSetValues") != GeneralCodes.OK)
                                 {
 
                                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, "Not Able to Read Adjust Set Values");
@@ -509,7 +509,7 @@ namespace FENRANIA.Src.EasySetup
                                 lblSysZeroProgress.Text = "System Zero Progress - Adjustment Failed";
                                 btnAutoAdjust.Enabled = true;
                                 btnWritesystemZero.Enabled = true;
-                                if (_objAlwaysView.StartSequence("Upload_AdjustSetValues") != GeneralCodes.Ok)
+                                if (_objAlwaysView.StartSequence("Upload_AdjustSetValues") != GeneralCodes.OK)
                                 {
 
                                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, "Not Able to Read Adjust Set Values");
@@ -523,17 +523,17 @@ namespace FENRANIA.Src.EasySetup
                         break;
                   
                 }
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullReferenceException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullReferenceException.Message + nullReferenceException.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (Exception exception)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exception.Message + exception.StackTrace);
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
 
         }
@@ -569,18 +569,18 @@ namespace FENRANIA.Src.EasySetup
                 // The culture change handler is hooked last, once the item collection and culture
                 // are in place.
                 RegisterEvent();
-                if (!retVal) return ViewResult.Failed;
-                return ViewResult.Ok;
+                if (!retVal) return ViewResult.Error;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nullReferenceException)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nullReferenceException.Message + nullReferenceException.StackTrace);
-                return ViewResult.Failed;
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exception.Message + exception.StackTrace);
-                return ViewResult.Failed;
+                return ViewResult.Error;
             }
         }
 
@@ -589,7 +589,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         ViewResult IView.Show()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -645,7 +645,7 @@ namespace FENRANIA.Src.EasySetup
             // Registering the progress item is what makes NotifyChanged receive its values. State
             // 3 or 4 unregisters it again, so each completed progress read starts one more round
             // of notifications.
-            _objSvItems.Register(DataTypeId.Int16, "FrontendCalcs_QmSystemZeroAdjustResults_progressTimer", true, _intViewHandle, 5, DTGSVItemType.CData);
+            _objSvItems.Register(DataTypeId.eSigned8, "FrontendCalcs_QmSystemZeroAdjustResults_progressTimer", true, _intViewHandle, 5, DTGSVItemType.VIEW);
         }
 
 
@@ -661,7 +661,7 @@ namespace FENRANIA.Src.EasySetup
             // sequence cannot be started. The buttons are disabled only after a successful start,
             // and only progress state 3 or 4 enables them again.
             lblSysZeroProgress.Visible = true;
-            if (_objAlwaysView.ForceSequence("StartUserAdjust") != GeneralCodes.Ok)
+            if (_objAlwaysView.ForceSequence("StartUserAdjust") != GeneralCodes.OK)
             {
                 return;
 

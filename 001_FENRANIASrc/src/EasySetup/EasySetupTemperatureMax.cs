@@ -309,7 +309,7 @@ namespace FENRANIA.Src.EasySetup
 
                 GeneralCodes intRetValue = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                      "FENRANIA.Src.EasySetup.EasySetupTemperatureMax");
-                if (intRetValue != GeneralCodes.DTG_OK)
+                if (intRetValue != GeneralCodes.OK)
                     return false;
                 // The invoke ID is stored only on success; CloseActivex later uses it to close
                 // this control.
@@ -438,7 +438,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.DTG_VS_NOERROR;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.DTG_VS_NOERROR;
+            return ViewResult.OK;
         }
 
        
@@ -464,14 +464,14 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is treated as no change and ignored.
-                if (lStateInfo == 0) return ViewResult.DTG_VS_NOERROR;
+                if (lStateInfo == 0) return ViewResult.OK;
 
                 // Fail if object is not valid
-                if (_objSvItems == null) return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                if (_objSvItems == null) return ViewResult.Error;
                 DTGSVItem objsvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 // Fail if SVItem is not valid
-                if (objsvItem == null) return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                if (objsvItem == null) return ViewResult.Error;
                 object objItemValue = _objSvItems.GetItemCurrentValue(objsvItem);
            
                 switch (objsvItem.ItemName)
@@ -485,19 +485,19 @@ namespace FENRANIA.Src.EasySetup
                             _objSvItems.CloseActivex(_strInvokeID);
                         break;
                 }
-                return ViewResult.DTG_VS_NOERROR;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, exp.Message + exp.StackTrace);
                 // Errors are logged but reported as success so one failed notification does not
                 // fail the host's notify loop.
-                return ViewResult.DTG_VS_NOERROR;
+                return ViewResult.OK;
             }
             catch (Exception exp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, exp.Message + exp.StackTrace);
-                return ViewResult.DTG_VS_NOERROR;
+                return ViewResult.OK;
             }
         }
 
@@ -525,15 +525,15 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource)this);
 
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                    return ViewResult.Error;
                 // Both private release flags are local boolean items starting false; NotifyChanged
                 // watches them to close the control.
-                if (_objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false,DTGSVItemType.Local) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false,DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register &&private&&PreparetoRelease");
                     blnRetVal = false;
                 }
-                if (_objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,DTGSVItemType.Local) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false,DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnRetVal = false;
@@ -550,19 +550,19 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!blnRetVal)
-                    return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                    return ViewResult.Error;
 
-                return ViewResult.DTG_VS_NOERROR;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, exp.Message + exp.StackTrace);
-                return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                return ViewResult.Error;
             }
             catch (Exception exp)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, exp.Message + exp.StackTrace);
-                return ViewResult.DTG_VS_UNKNOWN_ERROR;
+                return ViewResult.Error;
             }
         }
 
@@ -572,7 +572,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Show()
         {
-            return ViewResult.DTG_VS_NOERROR;
+            return ViewResult.OK;
         }
    #endregion
 

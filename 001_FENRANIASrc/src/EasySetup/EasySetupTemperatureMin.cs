@@ -208,7 +208,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
 
             // The invoke id is stored only after the form starts, so later close requests use an
             // id the host accepted.
-            if (gnlRetVal != GeneralCodes.SUCCESS) return false;
+            if (gnlRetVal != GeneralCodes.OK) return false;
             // This id is what CloseActivex later receives from PrepareToRelease and from the
             // release notifications.
             _strInvokeID = invokeId;
@@ -289,12 +289,12 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
     ViewResult IView.Destroy()
     {
         Cleanup();
-        return ViewResult.Success;
+        return ViewResult.OK;
     }
 
     ViewResult IView.Hide()
     {
-        return ViewResult.Success;
+        return ViewResult.OK;
     }
 
     ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -303,11 +303,11 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
         {
             // A state value of zero means nothing needs handling, so the call succeeds before the
             // item collection is checked.
-            if (lStateInfo == 0) return ViewResult.Success;
-            if (_objSvItems == null) return ViewResult.Fail;
+            if (lStateInfo == 0) return ViewResult.OK;
+            if (_objSvItems == null) return ViewResult.Error;
             DTGSVItem obSvitem =
                 _objSvItems.GetItemByHandle(lAppletItemHandle);
-            if (obSvitem == null) return ViewResult.Fail;
+            if (obSvitem == null) return ViewResult.Error;
             object strValue = _objSvItems.GetItemCurrentValue(obSvitem);
             switch (obSvitem.ItemName)
             {
@@ -322,7 +322,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
                     break;
             }
 
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
         catch (NullReferenceException exp)
         {
@@ -330,13 +330,13 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
                                          exp.Message + exp.StackTrace);
             // Exceptions are logged but still reported as Success, so a bad notification never
             // makes the host treat the view as failed.
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
         catch (Exception exp)
         {
             _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error,
                                          exp.Message + exp.StackTrace);
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
     }
 
@@ -358,11 +358,11 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
             // as the minimum temperature field are known when items are registered.
             dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
-            if (!_objSvItems.RegisterFDTItems()) return ViewResult.Fail;
+            if (!_objSvItems.RegisterFDTItems()) return ViewResult.Error;
 
             if (
                 _objSvItems.Register(DataTypeId.String, "&&private&&PreparetoRelease", false,
-                                     DTGSVItemType.Private) == null)
+                                     DTGSVItemType.VIEW) == null)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                                              "Failed to Register &&private&&PreparetoRelease");
@@ -371,7 +371,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
 
             if (
                 _objSvItems.Register(DataTypeId.String, "&&private&&PreparetoReleaseComm", false,
-                                     DTGSVItemType.Private) == null)
+                                     DTGSVItemType.VIEW) == null)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                                              "Failed to Register &&private&&PreparetoReleaseComm");
@@ -388,27 +388,27 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
             RegisterEvent();
             // Failure to register either private release item is reported only after the UI
             // refresh and event hookup have run.
-            if (!blnRegister) return ViewResult.Fail;
-            return ViewResult.Success;
+            if (!blnRegister) return ViewResult.Error;
+            return ViewResult.OK;
         }
 
         catch (NullReferenceException exp)
         {
             _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error,
                                          exp.Message + exp.StackTrace);
-            return ViewResult.Fail;
+            return ViewResult.Error;
         }
         catch (Exception exp)
         {
             _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error,
                                          exp.Message + exp.StackTrace);
-            return ViewResult.Fail;
+            return ViewResult.Error;
         }
     }
 
     ViewResult IView.Show()
     {
-        return ViewResult.Success;
+        return ViewResult.OK;
     }
 
     private void RegisterEvent()

@@ -394,7 +394,7 @@ namespace FENRANIA.Src.EasySetup
                 // depends on whether values are still being edited, are ready to download, or are
                 // unchanged.
                 DataState tintCyclicDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                if (tintCyclicDataState == DataState.Edited)
+                if (tintCyclicDataState == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -405,7 +405,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (tintCyclicDataState == DataState.Download)
+                    if (tintCyclicDataState == DataState.Modified)
                     {
                         // Changes must be committed through the handler before the sequence runs,
                         // so the device sequence sees the values the user entered.
@@ -414,7 +414,7 @@ namespace FENRANIA.Src.EasySetup
                         // DownloadDensityUnit sets it to 1 before calling ForceSequence.
                         if (_intActiveFlag == 0)
                         {
-                            if (DownloadDensityUnit() == GeneralCodes.ServerBusy)
+                            if (DownloadDensityUnit() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                             {
                                 Enabled = true;
                                 Cursor = Cursors.Default;
@@ -481,14 +481,14 @@ namespace FENRANIA.Src.EasySetup
                 }
                 if (_objSvItems == null)
                 {
-                    return ViewResult.FAIL;
+                    return ViewResult.Error;
                 }
 
                 DTGSVItem tObjSvitem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (tObjSvitem == null)
                 {
-                    return ViewResult.FAIL;
+                    return ViewResult.Error;
                 }
 
                 object tObjValue = _objSvItems.GetItemCurrentValue(tObjSvitem);
@@ -570,35 +570,35 @@ namespace FENRANIA.Src.EasySetup
                 //FDT 1.2 ITEMS ARE REGISTERED
                 if (!_objSvItems.RegisterFDTItems())
                 {
-                    return ViewResult.FAIL;
+                    return ViewResult.Error;
                 }
 
                 // Register all the Internal data
-                if (_objSvItems.Register(DataTypeId.VARIANT_TYPE_BOOL, "&&private&&PreparetoRelease", false,
-                                         DTGSVItemType.Specific) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     tblnSucessStatus = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.VARIANT_TYPE_BOOL, "&&private&&PreparetoReleaseComm", false,
-                                         DTGSVItemType.Specific) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     tblnSucessStatus = false;
                 }
 
                 //Unit Density
-                if (_objSvItems.Register(DataTypeId.VARIANT_TYPE_U4, "FrontendCalcs_DensityValuesUnits", false,
-                                         DTGSVItemType.Specific) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "FrontendCalcs_DensityValuesUnits", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_DensityValuesUnits");
                     tblnSucessStatus = false;
                 }
 
                 //Custom Unit For Density
-                if (_objSvItems.Register(DataTypeId.VARIANT_TYPE_BSTR, "FrontendCalcs_DensityCustomUnitsStrg", false,
-                                            DTGSVItemType.Specific) == null)
+                if (_objSvItems.Register(DataTypeId.String, "FrontendCalcs_DensityCustomUnitsStrg", false,
+                                            DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_DensityCustomUnitsStrg");
                     tblnSucessStatus = false;
@@ -606,8 +606,8 @@ namespace FENRANIA.Src.EasySetup
 
                 // Registration failures below only clear the success flag, so every item is still
                 // attempted and the failure is reported once at the end.
-                if (_objSvItems.Register(DataTypeId.VARIANT_TYPE_U4, "dummyobjectforregistration", false,
-                                         DTGSVItemType.Specific) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false,
+                                         DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     tblnSucessStatus = false;
@@ -622,18 +622,18 @@ namespace FENRANIA.Src.EasySetup
                 // The culture-change handler is attached even when some item registrations failed.
                 RegisterEvent();
                 if (!tblnSucessStatus)
-                    return ViewResult.FAIL;
+                    return ViewResult.Error;
                 return ViewResult.OK;
             }
             catch (NullReferenceException ne)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ne.Message + ne.StackTrace);
-                return ViewResult.FAIL;
+                return ViewResult.Error;
             }
             catch (Exception e)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message + e.StackTrace);
-                return ViewResult.FAIL;
+                return ViewResult.Error;
             }
         }
 
@@ -724,17 +724,17 @@ namespace FENRANIA.Src.EasySetup
             GeneralCodes ret=_objAlwaysView.ForceSequence(strSeqName);
             if (ret != GeneralCodes.OK)
             {
-                if (ret == GeneralCodes.NoActionRequired)
+                if (ret == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (ret == GeneralCodes.ServerBusy)
+                else if (ret == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Critical, "Error in Starting Sequence");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Fatal, "Error in Starting Sequence");
                 }
             }
             return ret;

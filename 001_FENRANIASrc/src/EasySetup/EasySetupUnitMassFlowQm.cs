@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DORMEVIA.Src;
-using DRAVEVIO.DTM500.Library.LocalMessageBox;
 using System.Threading;
-using FENRANIA.Src.CommonFiles;
 using Microsoft.Win32;
 using Jigfdt.Fdt100;
 using System.Reflection;
@@ -232,7 +230,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
             }
             finally
             {
@@ -297,7 +295,7 @@ namespace FENRANIA.Src.EasySetup
                 // is then never made.
                 if (!blnIsRegistered)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
 
@@ -305,7 +303,7 @@ namespace FENRANIA.Src.EasySetup
                 DTMHelper.AppletItemManager = _objAppManager;
 
                 GeneralCodes objGeneral = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUnitMassFlowQm");
-                if (objGeneral.Equals(GeneralCodes.DTG_S_SUCCESS))
+                if (objGeneral.Equals(GeneralCodes.OK))
                 {
                     _strInvokeID = invokeId;
                     // Shares the item collection with DTMHelper, whose static lookups
@@ -318,12 +316,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
                 return false;
             }
             catch (Exception e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
                 return false;
             }
         }
@@ -435,7 +433,7 @@ namespace FENRANIA.Src.EasySetup
                 DataState objDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 // Edited but uncommitted data keeps the wizard on this page (index 2) and
                 // re-enables it so the user can finish or correct the entry before leaving.
-                if (objDataState == DataState.TEMP_DATA_AVAILABLE)
+                if (objDataState == DataState.Invalid)
                 {
                     this.Enabled = true;
                     this.Cursor = Cursors.Default;
@@ -443,7 +441,7 @@ namespace FENRANIA.Src.EasySetup
                     isLastControl = false;
                     return;
                 }
-                else if (objDataState == DataState.DATA_MODIFIED)
+                else if (objDataState == DataState.Modified)
                 {
                     // Changes must be committed before the sequence starts, otherwise the device
                     // write would send the old values.
@@ -451,7 +449,7 @@ namespace FENRANIA.Src.EasySetup
                     // DownloadQMAX sets _intActiveFlag to 1 before it returns, so when the
                     // sequence is already running the page stays on index 2 and the next press
                     // skips the download and moves on.
-                    if (_intActiveFlag == 0 && DownloadQMAX() == GeneralCodes.DTG_S_SEQ_ALREADY_IN_PROGRESS)
+                    if (_intActiveFlag == 0 && DownloadQMAX() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                     {
                         this.Enabled = true;
                         this.Cursor = Cursors.Default;
@@ -492,7 +490,7 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VIEW_S_SUCCESS;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -501,7 +499,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>returns view result code</returns>
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEW_S_SUCCESS;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -519,13 +517,13 @@ namespace FENRANIA.Src.EasySetup
                 // A state of 0 carries no change to act on, so it is acknowledged without reading
                 // the item.
                 if (lStateInfo == 0)
-                    return ViewResult.VIEW_S_SUCCESS;
+                    return ViewResult.OK;
                 if (_objSvItems == null)
-                    return ViewResult.VIEW_E_FAILED;
+                    return ViewResult.Error;
                 
                 DTGSVItem objDtgSVItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (objDtgSVItem == null)
-                    return ViewResult.VIEW_E_FAILED;
+                    return ViewResult.Error;
                 object currentValue = _objSvItems.GetItemCurrentValue(objDtgSVItem);
 
                 switch (objDtgSVItem.ItemName)
@@ -556,19 +554,19 @@ namespace FENRANIA.Src.EasySetup
                         }
                         break;
                 }
-                return ViewResult.VIEW_S_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
                 // Errors are logged and reported as success so that a bad notification does not
                 // stop the host sending later ones.
-                return ViewResult.VIEW_S_SUCCESS;
+                return ViewResult.OK;
             }
             catch (Exception e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
-                return ViewResult.VIEW_S_SUCCESS;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
+                return ViewResult.OK;
             }
         }
 
@@ -600,21 +598,21 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.VIEW_E_FAILED;
+                    return ViewResult.Error;
 
                 #region "private ParaSetInit"
 
                 // A failed registration is logged and the rest are still tried, so every failure
                 // shows in the trace; the result is failure if any failed.
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.SVD_REGULAR) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnClassRegistered = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.SVD_REGULAR) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnClassRegistered = false;
                 }
 
@@ -622,23 +620,23 @@ namespace FENRANIA.Src.EasySetup
 
                 
                 #region "FrontendCalcs_MassFlowValues"
-                if (_objSvItems.Register(DataTypeId.INTEGER32, "FrontendCalcs_MassFlowValuesUnits", false, DTGSVItemType.SVD_REGULAR) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "FrontendCalcs_MassFlowValuesUnits", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Failed to Register FrontendCalcs_MassFlowValuesUnits");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_MassFlowValuesUnits");
                     blnClassRegistered = false;
                 }                
-                if (_objSvItems.Register(DataTypeId.STRING, "FrontendCalcs_MassFlowCustomUnitsStrg", false, DTGSVItemType.SVD_REGULAR) == null)
+                if (_objSvItems.Register(DataTypeId.String, "FrontendCalcs_MassFlowCustomUnitsStrg", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Failed to Register FrontendCalcs_MassFlowCustomUnitsStrg");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_MassFlowCustomUnitsStrg");
                     blnClassRegistered = false;
                 }
            #endregion
                 
                 #region "dummyobjectforregistration"
 
-                if (_objSvItems.Register(DataTypeId.INTEGER32, "dummyobjectforregistration", false, DTGSVItemType.SVD_REGULAR) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "Failed to Register dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     blnClassRegistered = false;
                 }
 
@@ -654,19 +652,19 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();   
 
                 if (!blnClassRegistered)
-                    return ViewResult.VIEW_E_FAILED;
+                    return ViewResult.Error;
 
-                return ViewResult.VIEW_S_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
-                return ViewResult.VIEW_E_FAILED;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception e)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, e.Message+e.StackTrace);
-                return ViewResult.VIEW_E_FAILED;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, e.Message+e.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -676,7 +674,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>returns view result code</returns>
         ViewResult IView.Show()
         {
-            return ViewResult.VIEW_S_SUCCESS;
+            return ViewResult.OK;
         }
         
         #endregion
@@ -691,7 +689,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.UNEXPECTED, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
          
             }
         }
@@ -746,21 +744,21 @@ namespace FENRANIA.Src.EasySetup
             objGeneralCodes = _objAlwaysView.StartSequence("EASYSETUP_QFLOWRATE_UNIT");
 
 
-            if (objGeneralCodes != GeneralCodes.DTG_S_SUCCESS)
+            if (objGeneralCodes != GeneralCodes.OK)
             {
                 // "No change" and "already in progress" are traced as debug only; any other
                 // non-success result is a warning and still lets the page advance.
-                if (objGeneralCodes == GeneralCodes.DTG_S_SEQ_NO_CHANGE_FOR_DATA)
+                if (objGeneralCodes == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DEBUG, "There is no change in the values, Sequence is no needed!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (objGeneralCodes == GeneralCodes.DTG_S_SEQ_ALREADY_IN_PROGRESS)
+                else if (objGeneralCodes == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DEBUG, "Sequence is running in background, Please Wait!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Sequence is running in background, Please Wait!");
                 }
                 else 
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.WARNING, "Error in Starting Sequence");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, "Error in Starting Sequence");
                 }             
             }
             return objGeneralCodes;

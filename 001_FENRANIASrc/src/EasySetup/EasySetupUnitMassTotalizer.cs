@@ -277,7 +277,7 @@ namespace FENRANIA.Src.EasySetup
                 DTMHelper.AppletItemManager = _objAppManager;
                 GeneralCodes generalCodes = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUnitMassTotalizer");
                 // Any code other than DTM_S_OK fails Init, and _strInvokeID stays unset.
-                if (generalCodes != GeneralCodes.DTM_S_OK)
+                if (generalCodes != GeneralCodes.OK)
                     return false;
                 _strInvokeID = invokeId;
                 DTMHelper.ObjSvItems = _objSvItems;              
@@ -407,7 +407,7 @@ namespace FENRANIA.Src.EasySetup
                         IsLastControl = false;
                         return;
 
-                    case DataState.SetValueModified:
+                    case DataState.Modified:
                         //sequence running
                         dtgCtrlItemHandler1.CommitDataChanges();
                         // 0 means no sequence has been started for this click.
@@ -416,7 +416,7 @@ namespace FENRANIA.Src.EasySetup
                         // For example, DTM_S_OK or DTM_W_EASYSETUP_NO_CHANGE moves on to index 7.
                         if (_intActiveFlag == 0)
                         {
-                            if (DownloadUnitMassTotalizer() == GeneralCodes.DTM_W_EASYSETUP_FAIL)
+                            if (DownloadUnitMassTotalizer() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                             {
                                 Enabled = true;
                                 Cursor = Cursors.Default;
@@ -497,10 +497,10 @@ namespace FENRANIA.Src.EasySetup
                 if (lStateInfo == 0)
                     return ViewResult.OK;
                 if (_objSvItems == null)
-                    return ViewResult.NotOK;
+                    return ViewResult.Error;
                 DTGSVItem item = _objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null)
-                    return ViewResult.NotOK;
+                    return ViewResult.Error;
                 object objValue = _objSvItems.GetItemCurrentValue(item);
 
                 switch (item.ItemName)
@@ -581,36 +581,36 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
                 //Register SVDItems
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.NotOK;
+                    return ViewResult.Error;
 
                 // A failed registration is logged and noted, but the remaining items are still
                 // registered. The UI refresh and culture event registration still run, and the
                 // method returns NotOK only at the end.
-                if (_objSvItems.Register(DataTypeId.dtUInt32, "&&private&&PreparetoRelease", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoRelease", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnError = false;
                 }
                 //&&private&&PreparetoReleaseComm
-                if (_objSvItems.Register(DataTypeId.dtUInt32, "&&private&&PreparetoReleaseComm", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "&&private&&PreparetoReleaseComm", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnError = false;
                 }
                 
-                if (_objSvItems.Register(DataTypeId.dtCode, "Totalizer_totQmUnitCode", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "Totalizer_totQmUnitCode", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register Totalizer_totQmUnitCode");
                     blnError = false;
                 }
                
-                if (_objSvItems.Register(DataTypeId.dtString, "UnitsOfMeasure_massCustomStrg", false) == null)
+                if (_objSvItems.Register(DataTypeId.String, "UnitsOfMeasure_massCustomStrg", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register UnitsOfMeasure_massCustomStrg");
                     blnError = false;
                 }
                 
-                if (_objSvItems.Register(DataTypeId.dtCode, "dummyobjectforregistration", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     blnError = false;
@@ -623,19 +623,19 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();                
                 // blnError is true when all registrations succeeded, so false here means at least
                 // one failed.
-                if (!blnError) return ViewResult.NotOK;
+                if (!blnError) return ViewResult.Error;
 
                 return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.NotOK;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.NotOK;
+                return ViewResult.Error;
             }
         }
 
@@ -728,14 +728,14 @@ namespace FENRANIA.Src.EasySetup
             // returned code as finished except the FAIL code it checks itself.
             _intActiveFlag = 1;
             GeneralCodes generalCodes = _objAlwaysView.StartSequence("EASYSETUP_MASSTOTALIZER_UNIT");
-            if (generalCodes != GeneralCodes.DTM_S_OK) //Check for sequence operation succeeded or not.
+            if (generalCodes != GeneralCodes.OK) //Check for sequence operation succeeded or not.
             {
                 switch ((int)generalCodes)
                 {
-                    case (int)GeneralCodes.DTM_W_EASYSETUP_NO_CHANGE:
+                    case (int)GeneralCodes.SEQ_NOCHANGE_IN_VALUES:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                         break;
-                    case (int)GeneralCodes.DTM_W_EASYSETUP_FAIL:
+                    case (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                         break;
                     default:

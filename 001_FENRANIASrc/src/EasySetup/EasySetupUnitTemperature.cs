@@ -331,7 +331,7 @@ namespace FENRANIA.Src.EasySetup
                 DataState objState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 // An invalid entry keeps the wizard on this page (index 5) and re-enables input so
                 // the user can correct it; no download is started.
-                if (objState == DataState.InvalidState)
+                if (objState == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -351,7 +351,7 @@ namespace FENRANIA.Src.EasySetup
                         // When the download sequence is still running asynchronously, the wizard
                         // stays on this page (index 5) and _intActiveFlag is left at 1, so the
                         // next click skips the download and advances to index 6.
-                        if (DownloadTemperatureUnit() == GeneralCodes.APP_HLCODE_ASYNC_CMD_RUNNING)
+                        if (DownloadTemperatureUnit() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                         {
                             Enabled = true;
                             Cursor = Cursors.Default;
@@ -394,11 +394,11 @@ namespace FENRANIA.Src.EasySetup
         /// Destroys a view within the SendView interface. After this method has been successfully executed,
         /// the object is in a state as it was directly after instantiation. 
         /// </summary>
-        /// <returns>ViewResult.VIEW_RESULT_SUCCESS on success</returns>
+        /// <returns>ViewResult.OK on success</returns>
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.VIEW_RESULT_SUCCESS;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         ViewResult IView.Hide()
         {
-            return ViewResult.VIEW_RESULT_SUCCESS;
+            return ViewResult.OK;
         }
 
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool blShadowValue, int stateInfo, int lUserlong)
@@ -417,15 +417,15 @@ namespace FENRANIA.Src.EasySetup
                 // A zero state carries no new value, so the notification is acknowledged without
                 // reading the item.
                 if (stateInfo == 0)
-                    return ViewResult.VIEW_RESULT_SUCCESS;
+                    return ViewResult.OK;
 
                 if (_objSvItems == null)
-                    return ViewResult.VIEW_RESULT_ERROR;
+                    return ViewResult.Error;
 
                 DTGSVItem objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objSvItem == null)
-                    return ViewResult.VIEW_RESULT_ERROR;
+                    return ViewResult.Error;
 
                 object objReceivedValue = _objSvItems.GetItemCurrentValue(objSvItem);
 
@@ -442,17 +442,17 @@ namespace FENRANIA.Src.EasySetup
                         break;
                 }
 
-                return ViewResult.VIEW_RESULT_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.VIEW_RESULT_SUCCESS;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.VIEW_RESULT_SUCCESS;
+                return ViewResult.OK;
             }
         }
 
@@ -482,17 +482,17 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(objAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.VIEW_RESULT_ERROR;
+                    return ViewResult.Error;
 
                 // Registration failures of the two release items are collected so that the UI is
                 // still refreshed and the culture event hooked before the error is returned.
-                if (_objSvItems.Register(DataTypeId.DRAVEVIO_DATATYPE_BOOL, STRPREPARETORELEASE, false, DTGSVItemType.APPLET) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, STRPREPARETORELEASE, false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register " + STRPREPARETORELEASE);
                     blRegister = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.DRAVEVIO_DATATYPE_BOOL, STRPREPARETORELEASECOMM, false, DTGSVItemType.APPLET) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, STRPREPARETORELEASECOMM, false, DTGSVItemType.VIEW) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register " + STRPREPARETORELEASECOMM);
                     blRegister = false;
@@ -508,25 +508,25 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!blRegister)
-                    return ViewResult.VIEW_RESULT_ERROR;
+                    return ViewResult.Error;
 
-                return ViewResult.VIEW_RESULT_SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.VIEW_RESULT_SUCCESS;
+            return ViewResult.OK;
         }
 
         #endregion
@@ -576,15 +576,15 @@ namespace FENRANIA.Src.EasySetup
             // returned code whether to wait, so APP_HLCODE_NO_DATA_CHANGE and errors both let the
             // page advance.
             GeneralCodes objResult = _objAlwaysView.StartSequence("EASYSETUP_Temperature_UNIT");
-            if (objResult != GeneralCodes.APP_CODE_SUCCESS)
+            if (objResult != GeneralCodes.OK)
             {
-                if (objResult == GeneralCodes.APP_HLCODE_NO_DATA_CHANGE)
+                if (objResult == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Debug, "There is no change in the values, Sequence is no needed!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (objResult == GeneralCodes.APP_HLCODE_ASYNC_CMD_RUNNING)
+                else if (objResult == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Debug, "Sequence is running in background, Please Wait!");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.DTG_DEBUG, "Sequence is running in background, Please Wait!");
                 }
                 else
                 {

@@ -144,7 +144,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.NullReferenceException excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
             }
             finally
             {
@@ -197,7 +197,7 @@ namespace FENRANIA.Src.EasySetup
                 // also keeps the calls below from dereferencing a null reference.
                 if (!blnRegister)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
                 }
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
@@ -207,7 +207,7 @@ namespace FENRANIA.Src.EasySetup
                 // requires changing the string.
                 GeneralCodes res = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUnitVolumeFlowQv");
 
-                if (res != GeneralCodes.ok)
+                if (res != GeneralCodes.OK)
                     return false;
 
                 _strInvokeID = invokeId;
@@ -220,12 +220,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.NullReferenceException excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 return false;
             }
             catch (Exception excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 return false;
             }
         }
@@ -334,7 +334,7 @@ namespace FENRANIA.Src.EasySetup
                 DataState currentDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 /* 3 is the id of the control that should be displayed on Cancel button click.
                  * 4 is the id of the control that should be displayed on Proceed button click.*/
-                if (currentDataState == DataState.Uploaded)
+                if (currentDataState == DataState.Invalid)
                 {
                     this.Enabled = true;
                     this.Cursor = Cursors.Default;
@@ -346,7 +346,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (currentDataState == DataState.Downloaded)
+                    if (currentDataState == DataState.Modified)
                     {
                         // Pending edits are committed before the sequence starts so that the
                         // download sends the values the user entered.
@@ -360,7 +360,7 @@ namespace FENRANIA.Src.EasySetup
                             // While the sequence is busy the page stays on index 3 and the flag
                             // stays 1, so the next click moves on without starting the sequence
                             // again.
-                            if (result == GeneralCodes.SequenceIsInUse)
+                            if (result == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                             {
                                 this.Enabled = true;
                                 this.Cursor = Cursors.Default;
@@ -500,14 +500,14 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.NullReferenceException excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 // Exceptions are traced and reported as OK so a failing notification does not
                 // return an error to the applet item manager.
                 return ViewResult.OK;
             }
             catch (Exception excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 return ViewResult.OK;
             }
         }
@@ -558,33 +558,33 @@ namespace FENRANIA.Src.EasySetup
                 // A failed item registration is logged and remembered in blnCheck, but the
                 // remaining items are still registered and the UI still refreshes before Error is
                 // returned.
-                if (_objSvItems.Register(DataTypeId.eTBoolean, "&&private&&PreparetoRelease", false) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Failed to Register &&private&&PreparetoRelease");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease");
                     blnCheck = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.eTBoolean, "&&private&&PreparetoReleaseComm", false) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Failed to Register &&private&&PreparetoReleaseComm");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm");
                     blnCheck = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.eTUInt, "FrontendCalcs_VolFlowValuesUnits", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "FrontendCalcs_VolFlowValuesUnits", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Failed to Register FrontendCalcs_VolFlowValuesUnits");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_VolFlowValuesUnits");
                     blnCheck = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.eTUnicodeString, "FrontendCalcs_VolumeFlowCustomUnitsStrg", false) == null)
+                if (_objSvItems.Register(DataTypeId.String, "FrontendCalcs_VolumeFlowCustomUnitsStrg", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Failed to Register FrontendCalcs_VolumeFlowCustomUnitsStrg");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register FrontendCalcs_VolumeFlowCustomUnitsStrg");
                     blnCheck = false;
                 }
                 // Register For Dummy FDT Items
-                if (_objSvItems.Register(DataTypeId.eTUInt, "dummyobjectforregistration", false) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "Failed to Register dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration");
                     blnCheck = false;
                 }
 
@@ -603,12 +603,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (System.NullReferenceException excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 return ViewResult.Error;
             }
             catch (Exception excep)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.error, excep.Message + excep.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, excep.Message + excep.StackTrace);
                 return ViewResult.Error;
             }
         }
@@ -628,7 +628,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.error, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
 
@@ -674,17 +674,17 @@ namespace FENRANIA.Src.EasySetup
             // and does not start the sequence a second time.
             _intActiveFlag = 1;
             GeneralCodes eResult = _objAlwaysView.StartSequence("EASYSETUP_QV_UNIT");
-            if (eResult != GeneralCodes.ok)
+            if (eResult != GeneralCodes.OK)
             {
 
                 // UserDataUnchanged and SequenceIsInUse are traced as info, all other non-ok
                 // results as a warning; the caller acts only on SequenceIsInUse.
-                if (eResult == GeneralCodes.UserDataUnchanged)
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.info, "There is no change in the values, Sequence is no needed!");
-                else if (eResult == GeneralCodes.SequenceIsInUse)
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.info, "Sequence is running in background, Please Wait!");
+                if (eResult == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
+                else if (eResult == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                 else
-                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.warn, "Error in Starting Sequence");
+                    _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, "Error in Starting Sequence");
             }
             return eResult;
         }

@@ -146,7 +146,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException exc)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exc.Message + exc.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exc.Message + exc.StackTrace);
             }
             finally
             {
@@ -197,7 +197,7 @@ namespace FENRANIA.Src.EasySetup
                 // never attempted.
                 if (blnregresult == false)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault, "Returning since not registered.");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Returning since not registered.");
                     return false;
                 }//End of IF
 
@@ -208,7 +208,7 @@ namespace FENRANIA.Src.EasySetup
                 var result = _objAppManager.fncStartFormbyRef(ref _objIView,
                     "FENRANIA.Src.EasySetup.EasySetupUnitVolumeTotalizer");
 
-                if (result != GeneralCodes.DTG_OK_Generic) return false;
+                if (result != GeneralCodes.OK) return false;
 
                 _strInvokeId = invokeId;
 
@@ -219,12 +219,12 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
                 return false;
             }
             catch (Exception exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
                 return false;
             }
         }
@@ -302,7 +302,7 @@ namespace FENRANIA.Src.EasySetup
                 DataState result = dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 // With no pending edits nothing is written, and the wizard is sent to index 7
                 // rather than 8.
-                if (result == DataState.Valid)
+                if (result == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -312,7 +312,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (result == DataState.Changed)
+                    if (result == DataState.Modified)
                     {
                         // The edits must be committed before the sequence starts so that the
                         // sequence writes the new values.
@@ -369,12 +369,12 @@ namespace FENRANIA.Src.EasySetup
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 if (lStateInfo == 0)
-                    return ViewResult.Ok;
+                    return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
                 var dtgeAsvitem = _objSvItems.GetItemByHandle(lAppletItemHandle);
@@ -435,17 +435,17 @@ namespace FENRANIA.Src.EasySetup
                         break;
                 }
 
-                return ViewResult.Ok;
+                return ViewResult.OK;
             }
             catch (NullReferenceException exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
-                return ViewResult.Ok;
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
+                return ViewResult.OK;
             }
             catch (Exception exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
-                return ViewResult.Ok;
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
+                return ViewResult.OK;
             }
         }
 
@@ -471,36 +471,36 @@ namespace FENRANIA.Src.EasySetup
                 // and the result is Error if any one failed.
                 if (_objSvItems.RegisterFDTItems() == false)
                     return ViewResult.Error;
-                if (_objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false,
-                    DTGSVItemType.ADT) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false,
+                    DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault,
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,
                         "Failed to Register &&private&&PreparetoRelease");
                     blnregisterationstatus = false;
                 }
-                if (_objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,
-                    DTGSVItemType.ADT) == null)
+                if (_objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false,
+                    DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault,
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,
                         "Failed to Register &&private&&PreparetoReleaseComm");
                     blnregisterationstatus = false;
                 }
-                if (_objSvItems.Register(DataTypeId.Unsigned, "Totalizer_totQvUnitCode", false, DTGSVItemType.ADT) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "Totalizer_totQvUnitCode", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault, "Failed to Register Totalizer_totQvUnitCode");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register Totalizer_totQvUnitCode");
                     blnregisterationstatus = false;
                 }
-                if (_objSvItems.Register(DataTypeId.String, "UnitsOfMeasure_volumeCustomStrg", false, DTGSVItemType.ADT) == null)
+                if (_objSvItems.Register(DataTypeId.String, "UnitsOfMeasure_volumeCustomStrg", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault, "Failed to Register UnitsOfMeasure_volumeCustomStrg");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register UnitsOfMeasure_volumeCustomStrg");
                     blnregisterationstatus = false;
                 }
 
                 // This item is registered like the others, so a failure here also makes the
                 // overall result Error.
-                if (_objSvItems.Register(DataTypeId.Unsigned, "dummyobjectforregistration", false, DTGSVItemType.ADT) == null)
+                if (_objSvItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault, "Failed to Register dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register dummyobjectforregistration");
                     blnregisterationstatus = false;
                 }
 
@@ -512,23 +512,23 @@ namespace FENRANIA.Src.EasySetup
                 // The culture handler is attached only after registration, because it rebuilds
                 // _objCurrentCulture from _objAlwaysView.
                 RegisterEvent();
-                return blnregisterationstatus ? ViewResult.Ok : ViewResult.Error;
+                return blnregisterationstatus ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
                 return ViewResult.Error;
             }
             catch (Exception exp)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Fault, exp.Message + exp.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error, exp.Message + exp.StackTrace);
                 return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.Ok;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -542,7 +542,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (ThreadAbortException)
             {
-                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Fault, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "RegisterEvent for culture change failed");
             }
         }
 
@@ -597,16 +597,16 @@ namespace FENRANIA.Src.EasySetup
 
             // A result of no change or running in background is logged as information, not as an
             // error. The caller decides what each result means.
-            if (result != GeneralCodes.DTG_OK_Generic)
+            if (result != GeneralCodes.OK)
             {
                 if (result == GeneralCodes.SEQ_NOCHANGE_IN_VALUES)
                 {
-                    _objDebugger.DTGTraceMessage(StrComponentName, Severity.Information,
+                    _objDebugger.DTGTraceMessage(StrComponentName, Severity.Info,
                         "There is no change in the values, Sequence is no needed!");
                 }
                 else if (result == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                 {
-                    _objDebugger.DTGTraceMessage(StrComponentName, Severity.Information,
+                    _objDebugger.DTGTraceMessage(StrComponentName, Severity.Info,
                         "Sequence is running in background, Please Wait!");
                 }
                 else

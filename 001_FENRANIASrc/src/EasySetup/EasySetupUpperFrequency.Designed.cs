@@ -11,7 +11,6 @@ namespace FENRANIA.Src.EasySetup
 	using DRAVEVIO.DTM500.Library;
 	using Jigfdt.Fdt100;
 	using DORMEVIA.Src;
-	using DORMEVIA.CommonFiles;
 
 	/// <summary>
 	/// Class       : EasySetupUpperFrequency
@@ -203,7 +202,7 @@ namespace FENRANIA.Src.EasySetup
 				// IFDTManagerCallback and when the host refuses the view.
 				if (blnCheck == false)
 				{
-				    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Returning since not registered.");
+				    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
 				}
 
@@ -232,12 +231,12 @@ namespace FENRANIA.Src.EasySetup
 		    }
 			catch(NullReferenceException ex)
 		    {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 return false;
             }
 
@@ -366,21 +365,21 @@ namespace FENRANIA.Src.EasySetup
 		/// <summary>
 		/// IView method called by FDT DtmHost when the view is destroyed
 		/// </summary>
-		/// <returns> returns ViewResult.VR_OK if the view is destroyed successfully</returns>
+		/// <returns> returns ViewResult.OK if the view is destroyed successfully</returns>
 		ViewResult IView.Destroy()
 		{
 			Cleanup();
 
-            return ViewResult.VR_OK;
+            return ViewResult.OK;
 		}
 
 		/// <summary>
 		/// IView method called by FDT DtmHost when the view is hidden.
 		/// </summary>
-		/// <returns> returns ViewResult.VR_OK if the view is hidden successfully</returns>
+		/// <returns> returns ViewResult.OK if the view is hidden successfully</returns>
         ViewResult IView.Hide()
 		{
-            return ViewResult.VR_OK;
+            return ViewResult.OK;
 		}
 
 		/// <summary>
@@ -402,20 +401,20 @@ namespace FENRANIA.Src.EasySetup
                 if (lStateInfo == 0)
                 {
                     // GC_ST_NOTHING
-                    return ViewResult.VR_OK;
+                    return ViewResult.OK;
 
                 }
 
 
                 if (_objSvItems == null)
                 {
-                    return ViewResult.VR_FAILED;
+                    return ViewResult.Error;
                 }
 
                 DTGSVItem objItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
 
                 if (objItem == null)
-                    return ViewResult.VR_FAILED;
+                    return ViewResult.Error;
 
                 object objValue = _objSvItems.GetItemCurrentValue(objItem);
 
@@ -463,19 +462,19 @@ namespace FENRANIA.Src.EasySetup
 
                 }
             // Item names not listed in the switch are accepted and ignored.
-            return ViewResult.VR_OK;
+            return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
                 // Failures while handling a change are logged but still reported as VR_OK, so the
                 // host never sees a notification as failed.
-                return ViewResult.VR_OK;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
-                return ViewResult.VR_OK;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.OK;
             }
         }
 
@@ -485,7 +484,7 @@ namespace FENRANIA.Src.EasySetup
 		/// </summary>
 		/// <param name="lViewHandle">the identifier to be used for the view.</param>
 		/// <param name="clsAppletItemManager">the IAppletItemManager. used to access the information of the Fdtparameter</param>
-		/// <returns>returns ViewResult.VR_OK if the AppletItemManager object is set successfully, otherwise VR_FAILED is returned</returns>
+		/// <returns>returns ViewResult.OK if the AppletItemManager object is set successfully, otherwise VR_FAILED is returned</returns>
 		/// 
 
 
@@ -516,39 +515,39 @@ namespace FENRANIA.Src.EasySetup
                 // aborts at once, whereas a failure on any single named item is only recorded in
                 // blnCheck so the remaining items are still tried.
                 if (!_objSvItems.RegisterFDTItems())
-                    return ViewResult.VR_FAILED;
+                    return ViewResult.Error;
 
-                if (_objSvItems.Register(DataTypeId.VT_VISIBLE_STRING, "&&private&&PreparetoRelease", false, DTGSVItemType.SV_STATIC) == null)
+                if (_objSvItems.Register(DataTypeId.String, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Failed to Register &&private&&PreparetoRelease" );
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoRelease" );
                     blnCheck = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.VT_VISIBLE_STRING, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.SV_STATIC) == null)
+                if (_objSvItems.Register(DataTypeId.String, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Failed to Register &&private&&PreparetoReleaseComm" );
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register &&private&&PreparetoReleaseComm" );
                     blnCheck = false;
                 }
 
 
-                if (_objSvItems.Register(DataTypeId.VT_INTEGER, "PhysicalBlockFEB_transmType", false, DTGSVItemType.SV_STATIC) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "PhysicalBlockFEB_transmType", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Failed to Register PhysicalBlockFEB_transmType" );
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlockFEB_transmType" );
                     blnCheck = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.VT_INTEGER, "Coordinator_digitalOut1Mode", false, DTGSVItemType.SV_STATIC) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "Coordinator_digitalOut1Mode", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Failed to Register Coordinator_digitalOut1Mode" );
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register Coordinator_digitalOut1Mode" );
                     blnCheck = false;
                     
                 }
 
                 // register this to call Do1Change function because this string control
                 // has to be externally updated, hence this is a "complex" case.
-                if (_objSvItems.Register(DataTypeId.VT_INTEGER, "dummyobjectforregistration", false, DTGSVItemType.SV_STATIC) == null)
+                if (_objSvItems.Register(DataTypeId.eSigned8, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "Failed to Register dummyobjectforregistration" );
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register dummyobjectforregistration" );
                     blnCheck = false; 
                 }
 
@@ -563,26 +562,26 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!blnCheck)
-                    return ViewResult.VR_FAILED;
+                    return ViewResult.Error;
 
-                return ViewResult.VR_OK;
+                return ViewResult.OK;
 
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
-                return ViewResult.VR_FAILED;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, ex.Message + ex.StackTrace);
-                return ViewResult.VR_FAILED;
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.VR_OK;
+            return ViewResult.OK;
         }
         #endregion IView Members
 
@@ -600,7 +599,7 @@ namespace FENRANIA.Src.EasySetup
             }
 		    catch (System.Threading.ThreadAbortException)
 		    {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, "RegisterEvent for culture change failed");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "RegisterEvent for culture change failed");
 		    }
 		}
 
@@ -630,7 +629,7 @@ namespace FENRANIA.Src.EasySetup
                 ConnectState eConnect = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue("&&private&&Connect"),_objCurrentCulture);
 
 
-                if (eConnect == ConnectState.CS_CONNECTED_DEVICE)
+                if (eConnect == ConnectState.Online)
                 {
                     Enabled = true;
                 }
@@ -724,7 +723,7 @@ namespace FENRANIA.Src.EasySetup
             }
             catch (NullReferenceException exe)
             {
-                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, exe.Message + exe.StackTrace);
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, exe.Message + exe.StackTrace);
             }
             finally
             {

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.Services.Help;
-using DRAVEVIO.DTM500.ToolProxies;
-using DRAVEVIO.DTM500.ToolProxies.ToolServices.DTMItemServerConfig;
-using DRAVEVIO.IF_DP.FuncBlock.Foundation;
 
 namespace FENRANIA.Src.FunctionalBlocks
 {

@@ -143,7 +143,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 // It should never be a Null value.
                 if (_objAppItemManager == null)
-                    return ViewResult.VIEW_ERROR;
+                    return ViewResult.Error;
 
                 string iApplItemName;
                 uint controlValue = 0;
@@ -179,18 +179,18 @@ namespace FENRANIA.Src.FunctionalBlocks
             }
             catch (NullReferenceException nullEx)
             {
-                _objDebugger.DTGDebugMessage(StrComponentName, Severity.ERROR, "Exception Occured in Input Output configuration : " + nullEx.Message);
-                _objDebugger.DTGDebugMessage(StrComponentName, Severity.ERROR, "Stack Trace :" + nullEx.StackTrace);
-                return ViewResult.VIEW_ERROR;
+                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Exception Occured in Input Output configuration : " + nullEx.Message);
+                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Stack Trace :" + nullEx.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(StrComponentName, Severity.ERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(StrComponentName, Severity.ERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.VIEW_ERROR;
+                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             //Return value
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -213,9 +213,9 @@ namespace FENRANIA.Src.FunctionalBlocks
                 // Registers this view for changes to ANALOGINPUTS, so that NotifyChanged is called
                 // when the selected block changes on the device.
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("ANALOGINPUTS", false, lViewHandle, ref lObjID, 0, 0) !=
-                    DTGError.DETM_NO_ERROR)
+                    GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.ERROR, "Failed to Register SVD Object ANALOGINPUTS");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register SVD Object ANALOGINPUTS");
                     // A failed registration is logged and reported, but the first panel is still
                     // shown below so the page is not left empty.
                     result = false;
@@ -233,13 +233,13 @@ namespace FENRANIA.Src.FunctionalBlocks
                 }
                 // VIEW_ERROR only when registration failed; showing the first panel does not
                 // affect the result.
-                return !result ? ViewResult.VIEW_ERROR : ViewResult.VIEW_OK;
+                return !result ? ViewResult.Error : ViewResult.OK;
             }
             catch (NullReferenceException nullEx)
             {
                 DebugTrace.LogError("Analog Input 1", "Exception Occured in Input Output configuration : " + nullEx.Message);
                 DebugTrace.LogError("Analog Input 1", "Stack Trace :" + nullEx.StackTrace);
-                return ViewResult.VIEW_ERROR;
+                return ViewResult.Error;
             }
         }
 

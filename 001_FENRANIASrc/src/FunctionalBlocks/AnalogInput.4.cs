@@ -3,13 +3,8 @@ namespace FENRANIA.Src.FunctionalBlocks
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Jigfdt.fdt100;  // For Import Namespace Jigfdt library file.
     using DRAVEVIO.DTM500.Library;
-    using FENRANIA.Src.SAV;
     using Telerik.WinControls.UI;
-    using FENRANIA.src.UserManagement;
-    using FENRANIA.Src.UserControls;
-    using FENRANIA.src;
 
     /// <summary>
     /// This is function block file.

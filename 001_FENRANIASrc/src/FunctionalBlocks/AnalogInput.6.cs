@@ -3,9 +3,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.GUILib;
 using DRAVEVIO.DTM500.Library;
-using FENRANIA.Src.FieldDeviceWrapper;
 #endregion
 
 

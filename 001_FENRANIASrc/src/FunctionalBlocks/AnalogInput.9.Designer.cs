@@ -1,13 +1,7 @@
 namespace FENRANIA.Src.FunctionalBlocks
 {
 	using Telerik.WinControls.UI;
-	using Syncfusion.Chart;
-	using Syncfusion.Chart.Base;
 	using DRAVEVIO.DTM500.Library;
-	using DRAVEVIO.DTM500.Library.SVItemManager;
-	using Jigfdt.fdt100;
-	using Jigfdt.fdt110;
-	using Jigfdt.fdt111;
 	using System.Drawing.Printing;
 	using System.Windows.Forms;
 	using System.Drawing;

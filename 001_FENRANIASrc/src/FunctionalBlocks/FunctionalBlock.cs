@@ -251,7 +251,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", 1.0);
                 if (generalCode == GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Success,"Sucess in changing data-source to DB");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Info,"Sucess in changing data-source to DB");
                     dtgHeaderBar1.CheckDevice = false;
                     dtgHeaderBar1.CheckDataBase = true;
                 }
@@ -312,7 +312,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, " Error in Starting Sequence" );
                  }
                 else
-                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Success, "Started Sequence Parametrize_Download succesfully");
+                    _objDebugger.DTGDebugMessage(StrComponentName, Severity.Info, "Started Sequence Parametrize_Download succesfully");
             }
             catch (NullReferenceException ex)
             {
@@ -429,7 +429,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = !_blnFdtLocked;
             // The device buttons are enabled only while online. When offline they are left as they
             // were here; OnConnect disables them.
-            if (_connectState == ConnectState.ONLINE)
+            if (_connectState == ConnectState.Online)
             {
                 dtgHeaderBar1.EnableButtonDevice = true;
                 dtgHeaderBar1.EnableToDeviceButton = (!_blnFdtLocked);
@@ -457,7 +457,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             // above.
             switch (_objAlwaysView.UserLevel)
             {
-                case SV4USER.SV4_VIEW:
+                case SV4USER.Observer:
                     dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = false;
                     dtgHeaderBar1.PrintToolStripMenuItem.Enabled = false;
                     dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = false;
@@ -469,7 +469,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     dtgButtonControl1.ShowButton4 = false;
                     dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
                     break;
-                case SV4USER.SV4_USER:
+                case SV4USER.User:
                     dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = false;
                     dtgHeaderBar1.EnableButtonDevice = true;
                     dtgHeaderBar1.EnableToDeviceButton = false;
@@ -711,7 +711,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 // unknown handle reports FAILED.
                 if (lStateInfo == 0) return ViewResult.OK;
                 var item = _svItems.GetItemByHandle(lAppletItemHandle);
-                if (item == null) return ViewResult.FAILED;
+                if (item == null) return ViewResult.Error;
                 var currentValue = _svItems.GetItemCurrentValue(item);
                 switch (item.ItemName)
                 {
@@ -776,7 +776,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                         // sequence are dropped silently.
                         switch (item.ItemType)
                         {
-                            case DTGSVItemType.Fdt:
+                            case DTGSVItemType.VIEW:
                                 break;
                             default:
                                 //Start Sequences
@@ -797,14 +797,14 @@ namespace FENRANIA.Src.FunctionalBlocks
             catch (Exception ex)
             {
                 _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, ex.StackTrace);
-                return ViewResult.FAILED;
+                return ViewResult.Error;
             }
             return ViewResult.OK;
         }
 
         private void OnConnect()
         {
-            if (_connectState == ConnectState.ONLINE)
+            if (_connectState == ConnectState.Online)
             {
                 ApplyUserAccess();
             }
@@ -832,7 +832,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 _objAppManager = clsAppletItemManager;
                 int viewGroupId = -1;
-                ViewResult retValue = ViewResult.FAILED;
+                ViewResult retValue = ViewResult.Error;
                 bool blnSuccess = true;
 
                 // Create the helper class with the methods to access the Htm layer.
@@ -859,19 +859,19 @@ namespace FENRANIA.Src.FunctionalBlocks
 
                 // A failed private item registration is only logged and does not fail the view.
                 // The NotifyChanged cases for that name then never fire.
-                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private_Fdt&&Locked", false, DTGSVItemType.Private) == null)
+                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private_Fdt&&Locked", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register the Private Applet Item FDT LOCKED");
 
-                if (_svItems.Register(DataTypeId.USIGN8, "&&private&&Connect", false, DTGSVItemType.Private) == null)
+                if (_svItems.Register(DataTypeId.DTG_UINT, "&&private&&Connect", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item connect");
                
-                if (_svItems.Register(DataTypeId.USIGN8, "&&private&&CurrentSource", false, DTGSVItemType.Private) == null)
+                if (_svItems.Register(DataTypeId.DTG_UINT, "&&private&&CurrentSource", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item current source");
 
-                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.Private) == null)
+                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item prepare to release comm");
 
-                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.Private) == null)
+                if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item prepare to release");
 
                 // All registrations share viewGroupId by ref and use the same mode and value 100.
@@ -1042,22 +1042,22 @@ namespace FENRANIA.Src.FunctionalBlocks
                     blnSuccess = false;
                 }
                 // FAILED if any block registration failed, OK only when all of them succeeded.
-                return (!blnSuccess) ? ViewResult.FAILED : ViewResult.OK;
+                return (!blnSuccess) ? ViewResult.Error : ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
                 _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, ex.StackTrace);
-                return ViewResult.FAILED;
+                return ViewResult.Error;
             }
             catch (ArgumentException ex)
             {
                 _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, ex.StackTrace);
-                return ViewResult.FAILED;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, ex.StackTrace);
-                return ViewResult.FAILED;
+                return ViewResult.Error;
             }
         }
         #endregion
@@ -1096,7 +1096,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 {
                     // With invalid values the only offer is to discard them. Yes discards the
                     // edits and closes, except after Apply. No keeps the edits and the view open.
-                    case DataState.Error:
+                    case DataState.Invalid:
                         // there are invalid values, prompt the user
                         if (_objDlg.DTGMessageBox(_objAlwaysView.LoadResString("DTM_MBOX_INVALID_DATA"),
                                                      MessageBoxButtons.YesNo, MessageBoxIcon.Question,
@@ -1110,7 +1110,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 _svItems.CloseActivex(_strInvokeId);
                         }
                         break;
-                    case DataState.Unconfirmed: // until unconfirmed data is present, ask for confirmation
+                    case DataState.Modified: // until unconfirmed data is present, ask for confirmation
                         switch (caller)
                         {
                             case EnumCaller.Close_gui:
@@ -1154,7 +1154,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                          if (retCode != GeneralCodes.OK)
                                         _objDebugger.DTGTraceMessage(StrComponentName, Severity.Error," Error starting Sequence " + sequenceName + "\nReason: " + retCode);
                                         else
-                                        _objDebugger.DTGTraceMessage(StrComponentName, Severity.Success, "Started Sequence " + sequenceName + " succesfully");
+                                        _objDebugger.DTGTraceMessage(StrComponentName, Severity.Info, "Started Sequence " + sequenceName + " succesfully");
                                      
                                 }
                                 break;
@@ -1179,7 +1179,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Success, ex.StackTrace);
+                _objDebugger.DTGTraceMessage(StrComponentName, Severity.Info, ex.StackTrace);
             }
         }
         #endregion

@@ -199,12 +199,12 @@ namespace FENRANIA.Src.Operate
 
         public ViewResult Destroy()
         {
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         public ViewResult Hide()
         {
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -258,21 +258,21 @@ namespace FENRANIA.Src.Operate
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Stack Trace :" + ex.StackTrace);
                 return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Stack Trace :" + ex.StackTrace);
                 return ViewResult.Error;
             }
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace FENRANIA.Src.Operate
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", true,
                                                                    lViewHandle, ref rc, 0, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
                                                  "PrimaryCalcs_DensiMassEnabledState");
                     success = false;
@@ -301,7 +301,7 @@ namespace FENRANIA.Src.Operate
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", true,
                                                                    lViewHandle, ref rc, 0, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
                                                  "PrimaryCalcs_BatchFlowEnabledState");
                     success = false;
@@ -311,28 +311,28 @@ namespace FENRANIA.Src.Operate
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false,
                                                                    lViewHandle, ref rc, 100, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object " + "dummyobjectforregistration");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("totalizer_totBatchMode", false, lViewHandle,
                                                                    ref rc, 0, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "totalizer_totBatchMode");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle,
                                                                    ref rc, 0, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_MassTotalizer");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle,
                                                                    ref rc, 0, 0) != 0)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_VolumeTotalizer");
                     success = false;
                 }
@@ -341,21 +341,21 @@ namespace FENRANIA.Src.Operate
                 if (_objAlwaysView == null)
                     _objAlwaysView = DTMHelper.ObjAlwaysView;
                 SetOutputCurrentProperty();
-                return success ? ViewResult.Success : ViewResult.Error;
+                return success ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Stack Trace :" + ex.StackTrace);
                 return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Debug2,
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                              "Stack Trace :" + ex.StackTrace);
                 return ViewResult.Error;
             }
@@ -391,7 +391,7 @@ namespace FENRANIA.Src.Operate
 
         public ViewResult Show()
         {
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         #endregion

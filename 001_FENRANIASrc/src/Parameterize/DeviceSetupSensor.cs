@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using DORMEVIA.Src;
 using Telerik.WinControls.UI;
-using ABBCOR_IF_DP_RES;
 
 namespace FENRANIA.Src.Parameterize
 {

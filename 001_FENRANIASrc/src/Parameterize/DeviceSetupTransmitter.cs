@@ -3,10 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using Trend;
 using DRAVEVIO.DTM500.Library;
-using Jigfdt.fdt;
-using FENRANIA.Src.LanguageServer;
 using DORMEVIA.Src;
-using FENRANIA.Src.Signals;
 
 namespace FENRANIA.Src.Parameterize
 {
@@ -96,12 +93,12 @@ namespace FENRANIA.Src.Parameterize
         #region IView Members
         public ViewResult Destroy()
         {
-            return ViewResult.DTG_SUCCESS;
+            return ViewResult.OK;
         }
 
         public ViewResult Hide()
         {
-            return ViewResult.DTG_SUCCESS;
+            return ViewResult.OK;
         }
 
 
@@ -121,7 +118,7 @@ namespace FENRANIA.Src.Parameterize
                 // rejected, because the item name cannot be resolved without one.
                 if (_objAppItemManager == null)
                 {
-                    return ViewResult.DTG_FAILURE;
+                    return ViewResult.Error;
                 }
 
                 uint objectValue = 0;
@@ -242,17 +239,17 @@ namespace FENRANIA.Src.Parameterize
             }
             catch (NullReferenceException NRE)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Exception Occured in Input Output configuration : " + NRE.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Stack Trace :" + NRE.StackTrace);
-                return ViewResult.DTG_FAILURE;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + NRE.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + NRE.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.DTG_FAILURE;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
-            return ViewResult.DTG_SUCCESS;
+            return ViewResult.OK;
         }
 
 
@@ -274,79 +271,79 @@ namespace FENRANIA.Src.Parameterize
 
                 // Only the registration is done for this item. NotifyChanged has no case for it,
                 // so its changes are ignored here.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_DampingOnOff");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DampingOnOff");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_DensityMode");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityMode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_MassFlowValuesUnits");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_VolFlowValuesUnits");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_DensityValuesUnits");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object Totalizer_totQmUnitCode");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQmUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object Totalizer_totQvUnitCode");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQvUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_MassFlowCustomUnitsStrg");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_VolumeFlowCustomUnitsStrg");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolumeFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object FrontendCalcs_DensityCustomUnitsStrg");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object UnitsOfMeasure_massCustomStrg");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_massCustomStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object UnitsOfMeasure_volumeCustomStrg");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_volumeCustomStrg");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object PrimaryCalcs_DensiMassEnabledState");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PrimaryCalcs_DensiMassEnabledState");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.DTG_SUCCESS)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Failed to Register SVD Object DensiMassCalc_matrixSelection");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object DensiMassCalc_matrixSelection");
                     successIRegister = false;
                 }
                 // Runs once after registration so that the sub-matrix visibility and the
@@ -358,20 +355,20 @@ namespace FENRANIA.Src.Parameterize
                     UpdateConcUnit();
                 // Reaching this line means no exception occurred. Failure here only reflects
                 // registration results.
-                return successIRegister == true ? ViewResult.DTG_SUCCESS : ViewResult.DTG_FAILURE;
+                return successIRegister == true ? ViewResult.OK : ViewResult.Error;
 
             }
             catch (NullReferenceException NRE)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Exception Occured in Input Output configuration : " + NRE.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Stack Trace :" + NRE.StackTrace);
-                return ViewResult.DTG_FAILURE;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + NRE.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + NRE.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DEF_SEVERITY_ERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.DTG_FAILURE;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -379,7 +376,7 @@ namespace FENRANIA.Src.Parameterize
 
         public ViewResult Show()
         {
-            return ViewResult.DTG_SUCCESS;
+            return ViewResult.OK;
         }
         #endregion
 

@@ -163,7 +163,7 @@ namespace FENRANIA.Src.Parameterize
         /// </returns>
         public ViewResult Destroy()
         {
-            return ViewResult.HAND_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace FENRANIA.Src.Parameterize
         /// </returns>
         public ViewResult Hide()
         {
-            return ViewResult.HAND_OK;
+            return ViewResult.OK;
         }
         
         /// <summary>
@@ -196,7 +196,7 @@ namespace FENRANIA.Src.Parameterize
                 // NotifyChanged can arrive before SetAppletItemManagRef has stored the manager. It
                 // returns HAND_FAILED then, because the item name cannot be resolved without it.
                 if (this._objAppItemManager == null)
-                    return ViewResult.HAND_FAILED;
+                    return ViewResult.Error;
 
                 string stAppletItemName;
                 // Each case reads the item into this variable before queuing its handler. The
@@ -361,19 +361,19 @@ namespace FENRANIA.Src.Parameterize
                         break;
                 }
                 // HAND_OK is returned for any item name, handled or not.
-                return ViewResult.HAND_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException NullRefExcep)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + NullRefExcep.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + NullRefExcep.StackTrace);
-                return ViewResult.HAND_FAILED;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.HAND_FAILED;
+                return ViewResult.Error;
             }
         }
 
@@ -486,19 +486,19 @@ namespace FENRANIA.Src.Parameterize
                 }
 
                 // HAND_OK means every registration returned 0.
-                return bRetValue ? ViewResult.HAND_OK : ViewResult.HAND_FAILED;
+                return bRetValue ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException NullRefExcep)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + NullRefExcep.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + NullRefExcep.StackTrace);
-                return ViewResult.HAND_FAILED;
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.HAND_FAILED;
+                return ViewResult.Error;
             }
         }
 
@@ -510,7 +510,7 @@ namespace FENRANIA.Src.Parameterize
         /// </returns>
         public ViewResult Show()
         {
-            return ViewResult.HAND_OK;
+            return ViewResult.OK;
         }
 
         #endregion

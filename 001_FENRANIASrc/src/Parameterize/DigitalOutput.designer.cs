@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRAVEVIO;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.SMAT.CommonHDM.DDLAccess.Types;
-using DRAVEVIO.SMAT.CommonHDM.Helper;
-using DRAVEVIO.SMAT.CommonHDM.ObjectManager;
 
 namespace FENRANIA.Src.Parameterize
 {

@@ -240,7 +240,7 @@ namespace FENRANIA.Src.Parameterize
             {
 
                 //Showing unable to launch help file on error condition.
-                _objDlg.DTGErrorMsg(COMPONENT_NAME, SeverityLevel.Error, _objAlwaysView.LoadResString("ERROR_HELP"));
+                _objDlg.DTGErrorMsg(COMPONENT_NAME, Severity.Error, _objAlwaysView.LoadResString("ERROR_HELP"));
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception:" + nullReferenceException.Message);
             }
         }
@@ -258,7 +258,7 @@ namespace FENRANIA.Src.Parameterize
             ConnectState enumPrevState = (ConnectState)Convert.ToInt16(_svItems.GetItemCurrentValue("&&private&&Connect"), ObjCurrentCultureInfo);
 
             dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = !blnLocked;
-            if (enumPrevState == ConnectState.CONNECTED)
+            if (enumPrevState == ConnectState.Online)
             {
                 dtgHeaderBar1.EnableButtonDevice = true;
                 dtgHeaderBar1.EnableToDeviceButton = !blnLocked;
@@ -370,7 +370,7 @@ namespace FENRANIA.Src.Parameterize
                 DTMHelper.AppletItemManager = _objAppManager;
 
                 var enmCmStatus = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.Parameterize.Parameterize");
-                if (enmCmStatus != GeneralCodes.S_OK)
+                if (enmCmStatus != GeneralCodes.OK)
                 {
                     return false;
                 }
@@ -497,12 +497,12 @@ namespace FENRANIA.Src.Parameterize
         ViewResult IView.Destroy()
         {
             Cleanup();
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         ViewResult IView.Hide()
         {
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace FENRANIA.Src.Parameterize
             {
                 DTGSVItem svItem = _svItems.GetItemByHandle(lAppletItemHandle);
                 if (svItem == null)
-                    return ViewResult.Failure;
+                    return ViewResult.Error;
 
                 object itemValue = _svItems.GetItemCurrentValue(svItem);
 
@@ -565,7 +565,7 @@ namespace FENRANIA.Src.Parameterize
                         break;
 
                     default:
-                        if (svItem.ItemType == DTGSVItemType.Sequence)
+                        if (svItem.ItemType == DTGSVItemType.TYPE_SEQUENCE_BASIC)
                         {
                             DTGSequence sequence = _sequenceManager.GetSequenceByIdentifier(svItem.ItemName);
                             if (sequence != null)
@@ -582,19 +582,19 @@ namespace FENRANIA.Src.Parameterize
             catch (NullReferenceException nullReferenceException)
             {
                 DTMHelper.CloseOnError(_svItems, nullReferenceException, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
             catch (ArgumentException argumentException)
             {
                 DTMHelper.CloseOnError(_svItems, argumentException, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
                 DTMHelper.CloseOnError(_svItems, exception, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -616,7 +616,7 @@ namespace FENRANIA.Src.Parameterize
                 // The FDT items must be registered before any private item values can be read. On
                 // failure, the rest of the setup is skipped.
                 if (!_svItems.RegisterFDTItems())
-                    return ViewResult.Failure;
+                    return ViewResult.Error;
 
                 // This dereferences _objAlwaysView, so Init must have fetched it before the frame
                 // calls this method.
@@ -625,39 +625,39 @@ namespace FENRANIA.Src.Parameterize
 
                 // Registering on the transmitter type item lets the view be notified about it. The
                 // tree and overview layout both depend on that value.
-                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref intItemHandle, 0, 0) != GeneralCodes.S_OK)
+                if (_objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref intItemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PhysicalBlockFEB_transmType");
                     blnRegistered = false;
                 }
-                if (_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intItemHandle, 0, 0) != GeneralCodes.S_OK)
+                if (_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intItemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     blnRegistered = false;
                 }
                 // Either registration failing fails the whole call, but both are always attempted.
-                return blnRegistered ? ViewResult.Success : ViewResult.Failure;
+                return blnRegistered ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException nullReferenceException)
             {
                 DTMHelper.CloseOnError(_svItems, nullReferenceException, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
             catch (ArgumentException argumentException)
             {
                 DTMHelper.CloseOnError(_svItems, argumentException, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
                 DTMHelper.CloseOnError(_svItems, exception, _objDlg, _objAlwaysView, _strInvokeID);
-                return ViewResult.Failure;
+                return ViewResult.Error;
             }
         }
 
         ViewResult IView.Show()
         {
-            return ViewResult.Success;
+            return ViewResult.OK;
         }
 
         #endregion
@@ -1278,7 +1278,7 @@ namespace FENRANIA.Src.Parameterize
                                     // again in ConditionalClose.
                                     if (StartSequenceStatus == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                                     {
-                                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Standard)
+                                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                                         {
                                             StartSequenceStatus = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                                         }
@@ -1287,7 +1287,7 @@ namespace FENRANIA.Src.Parameterize
                                             StartSequenceStatus = _svItems.StartSequence("Parameterize_Download_AllValues");
                                         }
                                     }
-                                    if (StartSequenceStatus != GeneralCodes.S_OK)
+                                    if (StartSequenceStatus != GeneralCodes.OK)
                                         _objDebugger.DTGTraceMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequenceName +
                                                                                                         "\nReason: " + StartSequenceStatus);
                                     else
@@ -1305,7 +1305,7 @@ namespace FENRANIA.Src.Parameterize
                                 break;
                         }
                         break;
-                    case DataState.Querying:
+                    case DataState.Confirmed:
                         // Setting _blnDontSave stops PrepareToRelease from calling SaveChanges a
                         // second time while the control is closing.
                         _blnDontSave = true;
@@ -1385,7 +1385,7 @@ namespace FENRANIA.Src.Parameterize
                         GeneralCodes enmStartSequanceStatus = _svItems.StartSequence(sequanceName);
                         if (enmStartSequanceStatus == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                         {
-                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Standard)
+                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                             {
                                 enmStartSequanceStatus = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                             }
@@ -1395,7 +1395,7 @@ namespace FENRANIA.Src.Parameterize
                             }
                         }
 
-                        if (enmStartSequanceStatus != GeneralCodes.S_OK)
+                        if (enmStartSequanceStatus != GeneralCodes.OK)
                             _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequanceName +
                                                                                         "\nReason: " + enmStartSequanceStatus);
                         else
@@ -1409,7 +1409,7 @@ namespace FENRANIA.Src.Parameterize
                     GeneralCodes enmStartSequanceStatus1 = _svItems.StartSequence(sequanceName);
                     if (enmStartSequanceStatus1 == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                     {
-                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Standard)
+                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             enmStartSequanceStatus1 = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                         }
@@ -1418,7 +1418,7 @@ namespace FENRANIA.Src.Parameterize
                             enmStartSequanceStatus1 = _svItems.StartSequence("Parameterize_Download_AllValues");
                         }
                     }
-                    if (enmStartSequanceStatus1 != GeneralCodes.S_OK)
+                    if (enmStartSequanceStatus1 != GeneralCodes.OK)
                         _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequanceName);
                     else
                         _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
@@ -1445,7 +1445,7 @@ namespace FENRANIA.Src.Parameterize
                     if (replyFromUser == DialogResult.Yes)
                     {
                         GeneralCodes enmStartSequanceStatus = _objAlwaysView.StartSequence(sequanceName);
-                        if (enmStartSequanceStatus != GeneralCodes.S_OK)
+                        if (enmStartSequanceStatus != GeneralCodes.OK)
                             _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, " Error starting Sequence " + sequanceName);
                         else
                             _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Started Sequence " + sequanceName + " succesfully");

@@ -56,24 +56,24 @@ namespace FENRANIA.Src.Verification_Tools
                  // A handle not known to the registered items is answered with FAILURE, so the
                  // host learns the change was not accepted here.
                  if (item == null)
-                     return ViewResult.FAILURE;
+                     return ViewResult.Error;
             }
             catch (NullReferenceException ex)
             {
                 // Message and stack trace are logged as two separate critical entries so each
                 // stays readable in the debugger output.
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.FAILURE;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.FAILURE;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
 
-            return ViewResult.SUCCESS;
+            return ViewResult.OK;
            
         }
         /*
@@ -92,36 +92,36 @@ namespace FENRANIA.Src.Verification_Tools
                 bool _bIsFailed = true;
                 if (_dtgItems == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Failed to retrieve any items using DTGSVItems ");
-                    return ViewResult.FAILURE;
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Failed to retrieve any items using DTGSVItems ");
+                    return ViewResult.Error;
                 }
                 // Registration must succeed before SUCCESS is reported; a false result here is
                 // returned to the host as FAILURE without a log entry.
                 if (!_dtgItems.RegisterFDTItems())
-                        return ViewResult.FAILURE;
+                        return ViewResult.Error;
 
                 if(_bIsFailed == false)
-                        return ViewResult.FAILURE;
+                        return ViewResult.Error;
 
-                return ViewResult.SUCCESS;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.FAILURE;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (ArgumentException ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.FAILURE;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.CriticalError, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.FAILURE;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
           
         }
@@ -132,21 +132,21 @@ namespace FENRANIA.Src.Verification_Tools
         {
 
             // Show, Hide and Destroy hold no state of their own and always report SUCCESS.
-            return ViewResult.SUCCESS;
+            return ViewResult.OK;
         }
         /*
          * Destroy method of IView interface
          */
         public ViewResult Destroy()
         {
-            return ViewResult.SUCCESS;
+            return ViewResult.OK;
         }
         /*
          * Hide method of IView interface
          */
         public ViewResult Hide()
         {
-            return ViewResult.SUCCESS;
+            return ViewResult.OK;
         }
        
         #endregion

@@ -39,7 +39,7 @@ namespace FENRANIA.Src.Verification_Tools
             // reacts after it is destroyed. It requires the same always-view object that was set
             // before registration.
             _objAlwaysView.VerificationcalibrationCompleted -= new EventHandler<CustomEventArgs>(_objAlwaysView_VerificationcalibrationCompleted);
-            return ViewResult.VIEW_RESULT_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// </summary>
         public ViewResult Hide()
         {
-            return ViewResult.VIEW_RESULT_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace FENRANIA.Src.Verification_Tools
                 // and they are rejected with an error in that case.
                 if (null == _objAppItemManager)
                 {
-                    return ViewResult.VIEW_RESULT_ERROR;
+                    return ViewResult.Error;
                 }
 
                 string strName;
@@ -148,18 +148,18 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (NullReferenceException exception)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Exception Occured in Input Output configuration : " + exception.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + exception.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + exception.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Exception Occured in Input Output configuration : " + exception.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + exception.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + exception.StackTrace);
+                return ViewResult.Error;
             }
 
-            return ViewResult.VIEW_RESULT_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -179,61 +179,61 @@ namespace FENRANIA.Src.Verification_Tools
                 // this handle.
                 int lAppletItemHandle = -1;
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentMaxAlarm", true, lViewHandle, ref lAppletItemHandle, 0, 0) != AppletItemManagerResults.APM_EOK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentMaxAlarm", true, lViewHandle, ref lAppletItemHandle, 0, 0) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentMaxAlarm");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentMaxAlarm");
                     result = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentControlType", false, lViewHandle,
-                           ref lAppletItemHandle, 0, 0) != AppletItemManagerResults.APM_EOK)
+                           ref lAppletItemHandle, 0, 0) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentControlType");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentControlType");
                     result = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineAdjustTimeLeft", true, lViewHandle,
-                           ref lAppletItemHandle, 0, 10) != AppletItemManagerResults.APM_EOK)
+                           ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineAdjustTimeLeft");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineAdjustTimeLeft");
                     result = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineAdjustTime_dummy", true, lViewHandle,
-                           ref lAppletItemHandle, 0, 10) != AppletItemManagerResults.APM_EOK)
+                           ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineAdjustTime_dummy");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineAdjustTime_dummy");
                     result = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", true, lViewHandle,
-                    ref lAppletItemHandle, 0, 10) != AppletItemManagerResults.APM_EOK)
+                    ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrationState");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrationState");
                     result = false;
                 }
 
                 //For updating meter erosion monitor graph
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true, lViewHandle,
-                    ref lAppletItemHandle, 0, 10) != AppletItemManagerResults.APM_EOK)
+                    ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrated");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrated");
                     result = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true, lViewHandle,
-                    ref lAppletItemHandle, 0, 10) != AppletItemManagerResults.APM_EOK)
+                    ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalculated");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalculated");
                     result = false;
                 }
 
                 // A failure on any single registration is logged and the remaining items are still
                 // registered. The overall result is the error value if any one of them failed.
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle,
-                 ref lAppletItemHandle, 0, 0) != AppletItemManagerResults.APM_EOK)
+                 ref lAppletItemHandle, 0, 0) != GeneralCodes.OK)
                 {
-                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Failed to Register SVD Object dummyobjectforregistration");
+                    _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     result = false;
                 }
                 // SetAlwaysViewObject must be called before this method. Otherwise the
@@ -241,25 +241,25 @@ namespace FENRANIA.Src.Verification_Tools
                 // registered. Destroy removes this handler again.
                 _objAlwaysView.VerificationcalibrationCompleted += new EventHandler<CustomEventArgs>(_objAlwaysView_VerificationcalibrationCompleted);
 
-                return result ? ViewResult.VIEW_RESULT_OK : ViewResult.VIEW_RESULT_ERROR;
+                return result ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException exception)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Exception Occured in Input Output configuration : " + exception.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + exception.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + exception.StackTrace);
+                return ViewResult.Error;
             }
             catch (ArgumentException exception)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Exception Occured in Input Output configuration : " + exception.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + exception.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + exception.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Exception Occured in Input Output configuration : " + exception.Message);
-                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.SV_ERROR, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.VIEW_RESULT_ERROR;
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + exception.Message);
+                _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Stack Trace :" + exception.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -268,7 +268,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// </summary>
         public ViewResult Show()
         {
-            return ViewResult.VIEW_RESULT_OK;
+            return ViewResult.OK;
         }
 
         private void InitSize()

@@ -5,7 +5,6 @@ using DRAVEVIO.DTM500.Library;
 using FENRANIA.Properties;
 using FENRANIA.Src.Diagnosis;
 using DORMEVIA.Src;
-using ReusableComponents;
 using VerficationReport;
 
 namespace FENRANIA.Src.Verification_Tools
@@ -97,9 +96,9 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 // Construction errors are only logged. The control is still created, possibly
                 // without its combo widths set.
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + e.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + e.StackTrace);
             }
         }
@@ -119,7 +118,7 @@ namespace FENRANIA.Src.Verification_Tools
                   diagnosis_Overview_VerificationTools1_UpdateMeterStatusSummary;
             _objAlwaysView.SetTimeStampCompleted -= _objAlwaysView_SetTimeStampCompleted;
             diagnosisHistory1.CleanUP();
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -128,7 +127,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// <returns></returns>
         public ViewResult Hide()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -144,7 +143,7 @@ namespace FENRANIA.Src.Verification_Tools
             try
             {
                 // Notifications that arrive before SetAppletItemManagRef has run are rejected.
-                if (_objAppItemManager == null) return ViewResult.VIEW_CANCEL;
+                if (_objAppItemManager == null) return ViewResult.Error;
                 string strItemName;
                 _objAppItemManager.GetItemName(lAppletItemHandle, out strItemName);
                 switch (strItemName)
@@ -191,21 +190,21 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (NullReferenceException nre)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + nre.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + nre.StackTrace);
-                return ViewResult.VIEW_CANCEL;
+                return ViewResult.Error;
             }
             catch (Exception e)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + e.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + e.StackTrace);
-                return ViewResult.VIEW_CANCEL;
+                return ViewResult.Error;
             }
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -231,22 +230,22 @@ namespace FENRANIA.Src.Verification_Tools
                 viewHandle = lViewHandle;
                 if (_dtgItems == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to retrieve any items using DTGSVItems ");
-                    return ViewResult.VIEW_CANCEL;
+                    return ViewResult.Error;
                 }
 
                 // If the item set cannot be registered, the method returns before any events are
                 // subscribed or child controls are set up.
-                if (!_dtgItems.RegisterFDTItems()) return ViewResult.VIEW_CANCEL;
+                if (!_dtgItems.RegisterFDTItems()) return ViewResult.Error;
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentMaxAlarm",
                                                                    true,
                                                                    lViewHandle,
                                                                    ref lAppletItemHandle,
                                                                    0,
-                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentMaxAlarm");
                     blnRegistrationSuccess = false;
                 }
@@ -256,9 +255,9 @@ namespace FENRANIA.Src.Verification_Tools
                                                                    lViewHandle,
                                                                    ref lAppletItemHandle,
                                                                    0,
-                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentControlType");
                     blnRegistrationSuccess = false;
                 }
@@ -267,9 +266,9 @@ namespace FENRANIA.Src.Verification_Tools
                 if (
                     _objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle,
                                                                    ref lAppletItemHandle, 0, 0) !=
-                    DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+                    DRAVEVIO.DTM500.Library.ViewResult.OK)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD Object dummyobjectforregistration");
                     blnRegistrationSuccess = false;
                 }
@@ -294,33 +293,33 @@ namespace FENRANIA.Src.Verification_Tools
                 CreateGraph();
                 diagnosisHistory1.SetDiagnosis(diagnosis_Overview_VerificationTools1.GetDiagData, diagnosis_Overview_VerificationTools1.GetCurrentDiagnostics);
                 // The child controls are fully wired even when this returns VIEW_CANCEL.
-                if (!blnRegistrationSuccess) return ViewResult.VIEW_CANCEL;
+                if (!blnRegistrationSuccess) return ViewResult.Error;
             }
             catch (NullReferenceException nre)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + nre.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + nre.StackTrace);
-                return ViewResult.VIEW_CANCEL;
+                return ViewResult.Error;
             }
             catch (ArgumentException e)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + e.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + e.StackTrace);
-                return ViewResult.VIEW_CANCEL;
+                return ViewResult.Error;
             }
             catch (Exception e)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Exception Occured in Input Output configuration : " + e.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR,
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                              "Stack Trace :" + e.StackTrace);
-                return ViewResult.VIEW_CANCEL;
+                return ViewResult.Error;
             }
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -329,7 +328,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// <returns></returns>
         public ViewResult Show()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -350,17 +349,17 @@ namespace FENRANIA.Src.Verification_Tools
             // items this page watches.
             diagnosis_Overview_VerificationTools1.RegisterCyclicobjects();
             int lApppletItemhandle = -1;
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrationState");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrationState");
             }
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrated");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrated");
             }
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.VIEW_OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.MINOR, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalculated");
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalculated");
             }
         }
         /// <summary>
@@ -450,7 +449,7 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (Exception)
             {
-                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.MINOR, "XML store is not successful");
+                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.Warning, "XML store is not successful");
             }
 
         }
@@ -472,7 +471,7 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (Exception)
             {
-                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.MINOR, "XML store is not successful");
+                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.Warning, "XML store is not successful");
             }
         }
         /// <summary>
@@ -529,7 +528,7 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (Exception)
             {
-                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.MINOR, "XML store is not successful");
+                _objDebugger.DTGDebugMessage("Meter Pipe Check", Severity.Warning, "XML store is not successful");
             }
         }
         /// <summary>

@@ -45,12 +45,12 @@ namespace FENRANIA.Src.Verification_Tools
         /// </summary>
         public ViewResult Destroy()
         {
-            return ViewResult.SV_OK;
+            return ViewResult.OK;
         }
 
         public ViewResult Hide()
         {
-            return ViewResult.SV_OK;
+            return ViewResult.OK;
         }
 
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -62,22 +62,22 @@ namespace FENRANIA.Src.Verification_Tools
                 // A handle unknown to this view's items is reported as SV_PROCESS_ERROR rather
                 // than ignored.
                 if (dtgItem == null)
-                    return ViewResult.SV_PROCESS_ERROR;
+                    return ViewResult.Error;
             }
             catch (NullReferenceException ex1)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Exception Occured in Input Output configuration : " + ex1.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Stack Trace :" + ex1.StackTrace);
-                return ViewResult.SV_PROCESS_ERROR;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex1.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex1.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.SV_PROCESS_ERROR;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
 
-            return ViewResult.SV_OK;
+            return ViewResult.OK;
         }
 
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
@@ -90,8 +90,8 @@ namespace FENRANIA.Src.Verification_Tools
                 // inside DTGSVItems surface as exceptions caught below.
                 if (_dtgItems == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Failed to retrieve any items using DTGSVItems ");
-                    return ViewResult.SV_PROCESS_ERROR;
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to retrieve any items using DTGSVItems ");
+                    return ViewResult.Error;
                 }
 
                 else
@@ -99,7 +99,7 @@ namespace FENRANIA.Src.Verification_Tools
                     // If item registration fails, the overview is never registered and the view
                     // reports SV_PROCESS_ERROR.
                     if (!this._dtgItems.RegisterFDTItems())
-                        return ViewResult.SV_PROCESS_ERROR;
+                        return ViewResult.Error;
 
                     // The overview gets the always-view object before it is registered, so
                     // SetAlwaysViewObject must be called before SetAppletItemManagRef or the
@@ -110,33 +110,33 @@ namespace FENRANIA.Src.Verification_Tools
 
 
                 if (!btemp)
-                    return ViewResult.SV_PROCESS_ERROR;
+                    return ViewResult.Error;
 
-                return ViewResult.SV_OK;
+                return ViewResult.OK;
             }
             catch (NullReferenceException ex1)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Exception Occured in Input Output configuration : " + ex1.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Stack Trace :" + ex1.StackTrace);
-                return ViewResult.SV_PROCESS_ERROR;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex1.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex1.StackTrace);
+                return ViewResult.Error;
             }
             catch (ArgumentException ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.SV_PROCESS_ERROR;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception ex)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Exception Occured in Input Output configuration : " + ex.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.DTGERROR, "Stack Trace :" + ex.StackTrace);
-                return ViewResult.SV_PROCESS_ERROR;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + ex.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
+                return ViewResult.Error;
             }
         }
 
         public ViewResult Show()
         {
-            return ViewResult.SV_OK;
+            return ViewResult.OK;
         }
 
         internal void RefreshStrings()

@@ -57,21 +57,21 @@ namespace FENRANIA.Src.Verification_Tools
         /// <summary>
         /// Destroys this instance.
         /// </summary>
-        /// <returns>ViewResult.VIEW_OK</returns>
+        /// <returns>ViewResult.OK</returns>
         public ViewResult Destroy()
         {
             // The view holds no state that needs releasing here, so destroying, hiding and showing
             // only report success.
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
         /// Hides this instance.
         /// </summary>
-        /// <returns>ViewResult.VIEW_OK</returns>
+        /// <returns>ViewResult.OK</returns>
         public ViewResult Hide()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace FENRANIA.Src.Verification_Tools
         /// <param name="lStateInfo">state info of the SVItem</param>
         /// <param name="lUserlong">user data</param>
         /// <returns>
-        /// ViewResult.VIEW_OK, if function call is successful.
-        /// ViewResult.VIEW_FAILED, if the item with this handle doesn't
+        /// ViewResult.OK, if function call is successful.
+        /// ViewResult.Error, if the item with this handle doesn't
         /// exist in this viewer or if a null reference exception occurs
         /// or if other exception occurs
         /// </returns>
@@ -97,24 +97,24 @@ namespace FENRANIA.Src.Verification_Tools
                 //If the handle does not exist locally, return immediately with a failure
                 if (null == _dtgItems.GetItemByHandle(lAppletItemHandle))
                 {
-                    return ViewResult.VIEW_FAILED;
+                    return ViewResult.Error;
                 }
             }
             catch (NullReferenceException objException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Exception Occured in Input Output configuration : " + objException.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + objException.StackTrace);
-                return ViewResult.VIEW_FAILED;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + objException.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + objException.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception objException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Exception Occured in Input Output configuration : " + objException.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + objException.StackTrace);
-                return ViewResult.VIEW_FAILED;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + objException.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + objException.StackTrace);
+                return ViewResult.Error;
             }
             // A known handle is only acknowledged here. The shown code does not refresh the fields
             // from the changed item.
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -123,8 +123,8 @@ namespace FENRANIA.Src.Verification_Tools
         /// <param name="lViewHandle">handle of the ITEM that has been displayed</param>
         /// <param name="clsAppletItemManager">instance of an AppletItemManager</param>
         /// <returns>
-        /// if successful ViewResult.VIEW_OK
-        /// otherwise ViewResult.VIEW_FAILED
+        /// if successful ViewResult.OK
+        /// otherwise ViewResult.Error
         /// </returns>
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
@@ -135,9 +135,9 @@ namespace FENRANIA.Src.Verification_Tools
                 _dtgItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
                 // If loading from the database fails, nothing is registered and _dtgItems keeps
                 // the new, unloaded instance.
-                if (DTGReturnCode.DTG_SV_OK != _dtgItems.LoadFromDatabase())
+                if (GeneralCodes.OK != _dtgItems.LoadFromDatabase())
                 {
-                    return ViewResult.VIEW_FAILED;
+                    return ViewResult.Error;
                 }
                 //To show status of error in Register and Unregister
                 bool bRegisterStatus = true;
@@ -145,16 +145,16 @@ namespace FENRANIA.Src.Verification_Tools
                 // A failed registration of "ReportDate" does not stop setup. FDT items are still
                 // registered and the date is still written, and only then does the method report
                 // VIEW_FAILED.
-                if (_dtgItems.Register(DataTypeId.DT_STRING, "ReportDate", false) == null)
+                if (_dtgItems.Register(DataTypeId.String, "ReportDate", false) == null)
                 {
-                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Failed to Register PhysicalBlock_optioncardSlot1");
+                    _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot1");
                     bRegisterStatus = false;
                 }
                
                 //Registers FDT supported Items
                 if (!_dtgItems.RegisterFDTItems())
                 {
-                    return ViewResult.VIEW_FAILED;
+                    return ViewResult.Error;
                 }
              
                 // This runs after the items are loaded and registered, because it writes
@@ -165,30 +165,30 @@ namespace FENRANIA.Src.Verification_Tools
            
                 if (!bRegisterStatus)
                 {
-                    return ViewResult.VIEW_FAILED;
+                    return ViewResult.Error;
                 }
                 else
                 {
-                    return ViewResult.VIEW_OK;
+                    return ViewResult.OK;
                 }
             }
             catch (NullReferenceException objException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Exception Occured in Input Output configuration : " + objException.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + objException.StackTrace);
-                return ViewResult.VIEW_FAILED;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + objException.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + objException.StackTrace);
+                return ViewResult.Error;
             }
             catch (ArgumentException objException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Exception Occured in Input Output configuration : " + objException.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + objException.StackTrace);
-                return ViewResult.VIEW_FAILED;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + objException.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + objException.StackTrace);
+                return ViewResult.Error;
             }
             catch (Exception objException)
             {
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Exception Occured in Input Output configuration : " + objException.Message);
-                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR, "Stack Trace :" + objException.StackTrace);
-                return ViewResult.VIEW_FAILED;
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Exception Occured in Input Output configuration : " + objException.Message);
+                _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + objException.StackTrace);
+                return ViewResult.Error;
             }
         }
 
@@ -216,10 +216,10 @@ namespace FENRANIA.Src.Verification_Tools
         /// <summary>
         /// Shows Viewer
         /// </summary>
-        /// <returns>ViewResult.VIEW_OK</returns>
+        /// <returns>ViewResult.OK</returns>
         public ViewResult Show()
         {
-            return ViewResult.VIEW_OK;
+            return ViewResult.OK;
         }
 
 

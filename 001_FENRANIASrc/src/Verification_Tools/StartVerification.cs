@@ -47,12 +47,12 @@ namespace FENRANIA.Src.Verification_Tools
         #region IView Destroy, Hide Function
         public ViewResult Destroy()
         {
-            return ViewResult.NoError;
+            return ViewResult.OK;
         }
         #region Hide Function
         public ViewResult Hide()
         {
-            return ViewResult.NoError;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -63,7 +63,7 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 // Notifications that arrive before SetAppletItemManagRef has stored the manager
                 // cannot resolve the item name and are reported as NotImplemented.
-                if (_objAppItemManager == null) return ViewResult.NotImplemented;
+                if (_objAppItemManager == null) return ViewResult.Error;
                 string itemName;
                 _objAppItemManager.GetItemName(lAppletItemHandle, out itemName);
                 switch (itemName)
@@ -88,15 +88,15 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + NE.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + NE.StackTrace);
-                return ViewResult.NotImplemented;
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + exception.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.NotImplemented;
+                return ViewResult.Error;
             }
-            return ViewResult.NoError;
+            return ViewResult.OK;
         }
         #endregion
 
@@ -113,8 +113,8 @@ namespace FENRANIA.Src.Verification_Tools
                 int lErrorID = -1;
 
                 // Registers for change notifications on the verification state. The manager's
-                // result is compared as an int against ViewResult.NoError.
-                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.NoError)
+                // result is compared as an int against ViewResult.OK.
+                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD ObjectPrimaryCalcs_VerificationEnabledState");
                     bResult = false;
@@ -122,7 +122,7 @@ namespace FENRANIA.Src.Verification_Tools
 
                 // The same lErrorID is passed by ref to both registrations, so after this call it
                 // holds whatever the second registration left in it.
-                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.NoError)
+                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD Object dummyobjectforregistration");
                     bResult = false;
@@ -138,23 +138,23 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + NE.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + NE.StackTrace);
-                return ViewResult.NotImplemented;
+                return ViewResult.Error;
             }
             catch (ArgumentException AE)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + AE.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + AE.StackTrace);
-                return ViewResult.NotImplemented;
+                return ViewResult.Error;
             }
             catch (Exception exception)
             {
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Exception Occured in Input Output configuration : " + exception.Message);
                 _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Stack Trace :" + exception.StackTrace);
-                return ViewResult.NotImplemented;
+                return ViewResult.Error;
             }
             if (!bResult)
-                return ViewResult.NotImplemented;
-            return ViewResult.NoError;
+                return ViewResult.Error;
+            return ViewResult.OK;
         }
         #endregion 
 
@@ -162,7 +162,7 @@ namespace FENRANIA.Src.Verification_Tools
         private IAlwaysView _objAlwaysView;
         public ViewResult Show()
         {
-            return ViewResult.NoError;
+            return ViewResult.OK;
         }
 
         /// <summary>

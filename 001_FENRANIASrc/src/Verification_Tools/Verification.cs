@@ -267,12 +267,12 @@ namespace FENRANIA.Src.Verification_Tools
             // lock-based settings.
             switch (this._objAlwaysView.UserLevel)
             {
-                case SV4USER.USER_OPERATOR:
+                case SV4USER.User:
                     this.dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = false;
                     this.dtgHeaderBar1.EnableButtonDevice = true;
                     this.dtgHeaderBar1.EnableToDeviceButton = false;
                     break;
-                case SV4USER.USER_OBSERVER:
+                case SV4USER.Observer:
                     this.dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = false;
                     this.dtgHeaderBar1.PrintToolStripMenuItem.Enabled = false;
                     this.dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = false;
@@ -366,12 +366,12 @@ namespace FENRANIA.Src.Verification_Tools
                 this._objFDTManagerRef = null;
                 this.dtgCtrlItemHandler1 = null;
                 this._blnDisposed = true;
-                this._objDebugger.DTGDebugMessage(" CleanUp", Severity.SvApplet, this._blnDisposed.ToString(CultureInfo.InvariantCulture));
+                this._objDebugger.DTGDebugMessage(" CleanUp", Severity.Error, this._blnDisposed.ToString(CultureInfo.InvariantCulture));
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(" CleanUp", Severity.SvApplet, ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, ex.Message);
+                this._objDebugger.DTGDebugMessage(" CleanUp", Severity.Error, ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message);
             }
             finally
             {
@@ -494,7 +494,7 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (NullReferenceException nullrefex)
             {
-                Diagnosis.Diagnosis.objDebugger.DTGDebugMessage(this.Name, Severity.SvApplet, nullrefex.StackTrace + nullrefex.Message);
+                Diagnosis.Diagnosis.objDebugger.DTGDebugMessage(this.Name, Severity.Error, nullrefex.StackTrace + nullrefex.Message);
             }
         }
 
@@ -616,11 +616,11 @@ namespace FENRANIA.Src.Verification_Tools
         /// <param name="ex">Exception</param>
         private void CloseOnError(Exception ex)
         {
-            this._objDlg.DTGErrorMsg(STR_COMPONENT_NAME, SeverityLevel.Fatal,
+            this._objDlg.DTGErrorMsg(STR_COMPONENT_NAME, Severity.Fatal,
                                      this._objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
             this.DtgButtonControl1CancelButtonClick(new object(), new EventArgs());
-            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
         }
 
         #region IActivateX Members
@@ -666,7 +666,7 @@ namespace FENRANIA.Src.Verification_Tools
                 if (!managerCallback)
                 {
                     this._objDebugger.DTGDebugMessage("ABBDTMTEMPLATEHARTDTM - Verification",
-                        Severity.SvApplet, "Returning since not registered.");
+                        Severity.Error, "Returning since not registered.");
                     return false;
                 }
 
@@ -870,10 +870,10 @@ namespace FENRANIA.Src.Verification_Tools
                 // A state info of 0, or a call before the item set exists, is answered with
                 // StatusFalse and no work is done.
                 if ((lStateInfo == 0) || (this._objSvItems == null))
-                    return ViewResult.StatusFalse;
+                    return ViewResult.Error;
                 DTGSVItem item = this._objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null)
-                    return ViewResult.StatusFalse;
+                    return ViewResult.Error;
                 object value = this._objSvItems.GetItemCurrentValue(item);
 
                 switch (item.ItemName)
@@ -901,7 +901,7 @@ namespace FENRANIA.Src.Verification_Tools
                         // item name. If no sequence has that identifier, the item is ignored.
                         switch (item.ItemType)
                         {
-                            case DTGSVItemType.Dataset:
+                            case DTGSVItemType.VIEW:
                                 DTGSequence sequence =
                                     this._objSequenceManager.GetSequenceByIdentifier(item.ItemName);
                                 if (sequence != null)
@@ -913,18 +913,18 @@ namespace FENRANIA.Src.Verification_Tools
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             catch (ArgumentException ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             catch (Exception ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             return ViewResult.OK;
         }
@@ -953,7 +953,7 @@ namespace FENRANIA.Src.Verification_Tools
                 // If the FDT items cannot be registered, the method returns before any applet
                 // items or events are set up.
                 if (!this._objSvItems.RegisterFDTItems())
-                    return ViewResult.NotAvailable;
+                    return ViewResult.Error;
 
                 #region Registering Applet Items in the parent dtm
 
@@ -970,36 +970,36 @@ namespace FENRANIA.Src.Verification_Tools
                     flag = false;
 
                 //Register the private applet item to find the connect status
-                if (this._objSvItems.Register(DataTypeId.INT32, "&&private&&Connect",
-                                              false, DTGSVItemType.PrivateApplet) == null)
+                if (this._objSvItems.Register(DataTypeId.eSigned8, "&&private&&Connect",
+                                              false, DTGSVItemType.VIEW) == null)
                 {
-                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                         "Failed to Register private applet item connect");
                     flag = false;
                 }
 
                 // Private Applet to identify Prepare to release at trigger unit
                 this._objCurrentFrameCulture = this._objAlwaysView.CurrentFrameCulture;
-                if (this._objSvItems.Register(DataTypeId.BOOL,
-                    "&&private&&PreparetoReleaseComm", false, DTGSVItemType.PrivateApplet) == null)
+                if (this._objSvItems.Register(DataTypeId.BOOLEAN,
+                    "&&private&&PreparetoReleaseComm", false, DTGSVItemType.VIEW) == null)
                 {
-                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                         "Failed to Register private applet item prepare to release comm");
                     flag = false;
                 }
 
-                if (this._objSvItems.Register(DataTypeId.BOOL,
-                    "&&private&&PreparetoRelease", false, DTGSVItemType.PrivateApplet) == null)
+                if (this._objSvItems.Register(DataTypeId.BOOLEAN,
+                    "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                 {
-                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                         "Failed to Register private applet item prepare to release");
                     flag = false;
                 }
 
-                if (this._objSvItems.Register(DataTypeId.BOOL,
-                    "&&private_Fdt&&Locked", false, DTGSVItemType.PrivateApplet) == null)
+                if (this._objSvItems.Register(DataTypeId.BOOLEAN,
+                    "&&private_Fdt&&Locked", false, DTGSVItemType.VIEW) == null)
                 {
-                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                         "Failed to Register PRIV_APPLETITEM_FDT_LOCKED");
                     flag = false;
                 }
@@ -1026,23 +1026,23 @@ namespace FENRANIA.Src.Verification_Tools
                 // end. Only then is NotAvailable returned instead of OK.
                 if (!flag)
                 {
-                    return ViewResult.NotAvailable;
+                    return ViewResult.Error;
                 }
             }
             catch (NullReferenceException ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             catch (ArgumentException ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             catch (Exception ex)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "NullReferenceException:" + ex.Message);
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "Stack Trace :" + ex.StackTrace);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "NullReferenceException:" + ex.Message);
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Stack Trace :" + ex.StackTrace);
             }
             return ViewResult.OK;
         }
@@ -1065,9 +1065,9 @@ namespace FENRANIA.Src.Verification_Tools
         {
             // Anything other than OnLine disables the whole control, including the offline states.
             ConnectState connectState =
-                         (ConnectState)Convert.ToInt16(this._objSvItems.GetItemCurrentValue(ResourceFile.PRIV_APPLETITEM_CONNECT),
+                         (ConnectState)Convert.ToInt16(this._objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT),
                          this._objCurrentFrameCulture);
-            if (connectState == ConnectState.OnLine)
+            if (connectState == ConnectState.Online)
             {
                 this.Enabled = true;
             }
@@ -1188,17 +1188,17 @@ namespace FENRANIA.Src.Verification_Tools
                                     this._objAlwaysView.StartSequence("VERIFICATION_DOWNLOAD_SEQUENCE");
 
                                 if (result != GeneralCodes.OK)
-                                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                                         " Error starting Sequence SEQ_W_CAL_DOWNLOAD");
                                 else
-                                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+                                    this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                                         "Started Sequence SEQ_W_CAL_DOWNLOAD succesfully");
 
                                 break;
                         }
                         break;
 
-                    case DataState.New:
+                    case DataState.Confirmed:
                         if (caller != EnumCaller.Apply)
                             this._objSvItems.CloseActivex(this._strInvokeID);
                         break;
@@ -1222,11 +1222,11 @@ namespace FENRANIA.Src.Verification_Tools
         private void CloseOnError(Exception ex, string messageID)
         {
             this._objDlg.DTGErrorMsg(this._objAlwaysView.LoadResString("DTM_CALIBRATION"),
-                                     SeverityLevel.Fatal,
+                                     Severity.Fatal,
                                      this._objAlwaysView.LoadResString(messageID));
-            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                 "Exception:" + ex.Message);
-            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet,
+            this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error,
                 "Stack Trace :" + ex.StackTrace);
             this.DtgButtonControl1CancelButtonClick(new object(), new EventArgs());
         }
@@ -1276,7 +1276,7 @@ namespace FENRANIA.Src.Verification_Tools
 
             if (resultInvokeId != GeneralCodes.OK)
             {
-                this._objDlg.DTGErrorMsg(this.Name, SeverityLevel.HighSeverity,
+                this._objDlg.DTGErrorMsg(this.Name, Severity.Error,
                     this._objAlwaysView.LoadResString("FDTInvokeIdHdl_FAILED"));
             }
             // about window  "dravevio.DTM500.Library.DTGAbout"
@@ -1284,7 +1284,7 @@ namespace FENRANIA.Src.Verification_Tools
 
             if (resultInvokeId != GeneralCodes.OK)
             {
-                this._objDlg.DTGErrorMsg(this.Name, SeverityLevel.HighSeverity,
+                this._objDlg.DTGErrorMsg(this.Name, Severity.Error,
                     this._objAlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED"));
             }
 
@@ -1292,7 +1292,7 @@ namespace FENRANIA.Src.Verification_Tools
                 "IFdtActiveX::OpenActiveXControlRequest");
 
             if (resultInvokeId != GeneralCodes.OK)
-                this._objDlg.DTGErrorMsg(this.Name, SeverityLevel.HighSeverity,
+                this._objDlg.DTGErrorMsg(this.Name, Severity.Error,
                     this._objAlwaysView.LoadResString("FDTOperationHdl_FAILED"));
         }
 
@@ -1314,7 +1314,7 @@ namespace FENRANIA.Src.Verification_Tools
             if (result != GeneralCodes.OK)
             {
                 this._objDlg.DTGErrorMsg(STR_COMPONENT_NAME,
-                    SeverityLevel.Medium, "Registering appletitems inside ActiveX " + objectName + " FAILED");
+                    Severity.Warning, "Registering appletitems inside ActiveX " + objectName + " FAILED");
                 return false;
             }
 
@@ -1402,7 +1402,7 @@ namespace FENRANIA.Src.Verification_Tools
             // here.
             if (strHelpFileName.Length == 0)
             {
-                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SvApplet, "No Help file specified");
+                this._objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "No Help file specified");
             }
             else
                 this._objHelp.ShowHelp(this, this._objAlwaysView.GetCountryCode, strHelpFileName);
