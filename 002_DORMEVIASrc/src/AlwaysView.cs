@@ -481,12 +481,12 @@ namespace DORMEVIA.Src
         {
             add
             {
-                OnCultureChanged += CultureChanged;
+                OnCultureChanged += value;
             }
 
             remove
             {
-                OnCultureChanged -= CultureChanged;
+                OnCultureChanged -= value;
             }
         }
 
@@ -1353,9 +1353,9 @@ namespace DORMEVIA.Src
                 // Helper.AlwaysView must be set before ResponseCodesReader is built, since the
                 // reader also receives this view.
                 Helper.AlwaysView = this;
-                // The help file path is the installation root followed by the file name from the
-                // items, with no separator added here.
-                string path = this._objDlg.GetInstallationRoot + this._objDtgItems.FetchHelpFileName();
+                // The help file path is the installation root and the file name from the items;
+                // ResponseCodesReader takes its folder.
+                string path = this._objDlg.GetInstallationRoot + "\\" + this._objDtgItems.FetchHelpFileName();
 
                 this._objResCodeReader = new ResponseCodesReader(path, this);
 
@@ -2120,6 +2120,7 @@ namespace DORMEVIA.Src
                     if (this._objCurrentSequence != null)
                     {
                         this._currentSequenceName = this._objCurrentSequence.Identifier;
+                        Helper.CurrentSequenceName = this._currentSequenceName;
                         this._objCurrentSequence.RaiseEvent(objSvItem.ItemName, objValue, lStateInfo, bShadowValue);
                     }
 
@@ -2183,7 +2184,7 @@ namespace DORMEVIA.Src
 
                 if (this.OnCultureChanged != null)
                 {
-                    this.OnCultureChanged += new EventHandler<CultureArgsEventArgs>(this.CultureChanged);
+                    this.CultureChanged(this, new CultureArgsEventArgs());
                 }
             }
         }
@@ -2498,6 +2499,8 @@ namespace DORMEVIA.Src
 
                 this.RegisterRecordEvents();
 
+                this.CreateComponents();
+
                 DebugTrace.LogError("objRecordManager", "Records are registered");
             }
 
@@ -2571,9 +2574,8 @@ namespace DORMEVIA.Src
                 {
                     case RecordState.ToDevice:
                     case RecordState.FromDevice:
-                        // The record is aborted when both response bytes are 0 or when the first
-                        // byte is 255.
-                        if (!((intResponseCodes[1] != 0) || (intResponseCodes[2] != 0)) || (intResponseCodes[1] == 255))
+                        // The record is aborted when the first response byte is 255.
+                        if (intResponseCodes[1] == 255)
                         {
                             this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, this._strRecordName + "Read/Write request response fail-Aborting sequence");
                             objRecord.DoAction(RecordState.RecordAbort);

@@ -29,3 +29,46 @@ namespace DORMEVIA.Src
     {
     }
 }
+
+namespace DORMEVIA.Src
+{
+    /// <summary>
+    /// Arguments of the always view's abort event.
+    /// </summary>
+    public class AbortSeqEventArgs : System.EventArgs
+    {
+    }
+
+    /// <summary>
+    /// Arguments of the always view's NAMUR configuration event.
+    /// </summary>
+    public class LoadArchiveArgs : System.EventArgs
+    {
+    }
+
+    /// <summary>
+    /// Lock states reported by FDTLockStatus.
+    /// </summary>
+    public enum FdtLockStatus
+    {
+        UnLock = 0,
+        Lock = 1
+    }
+
+    /// <summary>
+    /// Bits of the first word of PB__FEATURE__Enabled.
+    /// </summary>
+    public enum PbFeatureEnabledBits
+    {
+        PBFEAT_CONDENSED_STATUS = 0x01,
+        PBFEAT_EXPANDED_STATUS = 0x02
+    }
+
+    /// <summary>
+    /// OLE result codes.
+    /// </summary>
+    public enum OleError : uint
+    {
+        E_FAIL = 0x80004005
+    }
+}

@@ -29,3 +29,17 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 }
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    /// Error messages of the components that log without a debugger instance.
+    /// </summary>
+    public static class DebugTrace
+    {
+        public static void LogError(string component, string message)
+        {
+            DTGDebuggerHelper.GetInstance.DTGTraceMessage(component, Severity.Error, message);
+        }
+    }
+}

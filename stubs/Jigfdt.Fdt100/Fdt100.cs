@@ -7,6 +7,46 @@ namespace Jigfdt.Fdt100
     /// </summary>
     public interface IDtm
     {
+        /// <summary>
+        /// Hands the plug-in the frame that hosts it.
+        /// </summary>
+        bool Environment(string systemTag, IFdtContainer container);
+
+        /// <summary>
+        /// Hands the plug-in the communication channel to its device.
+        /// </summary>
+        bool SetCommunication(IFdtCommunication communication);
+
+        /// <summary>
+        /// The names of the functions (user interfaces) that the plug-in offers.
+        /// </summary>
+        string[] GetFunctions();
+
+        /// <summary>
+        /// Creates and initialises the user interface of a function; null where it cannot start.
+        /// </summary>
+        IDtmActiveXControl InvokeFunctionRequest(string invokeId, string functionCall);
+
+        bool Connect();
+
+        bool Disconnect();
+
+        /// <summary>
+        /// Reads the device's parameters into the plug-in's data set; completed is called at the end.
+        /// </summary>
+        bool Upload(System.Action<bool> completed);
+
+        /// <summary>
+        /// Writes the plug-in's data set to the device; completed is called at the end.
+        /// </summary>
+        bool Download(System.Action<bool> completed);
+
+        /// <summary>
+        /// Stops a running upload or download.
+        /// </summary>
+        bool Abort();
+
+        bool PrepareToRelease();
     }
 
     /// <summary>
@@ -17,5 +57,27 @@ namespace Jigfdt.Fdt100
         bool Init(string invokeId, string functionCall, IDtm dtm);
 
         bool PrepareToRelease();
+    }
+
+    /// <summary>
+    /// The frame, as the plug-in sees it.
+    /// </summary>
+    public interface IFdtContainer
+    {
+        /// <summary>
+        /// Asks the frame to close the window of a user interface.
+        /// </summary>
+        void CloseActiveXRequest(string invokeId);
+    }
+
+    /// <summary>
+    /// The channel to the device: parameters read and written by name, each answered with a
+    /// HART response code (0 is success).
+    /// </summary>
+    public interface IFdtCommunication
+    {
+        int Read(string parameter, out object value);
+
+        int Write(string parameter, object value);
     }
 }

@@ -1,0 +1,328 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DORMEVIA.Src;
+using Jigfdt.Fdt100;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    /// The frame's side as the DTM's views and always view see it.
+    /// </summary>
+    public interface IFDTManagerCallback
+    {
+        IDTMStartAlwaysCallback FetchStartAlwaysView();
+
+        IAppletItemManager FetchAppletItemmanager();
+
+        /// <summary>
+        /// Registers a view that the frame opened under the invoke id.
+        /// </summary>
+        bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall);
+
+        /// <summary>
+        /// Starts a sequence after the running one.
+        /// </summary>
+        bool NormalSequenceRequest(string requestId, string sequenceName);
+
+        void OnItemListChanged(ItemListtype itemListType);
+
+        void ReleaseStartAlwaysViewRef();
+
+        void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo);
+    }
+
+    /// <summary>
+    /// The always view as the DTM object sees it.
+    /// </summary>
+    public interface IDTMStartAlwaysCallback
+    {
+        bool Initialize(IFDTManagerCallback fDtManagerCallback);
+
+        bool VerifyDataset();
+
+        bool VerifyDatasetandUpdateforSingleDataAccess(ref DatasetItem[] dataset, ref StatusInformation[] statusInfo, SingleDataAccessType type);
+
+        bool FetchDatasetforSingleDataAccess(ref DatasetItem[] dataset, SingleDataAccessType type);
+
+        bool FetchDatasetforDiagnosisComparison(ref DatasetItem[] dataset);
+
+        bool CompareOnlineDiagnosisDataset(ref DatasetComparisonStatusFlag status, ref StatusInformation[] statusInfo);
+
+        bool GetOnlineDeviceStatus(ref DeviceStatusFlag status, ref StatusInformation[] statusInfo);
+    }
+
+    /// <summary>
+    /// The upload, download and abort that the frame asks for, carried out by the always view.
+    /// </summary>
+    public interface IUploadDownloadHandlingByDriver
+    {
+        IDictionary<OnlineParameterizeRequest, OnlineParameterizeResponsibilities> GetUploadDownloadResponsibilities { get; }
+
+        GeneralCodes Do(OnlineParameterizeRequest fdtRequest, UploadDownloadCompletionCallBack callBack, IFrameProgress progress);
+    }
+
+    /// <summary>
+    /// Called once the upload or download that the frame asked for has ended.
+    /// </summary>
+    public delegate void UploadDownloadCompletionCallBack(bool completed);
+
+    /// <summary>
+    /// The frame's progress display.
+    /// </summary>
+    public interface IFrameProgress
+    {
+    }
+
+    public enum OnlineParameterizeRequest
+    {
+        DeviceToApplication,
+        ApplicationToDevice,
+        EasySetupDownload,
+        AbortAction
+    }
+
+    public enum ResponsibleForUploadDownload
+    {
+        ResponsibleApplet
+    }
+
+    public class OnlineParameterizeResponsibilities
+    {
+        public ResponsibleForUploadDownload UploadDownloadHandlingBy { get; set; }
+    }
+
+    public enum ItemListtype
+    {
+        ParameterSpecial
+    }
+
+    public enum SingleDataAccessType
+    {
+    }
+
+    public enum DeviceStatusFlag
+    {
+    }
+
+    public enum DatasetComparisonStatusFlag
+    {
+    }
+
+    public struct DatasetItem
+    {
+        public string Parameter;
+        public string Value;
+    }
+
+    public struct StatusInformation
+    {
+    }
+
+    /// <summary>
+    /// User levels of the frame.
+    /// </summary>
+    public enum SV4USER
+    {
+        Observer,
+        User,
+        SV4_USER_SERVICE,
+        SV4_USER_ADMIN
+    }
+
+    /// <summary>
+    /// Values of the item "&amp;&amp;private&amp;&amp;Connect".
+    /// </summary>
+    public enum ConnectState
+    {
+        Offline = 0,
+        Online = 1
+    }
+
+    /// <summary>
+    /// The DTM object that the frame creates: it holds the applet items, starts the always view,
+    /// opens the DTM's functions and passes the frame's upload, download and abort on to the
+    /// always view.
+    /// </summary>
+    public sealed class DTMObject : IDtm, IFDTManagerCallback, IDisposable
+    {
+        private const string COMPONENT_NAME = "DTM";
+
+        private readonly DTGDebuggerHelper debugger = DTGDebuggerHelper.GetInstance;
+
+        private readonly AppletItemManager manager;
+
+        /// <summary>Function name and full type name of its view, from Functions.txt.</summary>
+        private readonly List<string[]> functions;
+
+        private AlwaysView alwaysView;
+
+        private IFdtContainer container;
+
+        public DTMObject()
+        {
+            string dataFolder = Path.Combine(Dlg.GetInstance.GetInstallationRoot, "Data");
+            functions = AppletItem.DataFile(Path.Combine(dataFolder, "Functions.txt")).ToList();
+            manager = new AppletItemManager(dataFolder);
+            manager.CloseActiveX = invokeId =>
+            {
+                if (container != null)
+                    container.CloseActiveXRequest(invokeId);
+            };
+            alwaysView = new AlwaysView();
+            ((IDTMStartAlwaysCallback)alwaysView).Initialize(this);
+            manager.fncRegisterView(alwaysView);
+            ((IView)alwaysView).SetAppletItemManagRef(manager.ViewHandle(alwaysView), manager);
+        }
+
+        internal AppletItemManager Manager
+        {
+            get { return manager; }
+        }
+
+        #region IDtm
+
+        public bool Environment(string systemTag, IFdtContainer container)
+        {
+            this.container = container;
+            manager.DatabaseFile = Path.Combine(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "FlowmeterDtm"), systemTag + ".txt");
+            return true;
+        }
+
+        public bool SetCommunication(IFdtCommunication communication)
+        {
+            manager.Communication = communication;
+            return true;
+        }
+
+        public string[] GetFunctions()
+        {
+            return functions.Where(f => typeof(DTMObject).Assembly.GetType(f[1]) != null).Select(f => f[0]).ToArray();
+        }
+
+        public IDtmActiveXControl InvokeFunctionRequest(string invokeId, string functionCall)
+        {
+            string[] function = functions.FirstOrDefault(f => f[0] == functionCall);
+            Type type = function == null ? null : typeof(DTMObject).Assembly.GetType(function[1]);
+            if (type == null)
+                return null;
+            IDtmActiveXControl control = Activator.CreateInstance(type) as IDtmActiveXControl;
+            if (control == null || !control.Init(invokeId, functionCall, this))
+            {
+                debugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Function " + functionCall + " did not start");
+                IDisposable disposable = control as IDisposable;
+                if (disposable != null)
+                    disposable.Dispose();
+                return null;
+            }
+            return control;
+        }
+
+        /// <summary>
+        /// Sets the DTM online and reads the device's identification.
+        /// </summary>
+        public bool Connect()
+        {
+            if (manager.Communication == null)
+                return false;
+            manager.Connected = true;
+            PutConnectState(ConnectState.Online);
+            manager.ForceSequence("Identify_Upload");
+            return true;
+        }
+
+        public bool Disconnect()
+        {
+            manager.Connected = false;
+            PutConnectState(ConnectState.Offline);
+            return true;
+        }
+
+        private void PutConnectState(ConnectState state)
+        {
+            int handle;
+            manager.GetItemHandle("&&private&&Connect", out handle);
+            manager.fncPutUIntValue(handle, (double)state);
+        }
+
+        public bool Upload(Action<bool> completed)
+        {
+            return Do(OnlineParameterizeRequest.DeviceToApplication, completed);
+        }
+
+        public bool Download(Action<bool> completed)
+        {
+            return Do(OnlineParameterizeRequest.ApplicationToDevice, completed);
+        }
+
+        public bool Abort()
+        {
+            return Do(OnlineParameterizeRequest.AbortAction, null);
+        }
+
+        private bool Do(OnlineParameterizeRequest request, Action<bool> completed)
+        {
+            if (alwaysView == null)
+                return false;
+            UploadDownloadCompletionCallBack callBack = null;
+            if (completed != null)
+                callBack = done => completed(done);
+            return ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, callBack, null) == GeneralCodes.OK;
+        }
+
+        public bool PrepareToRelease()
+        {
+            Dispose();
+            return true;
+        }
+
+        #endregion
+
+        #region IFDTManagerCallback
+
+        public IDTMStartAlwaysCallback FetchStartAlwaysView()
+        {
+            return alwaysView;
+        }
+
+        public IAppletItemManager FetchAppletItemmanager()
+        {
+            return manager;
+        }
+
+        public bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall)
+        {
+            return manager.fncRegisterView(view) == GeneralCodes.OK;
+        }
+
+        public bool NormalSequenceRequest(string requestId, string sequenceName)
+        {
+            return manager.StartSequence(sequenceName) == GeneralCodes.OK;
+        }
+
+        public void OnItemListChanged(ItemListtype itemListType)
+        {
+            debugger.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Item list changed: " + itemListType);
+        }
+
+        public void ReleaseStartAlwaysViewRef()
+        {
+            alwaysView = null;
+        }
+
+        public void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo)
+        {
+            debugger.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Audit trail: " + parameterName + " changed from " + changedFrom + " to " + changedTo);
+        }
+
+        #endregion
+
+        public void Dispose()
+        {
+            if (alwaysView != null)
+                ((IView)alwaysView).Destroy();
+            alwaysView = null;
+        }
+    }
+}

@@ -1,0 +1,135 @@
+// Stand-in for the HART flowmeter itself: a plain device that holds its parameters by name,
+// answers reads and writes with a HART response code, and moves the values that its own
+// procedures (zero adjust, calibration) change while they run.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Jigfdt.Fdt100;
+
+namespace FlowmeterDevice
+{
+    public class FlowmeterDevice : IFdtCommunication
+    {
+        /// <summary>HART response codes.</summary>
+        public const int SUCCESS = 0, INVALID_SELECTION = 2, WRITE_PROTECTED = 7;
+
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.Ordinal);
+
+        private readonly List<Procedure> procedures = new List<Procedure>();
+
+        /// <summary>
+        /// A procedure the device runs when a parameter is written with a value: it moves a
+        /// progress parameter from 0 to 100 over some seconds, then sets a result parameter.
+        /// </summary>
+        private sealed class Procedure
+        {
+            public string Trigger, TriggerValue, Progress, Result, ResultValue;
+            public double Seconds;
+            public DateTime? Started;
+        }
+
+        /// <summary>
+        /// Holds every parameter of the catalogue (the DTM's Items.txt) at its default, then the
+        /// values and procedures of the seed file (Device.txt).
+        /// </summary>
+        public FlowmeterDevice(string catalogueFile, string seedFile)
+        {
+            foreach (string[] fields in Lines(catalogueFile))
+            {
+                if (fields[0].StartsWith("&&", StringComparison.Ordinal) || (fields.Length > 4 && fields[4] == "local"))
+                    continue;
+                values[fields[0]] = Parse(fields[1], fields.Length > 2 ? fields[2] : string.Empty);
+            }
+            foreach (string[] fields in Lines(seedFile))
+            {
+                if (fields[0] == "procedure")
+                    procedures.Add(new Procedure { Trigger = fields[1], TriggerValue = fields[2], Progress = fields[3], Seconds = double.Parse(fields[4], CultureInfo.InvariantCulture), Result = fields[5], ResultValue = fields[6] });
+                else
+                    values[fields[0]] = Parse(fields[1], fields[2]);
+            }
+        }
+
+        /// <summary>
+        /// While set, every write is answered "write protected".
+        /// </summary>
+        public bool WriteProtected { get; set; }
+
+        public int Read(string parameter, out object value)
+        {
+            Advance();
+            if (!values.TryGetValue(parameter, out value))
+                return INVALID_SELECTION;
+            if (value is int[])
+                value = ((int[])value).Clone();
+            return SUCCESS;
+        }
+
+        public int Write(string parameter, object value)
+        {
+            if (!values.ContainsKey(parameter))
+                return INVALID_SELECTION;
+            if (WriteProtected)
+                return WRITE_PROTECTED;
+            values[parameter] = value is int[] ? ((int[])value).Clone() : value;
+            foreach (Procedure procedure in procedures.Where(p => p.Trigger == parameter && p.TriggerValue == Text(value)))
+            {
+                procedure.Started = DateTime.Now;
+                values[procedure.Progress] = 0.0;
+            }
+            return SUCCESS;
+        }
+
+        /// <summary>
+        /// The value of a parameter, as the device holds it.
+        /// </summary>
+        public object this[string parameter]
+        {
+            get { return values[parameter]; }
+            set { values[parameter] = value; }
+        }
+
+        /// <summary>
+        /// Moves the progress of the running procedures; one that ran its time sets its result.
+        /// </summary>
+        private void Advance()
+        {
+            foreach (Procedure procedure in procedures.Where(p => p.Started.HasValue))
+            {
+                double percent = Math.Min(100, (DateTime.Now - procedure.Started.Value).TotalSeconds * 100 / procedure.Seconds);
+                values[procedure.Progress] = Math.Floor(percent);
+                if (percent >= 100)
+                {
+                    procedure.Started = null;
+                    values[procedure.Result] = values[procedure.Result] is string ? (object)procedure.ResultValue
+                        : double.Parse(procedure.ResultValue, CultureInfo.InvariantCulture);
+                }
+            }
+        }
+
+        private static string Text(object value)
+        {
+            if (value is bool)
+                return (bool)value ? "1" : "0";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        private static object Parse(string kind, string text)
+        {
+            switch (kind)
+            {
+                case "string": return text;
+                case "bool": return text == "true" || text == "1";
+                case "octets": return text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(s => int.Parse(s, CultureInfo.InvariantCulture)).ToArray();
+                default: return text.Length == 0 ? 0.0 : double.Parse(text, CultureInfo.InvariantCulture);
+            }
+        }
+
+        private static IEnumerable<string[]> Lines(string path)
+        {
+            return File.ReadAllLines(path).Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("#", StringComparison.Ordinal))
+                .Select(l => l.Split('|').Select(f => f.Trim()).ToArray());
+        }
+    }
+}

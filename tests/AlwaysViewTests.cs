@@ -1,0 +1,158 @@
+using System.Collections.Generic;
+using DORMEVIA.Src;
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace FlowmeterDtm.Tests
+{
+    /// <summary>
+    /// The always view as the DTM object starts it on the device stand-in.
+    /// </summary>
+    public class AlwaysViewTests
+    {
+        [Fact]
+        public void ConnectReadsTheTransmitterTypeThatPicksTheSequenceSet()
+        {
+            using (var standard = new Harness())
+            {
+                Assert.True(standard.AlwaysView.IsConnected);
+                Assert.Equal(AlwaysView.TransmitterType.NON_MINT_VERSION, standard.AlwaysView.TransmitterTypeValue);
+                standard.Dtm.Upload(null);
+                standard.Idle();
+                Assert.Equal(Constants.SEQUENCE_UPLOAD, Helper.CurrentSequenceName);
+            }
+            var basic = new Harness(false);
+            using (basic)
+            {
+                basic.Device["PhysicalBlockFEB_transmType"] = 4.0;
+                basic.Dtm.Connect();
+                basic.Idle();
+                Assert.Equal(AlwaysView.TransmitterType.MINT_VERSION, basic.AlwaysView.TransmitterTypeValue);
+                basic.Dtm.Upload(null);
+                basic.Idle();
+                Assert.Equal(Constants.SEQUENCE_UPLOAD_FCX1xx_VERSION, Helper.CurrentSequenceName);
+            }
+        }
+
+        [Fact]
+        public void UploadBringsTheDeviceValuesAndCallsTheFrameBack()
+        {
+            using (var h = new Harness())
+            {
+                h.Device["TAG"] = "FT-202";
+                h.Device["Totalizer_totBatchLagCorrTime"] = 2.5;
+                bool? completed = null;
+                Assert.True(h.Dtm.Upload(done => completed = done));
+                Harness.Pump(() => completed.HasValue);
+                h.Idle();
+                Assert.True(completed.Value);
+                Assert.Equal("FT-202", h.Value("TAG"));
+                Assert.Equal(2.5, h.Value("Totalizer_totBatchLagCorrTime"));
+                Assert.Equal("FT-202", h.Value("&&private_PM&&TagName"));
+            }
+        }
+
+        [Fact]
+        public void DownloadPutsTheDataSetOnTheDevice()
+        {
+            using (var h = new Harness())
+            {
+                h.Put("Totalizer_totBatchLagCorrTime", 7.25);
+                bool? completed = null;
+                Assert.True(h.Dtm.Download(done => completed = done));
+                Harness.Pump(() => completed.HasValue);
+                h.Idle();
+                Assert.Equal(7.25, h.Device["Totalizer_totBatchLagCorrTime"]);
+                Assert.Equal(7.25, h.Value("Totalizer_totBatchLagCorrTime", true));
+            }
+        }
+
+        [Fact]
+        public void AbortStopsARunningDownload()
+        {
+            using (var h = new Harness())
+            {
+                List<string> records;
+                h.Manager.GetISequenceInstance.GetAllRecordsOfSequence(Constants.SEQUENCE_DOWNLOAD, out records);
+                string first = records[0].Replace("_READ_WRITE", ""), last = records[records.Count - 1].Replace("_READ_WRITE", "");
+                h.Put(first, 1.0);
+                h.Put(last, 123.0);
+                bool? completed = null;
+                h.Dtm.Download(done => completed = done);
+                Harness.Pump(() => Equals(h.Device[first], 1.0));
+                h.Dtm.Abort();
+                h.Idle();
+                Assert.True(completed.Value);
+                Assert.NotEqual(123.0, h.Device[last]);
+            }
+        }
+
+        [Fact]
+        public void AWriteProtectedDeviceAbortsTheDownloadWithTheResponseCodeText()
+        {
+            using (var h = new Harness())
+            using (var answer = new MessageBoxAnswer("Abort"))
+            {
+                h.Device.WriteProtected = true;
+                h.Put("TAG", "NEW");
+                h.Dtm.Download(null);
+                h.Idle();
+                Assert.Single(answer.Texts);
+                Assert.Contains("In write protect mode", answer.Texts[0]);
+                Assert.Equal("FT-101", h.Device["TAG"]);
+                // The aborted download is followed by an upload, which brings the device's values back.
+                Assert.Equal("FT-101", h.Value("TAG"));
+            }
+        }
+
+        [Fact]
+        public void ACountryCodeChangeReachesARegisteredView()
+        {
+            using (var h = new Harness())
+            {
+                int changes = 0;
+                h.AlwaysView.OnCultureChanged += (s, e) => changes++;
+                h.Put("&&private&&CountryCode", 1031);
+                Assert.Equal(1, changes);
+                Assert.Equal("de-DE", h.AlwaysView.CurrentFrameCulture.Name);
+                Assert.Equal("Schließen", h.AlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE"));
+            }
+        }
+
+        [Fact]
+        public void UserLevelAndLockChangesRaiseTheirEvents()
+        {
+            using (var h = new Harness())
+            {
+                var lockStates = new List<int>();
+                int levels = 0;
+                h.AlwaysView.UserLevelUpdate += (s, e) => levels++;
+                h.AlwaysView.FDTLockStatus += (s, e) => lockStates.Add(e.Status);
+                h.Put("&&private&&UserLevel", (double)SV4USER.Observer);
+                Assert.Equal(1, levels);
+                Assert.Equal(SV4USER.Observer, h.AlwaysView.UserLevel);
+                h.Put("&&private_Fdt&&Locked", true);
+                h.Put("&&private_Fdt&&Locked", false);
+                Assert.Equal(new List<int> { (int)FdtLockStatus.Lock, (int)FdtLockStatus.UnLock }, lockStates);
+                Assert.True(h.AlwaysView.GetFDTLockStatus == false);
+            }
+        }
+
+        [Fact]
+        public void BatchFlowStateAddsAndRemovesTheBatchRecordsOfTheDownloads()
+        {
+            using (var h = new Harness())
+            {
+                List<string> records;
+                h.Put("PrimaryCalcs_BatchFlowEnabledState", 1);
+                h.Manager.GetISequenceInstance.GetAllRecordsOfSequence(Constants.SEQUENCE_DOWNLOAD, out records);
+                Assert.Contains("totalizer_totBatchMode_READ_WRITE", records);
+                Assert.DoesNotContain("Totalizer_totBatchLagCorrTime_READ_WRITE", records);
+
+                h.Put("PrimaryCalcs_BatchFlowEnabledState", 0);
+                h.Manager.GetISequenceInstance.GetAllRecordsOfSequence(Constants.SEQUENCE_DOWNLOAD_FCX1xx_VERSION, out records);
+                Assert.DoesNotContain("totalizer_totBatchMode_READ_WRITE", records);
+            }
+        }
+    }
+}
