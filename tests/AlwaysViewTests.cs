@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using DORMEVIA.Src;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
@@ -75,11 +77,11 @@ namespace FlowmeterDtm.Tests
                 List<string> records;
                 h.Manager.GetISequenceInstance.GetAllRecordsOfSequence(Constants.SEQUENCE_DOWNLOAD, out records);
                 string first = records[0].Replace("_READ_WRITE", ""), last = records[records.Count - 1].Replace("_READ_WRITE", "");
-                h.Put(first, 1.0);
+                h.Put(first, "1");
                 h.Put(last, 123.0);
                 bool? completed = null;
                 h.Dtm.Download(done => completed = done);
-                Harness.Pump(() => Equals(h.Device[first], 1.0));
+                Harness.Pump(() => Convert.ToString(h.Device[first], CultureInfo.InvariantCulture) == "1");
                 h.Dtm.Abort();
                 h.Idle();
                 Assert.True(completed.Value);
