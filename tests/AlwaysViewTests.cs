@@ -51,6 +51,10 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal("FT-202", h.Value("TAG"));
                 Assert.Equal(2.5, h.Value("Totalizer_totBatchLagCorrTime"));
                 Assert.Equal("FT-202", h.Value("&&private_PM&&TagName"));
+                DatasetItem[] dataset = null;
+                Assert.True(h.Dtm.FetchStartAlwaysView().FetchDatasetforDiagnosisComparison(ref dataset));
+                Assert.Equal("TAG", dataset[0].Parameter);
+                Assert.Equal("FT-202", dataset[0].Value);
             }
         }
 

@@ -664,7 +664,15 @@ namespace DORMEVIA.Src
         /// <returns>This function returns true when device data comparison has to happen between online device(Hardware) and DTM (SVD objects).</returns>
         bool IDTMStartAlwaysCallback.FetchDatasetforDiagnosisComparison(ref DatasetItem[] dataset)
         {
-            return true;
+            bool bStatus = true;
+            int intCount = 0;
+            dataset = new DatasetItem[MethodHelper.IdentifySvdObjects.Count];
+            foreach (KeyValuePair<string, DataTypeId> svdObject in MethodHelper.IdentifySvdObjects)
+            {
+                this.FetchDatasetforDiagnosisComparison(svdObject.Value, svdObject.Key, ref bStatus, ref dataset, ref intCount, false, (int)GroupInfo.GROUPID_CPROC);
+            }
+
+            return bStatus;
         }
 
         /// <summary>
@@ -675,7 +683,17 @@ namespace DORMEVIA.Src
         /// <returns>This function returns true.</returns>
         bool IDTMStartAlwaysCallback.FetchDatasetforSingleDataAccess(ref DatasetItem[] dataset, SingleDataAccessType type)
         {
-            return true;
+            bool bAllRead = true;
+            int intCount = 0;
+            dataset = new DatasetItem[MethodHelper.IdentifySvdObjects.Count];
+            foreach (KeyValuePair<string, DataTypeId> svdObject in MethodHelper.IdentifySvdObjects)
+            {
+                bool bStatus;
+                this.GetDatasetforDiagnosisComparison(svdObject.Value, svdObject.Key, out bStatus, ref dataset, ref intCount, false);
+                bAllRead &= bStatus;
+            }
+
+            return bAllRead;
         }
 
         /// <summary>

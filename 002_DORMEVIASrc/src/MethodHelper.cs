@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using DRAVEVIO.DTM500.Library;
 
@@ -14,6 +15,15 @@ namespace DORMEVIA.Src
         /// The menus of the DTM that the always view keeps.
         /// </summary>
         private static readonly string[] Menus = { "Connect", "Calibration", "FirmwareUpdate" };
+
+        /// <summary>
+        /// The device's identification, with the data type of each item.
+        /// </summary>
+        internal static readonly Dictionary<string, DataTypeId> IdentifySvdObjects = new Dictionary<string, DataTypeId>
+        {
+            { "TAG", DataTypeId.String }, { "descriptor", DataTypeId.String }, { "mfrId", DataTypeId.DTG_UINT },
+            { "mfrDeviceType", DataTypeId.DTG_UINT }, { "univCmdRev", DataTypeId.DTG_UINT }
+        };
 
         public static IAppletItemManager AppletItemManager { get; set; }
 
@@ -39,8 +49,8 @@ namespace DORMEVIA.Src
         public static bool RegisterIdentifySvdObjects(DTGSVItems items)
         {
             bool registered = true;
-            foreach (string name in new[] { "TAG", "descriptor", "mfrId", "mfrDeviceType", "univCmdRev" })
-                registered &= items.Register(DataTypeId.DTG_UINT, name) != null;
+            foreach (KeyValuePair<string, DataTypeId> item in IdentifySvdObjects)
+                registered &= items.Register(item.Value, item.Key) != null;
             return registered;
         }
 

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
@@ -84,13 +88,24 @@ namespace DRAVEVIO.DTM500.Library
         void ShowHelp(Control control, int countryCode, string helpFile);
     }
 
+    /// <summary>
+    /// Shows the topic of the help file ("id|title|text" lines) that the control's context help id
+    /// names, in a help window; a control without a topic of its own gets the first topic.
+    /// </summary>
     public class DlgHelp : IDlgHelp
     {
         public void ShowHelp(Control control, int countryCode, string helpFile)
         {
             IContextHelp contextHelp = control as IContextHelp;
-            string topic = contextHelp == null ? string.Empty : contextHelp.ContextHelpID.ToString(System.Globalization.CultureInfo.InvariantCulture);
-            Help.ShowHelp(control, Path.Combine(Dlg.GetInstance.GetInstallationRoot, helpFile ?? string.Empty), HelpNavigator.TopicId, topic);
+            string topic = contextHelp == null ? "0" : contextHelp.ContextHelpID.ToString(CultureInfo.InvariantCulture);
+            string path = Path.Combine(Dlg.GetInstance.GetInstallationRoot, helpFile ?? string.Empty);
+            if (!File.Exists(path))
+                return;
+            List<string[]> topics = AppletItem.DataFile(path).ToList();
+            string[] entry = topics.FirstOrDefault(t => t[0] == topic) ?? topics[0];
+            var window = new Form { Text = "Help - " + entry[1], Size = new Size(420, 240) };
+            window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = entry[2] });
+            window.Show(control == null ? null : control.FindForm());
         }
     }
 }
