@@ -83,6 +83,13 @@ namespace FlowmeterDtm.Tests
             Pump(() => !manager.Busy);
         }
 
+        public readonly List<string> Opened = new List<string>();
+
+        public void OpenActiveXRequest(string functionCall)
+        {
+            Opened.Add(functionCall);
+        }
+
         public void CloseActiveXRequest(string invokeId)
         {
             Closed.Add(invokeId);

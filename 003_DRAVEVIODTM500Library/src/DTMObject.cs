@@ -145,8 +145,12 @@ namespace DRAVEVIO.DTM500.Library
     /// opens the DTM's functions and passes the frame's upload, download and abort on to the
     /// always view.
     /// </summary>
-    public sealed class DTMObject : IDtm, IFDTManagerCallback, IDisposable
+    public sealed class DTMObject : IDtm, IFDTManagerCallback, IView, IDisposable
     {
+        /// <summary>
+        /// The request a view writes, with the view's type name, to have the frame open that view.
+        /// </summary>
+        private const string OPEN_REQUEST = "IFdtActiveX::OpenActiveXControlRequest";
         private const string COMPONENT_NAME = "DTM";
 
         private readonly DTGDebuggerHelper debugger = DTGDebuggerHelper.GetInstance;
@@ -174,6 +178,9 @@ namespace DRAVEVIO.DTM500.Library
             ((IDTMStartAlwaysCallback)alwaysView).Initialize(this);
             manager.fncRegisterView(alwaysView);
             ((IView)alwaysView).SetAppletItemManagRef(manager.ViewHandle(alwaysView), manager);
+            manager.fncRegisterView(this);
+            int itemHandle = 0;
+            manager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, manager.ViewHandle(this), ref itemHandle, 0, 0);
         }
 
         internal AppletItemManager Manager
@@ -314,6 +321,47 @@ namespace DRAVEVIO.DTM500.Library
         public void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo)
         {
             debugger.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Audit trail: " + parameterName + " changed from " + changedFrom + " to " + changedTo);
+        }
+
+        #endregion
+
+        #region IView
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Destroy()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            return ViewResult.OK;
+        }
+
+        /// <summary>
+        /// A view that writes the open request names, in "&amp;&amp;private_FDT&amp;&amp;ActiveX_Viewname",
+        /// the view the frame is to open.
+        /// </summary>
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            var items = new DTGSVItems(manager, manager.ViewHandle(this));
+            if (!OPEN_REQUEST.Equals(items.GetItemCurrentValue("&&private_FDT&&FDT_Operation")))
+                return ViewResult.OK;
+            items.PutItemValue("&&private_FDT&&FDT_Operation", string.Empty);
+            string typeName = (string)items.GetItemCurrentValue("&&private_FDT&&ActiveX_Viewname");
+            string[] function = functions.FirstOrDefault(f => f[1] == typeName);
+            if (function != null && container != null)
+                container.OpenActiveXRequest(function[0]);
+            return ViewResult.OK;
         }
 
         #endregion

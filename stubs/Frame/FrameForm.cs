@@ -96,6 +96,11 @@ namespace FlowmeterFrame
             window.Show(this);
         }
 
+        public void OpenActiveXRequest(string functionCall)
+        {
+            Open(functionCall);
+        }
+
         public void CloseActiveXRequest(string invokeId)
         {
             Form window;

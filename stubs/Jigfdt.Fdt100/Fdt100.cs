@@ -68,6 +68,11 @@ namespace Jigfdt.Fdt100
         /// Asks the frame to close the window of a user interface.
         /// </summary>
         void CloseActiveXRequest(string invokeId);
+
+        /// <summary>
+        /// Asks the frame to open a function of the plug-in in a window.
+        /// </summary>
+        void OpenActiveXRequest(string functionCall);
     }
 
     /// <summary>
