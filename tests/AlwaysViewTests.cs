@@ -84,9 +84,9 @@ namespace FlowmeterDtm.Tests
                 h.Put(first, "1");
                 h.Put(last, 123.0);
                 bool? completed = null;
-                h.Dtm.Download(done => completed = done);
+                h.Dtm.Download(null);
                 Harness.Pump(() => Convert.ToString(h.Device[first], CultureInfo.InvariantCulture) == "1");
-                h.Dtm.Abort();
+                h.Dtm.Abort(done => completed = done);
                 h.Idle();
                 Assert.True(completed.Value);
                 Assert.NotEqual(123.0, h.Device[last]);

@@ -263,9 +263,9 @@ namespace DRAVEVIO.DTM500.Library
             return Do(OnlineParameterizeRequest.ApplicationToDevice, completed);
         }
 
-        public bool Abort()
+        public bool Abort(Action<bool> completed)
         {
-            return Do(OnlineParameterizeRequest.AbortAction, null);
+            return Do(OnlineParameterizeRequest.AbortAction, completed);
         }
 
         private bool Do(OnlineParameterizeRequest request, Action<bool> completed)

@@ -47,7 +47,7 @@ namespace FlowmeterFrame
             AddButton(buttons, "Disconnect", () => Report(dtm.Disconnect(), "Offline"));
             AddButton(buttons, "Upload", () => Report(dtm.Upload(done => Report(done, "Upload finished")), "Uploading"));
             AddButton(buttons, "Download", () => Report(dtm.Download(done => Report(done, "Download finished")), "Downloading"));
-            AddButton(buttons, "Abort", () => Report(dtm.Abort(), "Aborted"));
+            AddButton(buttons, "Abort", () => dtm.Abort(done => Report(done, "Aborted")));
             AddButton(buttons, "Open", () => Open(functionList.SelectedItem as string));
 
             functionList.Items.AddRange(dtm.GetFunctions());

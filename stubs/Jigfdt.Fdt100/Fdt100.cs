@@ -42,9 +42,9 @@ namespace Jigfdt.Fdt100
         bool Download(System.Action<bool> completed);
 
         /// <summary>
-        /// Stops a running upload or download.
+        /// Stops a running upload or download; completed is called once it has stopped.
         /// </summary>
-        bool Abort();
+        bool Abort(System.Action<bool> completed);
 
         bool PrepareToRelease();
     }
