@@ -1201,17 +1201,17 @@ namespace FENRANIA.Src
                     // call then reports success without writing anything.
                     switch (dtType)
                     {
-                        case DataType.eBOOL:
+                        case DataType.Boolean:
                             retVal = AppletItemManager.fncPutBooleanValue(itemHdlObj,
                                                                           Convert.ToBoolean(value, _objAlwaysView.CurrentFrameCulture));
                             break;
 
-                        case DataType.eFLOAT:
+                        case DataType.Float:
                             retVal = AppletItemManager.fncPutFloatValue(itemHdlObj,
                                                       Convert.ToSingle(value, _objAlwaysView.CurrentFrameCulture));
                             break;
 
-                        case DataType.eUINT:
+                        case DataType.UInt:
                             // UInt values are converted to double because the manager's UInt put
                             // takes a double.
                             retVal = AppletItemManager.
@@ -1220,12 +1220,12 @@ namespace FENRANIA.Src
 
                             break;
 
-                        case DataType.eSTRING:
+                        case DataType.String:
                             retVal = AppletItemManager.fncPutStringValue(itemHdlObj,
                                                                          Convert.ToString(value, _objAlwaysView.CurrentFrameCulture));
                             break;
 
-                        case DataType.eOctets:
+                        case DataType.Octets:
                             // The six-element array is replaced right away by the cast. A value
                             // that is not int[] throws InvalidCastException, which is not caught.
                             int[] arr = new int[6];

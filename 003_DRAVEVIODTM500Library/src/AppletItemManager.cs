@@ -301,7 +301,12 @@ namespace DRAVEVIO.DTM500.Library
             if (view == null)
                 return GeneralCodes.OtherError;
             if (ViewHandle(view) == 0)
+            {
                 views[++lastViewHandle] = view;
+                // The print view is not started through fncStartFormbyRef; it learns its manager here.
+                if (view is DTMPrintView)
+                    view.SetAppletItemManagRef(lastViewHandle, this);
+            }
             return GeneralCodes.OK;
         }
 

@@ -982,7 +982,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboOutputValueCO2.SelectedIndex = -1;
             this.cboOutputValueCO2.SelectedItem = null;
             this.cboOutputValueCO2.SelectedValue = null;
-            this.cboOutputValueCO2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.EDITABLE;
+            this.cboOutputValueCO2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboOutputValueCO2.ShowIcon = true;
             this.cboOutputValueCO2.Size = new System.Drawing.Size(398, 21);
             this.cboOutputValueCO2.Sorted = false;

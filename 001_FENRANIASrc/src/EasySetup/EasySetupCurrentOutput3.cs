@@ -873,7 +873,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboOutputValueCO3.SelectedIndex = -1;
             this.cboOutputValueCO3.SelectedItem = null;
             this.cboOutputValueCO3.SelectedValue = null;
-            this.cboOutputValueCO3.SetIcon = ComboParameterIcon.ReadWrite;
+            this.cboOutputValueCO3.SetIcon = ComboParameterIcon.None;
             this.cboOutputValueCO3.ShowIcon = true;
             this.cboOutputValueCO3.Size = new System.Drawing.Size(398, 21);
             this.cboOutputValueCO3.Sorted = false;

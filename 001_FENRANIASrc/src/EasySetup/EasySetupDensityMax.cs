@@ -663,7 +663,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtDensityMax.RegisterStatusText = false;
             this.txtDensityMax.RegisterStatusUnit = false;
             this.txtDensityMax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDensityMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READ_ONLY;
+            this.txtDensityMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtDensityMax.SetPrecision = 2;
             this.txtDensityMax.ShowIcon = true;
             this.txtDensityMax.Size = new System.Drawing.Size(398, 20);

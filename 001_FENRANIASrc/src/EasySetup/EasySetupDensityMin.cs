@@ -587,7 +587,7 @@ namespace FENRANIA.Src.EasySetup
           this.txtDensityMin.RegisterStatusText = false;
           this.txtDensityMin.RegisterStatusUnit = false;
           this.txtDensityMin.ScrollBars = System.Windows.Forms.ScrollBars.None;
-          this.txtDensityMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.fmWRITEANDDOWNLOAD;
+          this.txtDensityMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
           this.txtDensityMin.SetPrecision = 2;
           this.txtDensityMin.ShowIcon = true;
           this.txtDensityMin.Size = new System.Drawing.Size(409, 20);

@@ -808,7 +808,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO1Function.CaptionLabel = "Mode";
             this.cboDO1Function.CaptionUnit = null;
             this.cboDO1Function.ComboWidth = 249;
-            this.cboDO1Function.CycleTimeCombo = DRAVEVIO.DTM500.Library.PollingType.Low;
+            this.cboDO1Function.CycleTimeCombo = (int)DRAVEVIO.DTM500.Library.PollingType.Low;
             this.cboDO1Function.DataSource = null;
             this.cboDO1Function.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cboDO1Function.DropDownHeight = 106;
@@ -835,7 +835,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO1Function.SelectedIndex = -1;
             this.cboDO1Function.SelectedItem = null;
             this.cboDO1Function.SelectedValue = null;
-            this.cboDO1Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Disable;
+            this.cboDO1Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO1Function.ShowIcon = true;
             this.cboDO1Function.Size = new System.Drawing.Size(454, 21);
             this.cboDO1Function.Sorted = false;

@@ -833,7 +833,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO1OutputValueLogic.SelectedIndex = -1;
             this.cboDO1OutputValueLogic.SelectedItem = null;
             this.cboDO1OutputValueLogic.SelectedValue = null;
-            this.cboDO1OutputValueLogic.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.cboDO1OutputValueLogic.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO1OutputValueLogic.ShowIcon = true;
             this.cboDO1OutputValueLogic.Size = new System.Drawing.Size(346, 21);
             this.cboDO1OutputValueLogic.Sorted = false;
@@ -884,7 +884,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO1PulseOutputValue.SelectedIndex = -1;
             this.cboDO1PulseOutputValue.SelectedItem = null;
             this.cboDO1PulseOutputValue.SelectedValue = null;
-            this.cboDO1PulseOutputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.cboDO1PulseOutputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO1PulseOutputValue.ShowIcon = true;
             this.cboDO1PulseOutputValue.Size = new System.Drawing.Size(392, 21);
             this.cboDO1PulseOutputValue.Sorted = false;
@@ -935,7 +935,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO1FrequencyOutputValue.SelectedIndex = -1;
             this.cboDO1FrequencyOutputValue.SelectedItem = null;
             this.cboDO1FrequencyOutputValue.SelectedValue = null;
-            this.cboDO1FrequencyOutputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Default;
+            this.cboDO1FrequencyOutputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO1FrequencyOutputValue.ShowIcon = true;
             this.cboDO1FrequencyOutputValue.Size = new System.Drawing.Size(346, 21);
             this.cboDO1FrequencyOutputValue.Sorted = false;

@@ -320,7 +320,7 @@ namespace FENRANIA.Src.EasySetup
 
             // Reads the DO2 mode the user has just chosen; this value alone decides which wizard
             // page comes next.
-            var valve1mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO2_Mode");
+            var valve1mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO2_Mode", false);
 
             // Mode 1 skips the transmitter type and option card checks and always goes to page 14.
             if (valve1mode == 1)
@@ -336,8 +336,8 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    var slot1CardType = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1");
-                    var slot2CardType = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2");
+                    var slot1CardType = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1", false);
+                    var slot2CardType = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2", false);
 
                     // An option card of type 3 in either slot sends the wizard to page 15, and
                     // every other card combination goes to page 17.
@@ -748,7 +748,7 @@ namespace FENRANIA.Src.EasySetup
 
         private void DigitalOutput1ModeChanged()
         {
-            var digitalOut1Mode = DTMHelper.GetUIntObjectValue("Coordinator_digitalOut1Mode");
+            var digitalOut1Mode = DTMHelper.GetUIntObjectValue("Coordinator_digitalOut1Mode", false);
 
             // Hide mask for the DO2 mode list, one entry per selectable mode. By default only the
             // first two entries are flagged, and when DO1 is in mode 2 all five are flagged, so
@@ -901,7 +901,7 @@ namespace FENRANIA.Src.EasySetup
             cboDO2Function.SelectedIndex = -1;
             cboDO2Function.SelectedItem = null;
             cboDO2Function.SelectedValue = null;
-            cboDO2Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.AlarmDead;
+            cboDO2Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             cboDO2Function.ShowIcon = true;
             cboDO2Function.Size = new System.Drawing.Size(350, 21);
             cboDO2Function.Sorted = false;

@@ -381,7 +381,7 @@ namespace FENRANIA.Src.EasySetup
         void IResource.NextClickedinEasySetup(ref int nextControlIndex,ref bool IsLastControl,ref bool isError)
         {
 
-            var uiDO3mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO3_Mode");
+            var uiDO3mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO3_Mode", false);
 
             // Mode value 1 sends the wizard to page index 16; any other value, including a mode
             // that was never read, goes to page 17. These indexes must match the page order the
@@ -665,8 +665,8 @@ namespace FENRANIA.Src.EasySetup
         }
         private void OptionCardSlotChanged()
         {
-            var slot1Value = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1");
-            var slot2Value = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2");
+            var slot1Value = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1", false);
+            var slot2Value = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2", false);
 
             //default setting
             grpDOV1V2Mode.Enabled = false;
@@ -829,7 +829,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO3Function.SelectedIndex = -1;
             this.cboDO3Function.SelectedItem = null;
             this.cboDO3Function.SelectedValue = null;
-            this.cboDO3Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Normal;
+            this.cboDO3Function.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO3Function.ShowIcon = true;
             this.cboDO3Function.Size = new System.Drawing.Size(350, 21);
             this.cboDO3Function.Sorted = false;

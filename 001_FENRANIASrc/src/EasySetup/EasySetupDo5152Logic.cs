@@ -833,7 +833,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO2LogicOutputAction.SelectedIndex = -1;
             this.cboDO2LogicOutputAction.SelectedItem = null;
             this.cboDO2LogicOutputAction.SelectedValue = null;
-            this.cboDO2LogicOutputAction.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NoParameterIcon;
+            this.cboDO2LogicOutputAction.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO2LogicOutputAction.ShowIcon = true;
             this.cboDO2LogicOutputAction.Size = new System.Drawing.Size(350, 21);
             this.cboDO2LogicOutputAction.Sorted = false;

@@ -908,7 +908,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO3LogicOutputAction.CaptionLabel = "Logic Output Action";
             this.cboDO3LogicOutputAction.CaptionUnit = null;
             this.cboDO3LogicOutputAction.ComboWidth = 188;
-            this.cboDO3LogicOutputAction.CycleTimeCombo = ((uint)(0u));
+            this.cboDO3LogicOutputAction.CycleTimeCombo = ((int)(0));
             this.cboDO3LogicOutputAction.DataSource = null;
             this.cboDO3LogicOutputAction.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cboDO3LogicOutputAction.DropDownHeight = 106;
@@ -935,7 +935,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboDO3LogicOutputAction.SelectedIndex = -1;
             this.cboDO3LogicOutputAction.SelectedItem = null;
             this.cboDO3LogicOutputAction.SelectedValue = null;
-            this.cboDO3LogicOutputAction.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HandHeld;
+            this.cboDO3LogicOutputAction.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDO3LogicOutputAction.ShowIcon = true;
             this.cboDO3LogicOutputAction.Size = new System.Drawing.Size(350, 21);
             this.cboDO3LogicOutputAction.Sorted = false;

@@ -138,7 +138,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboLanguage.SelectedIndex = -1;
             this.cboLanguage.SelectedItem = null;
             this.cboLanguage.SelectedValue = null;
-            this.cboLanguage.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconConfiguration;
+            this.cboLanguage.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboLanguage.ShowIcon = true;
             this.cboLanguage.Size = new System.Drawing.Size(403, 21);
             this.cboLanguage.Sorted = false;

@@ -135,7 +135,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulseWidthMin.RegisterStatusText = false;
             this.txtPulseWidthMin.RegisterStatusUnit = false;
             this.txtPulseWidthMin.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulseWidthMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalValue;
+            this.txtPulseWidthMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulseWidthMin.SetPrecision = 2;
             this.txtPulseWidthMin.ShowIcon = true;
             this.txtPulseWidthMin.Size = new System.Drawing.Size(214, 20);
@@ -188,7 +188,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulseWidthMax.RegisterStatusText = false;
             this.txtPulseWidthMax.RegisterStatusUnit = false;
             this.txtPulseWidthMax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulseWidthMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalValue;
+            this.txtPulseWidthMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulseWidthMax.SetPrecision = 2;
             this.txtPulseWidthMax.ShowIcon = true;
             this.txtPulseWidthMax.Size = new System.Drawing.Size(214, 20);
@@ -241,7 +241,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulseWidth.RegisterStatusText = false;
             this.txtPulseWidth.RegisterStatusUnit = false;
             this.txtPulseWidth.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulseWidth.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalValue;
+            this.txtPulseWidth.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulseWidth.SetPrecision = 2;
             this.txtPulseWidth.ShowIcon = true;
             this.txtPulseWidth.Size = new System.Drawing.Size(372, 20);

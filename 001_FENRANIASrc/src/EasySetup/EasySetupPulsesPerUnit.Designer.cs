@@ -181,7 +181,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulsesPerUnitMax.RegisterStatusText = false;
             this.txtPulsesPerUnitMax.RegisterStatusUnit = false;
             this.txtPulsesPerUnitMax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulsesPerUnitMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Display;
+            this.txtPulsesPerUnitMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulsesPerUnitMax.SetPrecision = 2;
             this.txtPulsesPerUnitMax.ShowIcon = true;
             this.txtPulsesPerUnitMax.Size = new System.Drawing.Size(160, 20);
@@ -234,7 +234,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulsesPerUnitMin.RegisterStatusText = false;
             this.txtPulsesPerUnitMin.RegisterStatusUnit = false;
             this.txtPulsesPerUnitMin.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulsesPerUnitMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Display;
+            this.txtPulsesPerUnitMin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulsesPerUnitMin.SetPrecision = 2;
             this.txtPulsesPerUnitMin.ShowIcon = true;
             this.txtPulsesPerUnitMin.Size = new System.Drawing.Size(160, 20);
@@ -287,7 +287,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtPulsesPerUnit.RegisterStatusText = false;
             this.txtPulsesPerUnit.RegisterStatusUnit = false;
             this.txtPulsesPerUnit.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPulsesPerUnit.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Display;
+            this.txtPulsesPerUnit.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtPulsesPerUnit.SetPrecision = 2;
             this.txtPulsesPerUnit.ShowIcon = true;
             this.txtPulsesPerUnit.Size = new System.Drawing.Size(314, 20);

@@ -669,7 +669,7 @@ namespace FENRANIA.Src.EasySetup
             txtQmMax.RegisterStatusText = false;
             txtQmMax.RegisterStatusUnit = false;
             txtQmMax.ScrollBars = ScrollBars.None;
-            txtQmMax.SetIcon = ParameterIcon.ENABLED;
+            txtQmMax.SetIcon = ParameterIcon.None;
             txtQmMax.SetPrecision = 2;
             txtQmMax.ShowIcon = true;
             txtQmMax.Size = new Size(367, 20);
@@ -723,7 +723,7 @@ namespace FENRANIA.Src.EasySetup
             txtQmMaxmin.RegisterStatusText = false;
             txtQmMaxmin.RegisterStatusUnit = false;
             txtQmMaxmin.ScrollBars = ScrollBars.None;
-            txtQmMaxmin.SetIcon = ParameterIcon.ENABLED;
+            txtQmMaxmin.SetIcon = ParameterIcon.None;
             txtQmMaxmin.SetPrecision = 2;
             txtQmMaxmin.ShowIcon = true;
             txtQmMaxmin.Size = new Size(239, 20);
@@ -777,7 +777,7 @@ namespace FENRANIA.Src.EasySetup
             txtQmMaxmax.RegisterStatusText = false;
             txtQmMaxmax.RegisterStatusUnit = false;
             txtQmMaxmax.ScrollBars = ScrollBars.None;
-            txtQmMaxmax.SetIcon = ParameterIcon.ENABLED;
+            txtQmMaxmax.SetIcon = ParameterIcon.None;
             txtQmMaxmax.SetPrecision = 2;
             txtQmMaxmax.ShowIcon = true;
             txtQmMaxmax.Size = new Size(239, 20);

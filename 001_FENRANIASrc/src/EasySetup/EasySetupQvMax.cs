@@ -617,7 +617,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtQvMax.RegisterStatusText = false;
             this.txtQvMax.RegisterStatusUnit = false;
             this.txtQvMax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtQvMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.UnknownData;
+            this.txtQvMax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtQvMax.SetPrecision = 2;
             this.txtQvMax.ShowIcon = true;
             this.txtQvMax.Size = new System.Drawing.Size(367, 20);
@@ -671,7 +671,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtQvMaxmin.RegisterStatusText = false;
             this.txtQvMaxmin.RegisterStatusUnit = false;
             this.txtQvMaxmin.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtQvMaxmin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.UnknownData;
+            this.txtQvMaxmin.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtQvMaxmin.SetPrecision = 2;
             this.txtQvMaxmin.ShowIcon = true;
             this.txtQvMaxmin.Size = new System.Drawing.Size(258, 20);
@@ -725,7 +725,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtQvMaxmax.RegisterStatusText = false;
             this.txtQvMaxmax.RegisterStatusUnit = false;
             this.txtQvMaxmax.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtQvMaxmax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.UnknownData;
+            this.txtQvMaxmax.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtQvMaxmax.SetPrecision = 2;
             this.txtQvMaxmax.ShowIcon = true;
             this.txtQvMaxmax.Size = new System.Drawing.Size(258, 20);

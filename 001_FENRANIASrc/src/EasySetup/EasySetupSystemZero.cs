@@ -835,7 +835,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtSystemZeroCorrection.RegisterStatusText = false;
             this.txtSystemZeroCorrection.RegisterStatusUnit = false;
             this.txtSystemZeroCorrection.ScrollBars = ScrollBars.None;
-            this.txtSystemZeroCorrection.SetIcon = ParameterIcon.ReadWrite;
+            this.txtSystemZeroCorrection.SetIcon = ParameterIcon.None;
             this.txtSystemZeroCorrection.SetPrecision = 4;
             this.txtSystemZeroCorrection.ShowIcon = true;
             this.txtSystemZeroCorrection.Size = new Size(297, 20);

@@ -137,7 +137,7 @@ namespace FENRANIA.Src.EasySetup {
             txtTempMax.RegisterStatusText = false;
             txtTempMax.RegisterStatusUnit = false;
             txtTempMax.ScrollBars = ScrollBars.None;
-            txtTempMax.SetIcon = ParameterIcon.ReadWrite;
+            txtTempMax.SetIcon = ParameterIcon.None;
             txtTempMax.SetPrecision = 2;
             txtTempMax.ShowIcon = true;
             txtTempMax.Size = new Size(398, 20);

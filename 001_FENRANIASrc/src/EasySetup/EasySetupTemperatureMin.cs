@@ -553,7 +553,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
         txtTempMin.RegisterStatusText = false;
         txtTempMin.RegisterStatusUnit = false;
         txtTempMin.ScrollBars = ScrollBars.None;
-        txtTempMin.SetIcon = ParameterIcon.Edit;
+        txtTempMin.SetIcon = ParameterIcon.None;
         txtTempMin.SetPrecision = 2;
         txtTempMin.ShowIcon = true;
         txtTempMin.Size = new Size(409, 20);

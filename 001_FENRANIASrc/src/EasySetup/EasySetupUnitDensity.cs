@@ -881,7 +881,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitFactorDensity.RegisterStatusText = false;
             this.txtProgUnitFactorDensity.RegisterStatusUnit = false;
             this.txtProgUnitFactorDensity.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitFactorDensity.SetIcon = ParameterIcon.Normal;
+            this.txtProgUnitFactorDensity.SetIcon = ParameterIcon.None;
             this.txtProgUnitFactorDensity.SetPrecision = 2;
             this.txtProgUnitFactorDensity.ShowIcon = true;
             this.txtProgUnitFactorDensity.Size = new System.Drawing.Size(317, 20);
@@ -935,7 +935,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitNameDensity.RegisterStatusText = false;
             this.txtProgUnitNameDensity.RegisterStatusUnit = false;
             this.txtProgUnitNameDensity.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitNameDensity.SetIcon = ParameterIcon.Normal;
+            this.txtProgUnitNameDensity.SetIcon = ParameterIcon.None;
             this.txtProgUnitNameDensity.SetPrecision = 2;
             this.txtProgUnitNameDensity.ShowIcon = true;
             this.txtProgUnitNameDensity.Size = new System.Drawing.Size(317, 20);
@@ -991,7 +991,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboUnitDensity.SelectedIndex = -1;
             this.cboUnitDensity.SelectedItem = null;
             this.cboUnitDensity.SelectedValue = null;
-            this.cboUnitDensity.SetIcon = ComboParameterIcon.Normal;
+            this.cboUnitDensity.SetIcon = ComboParameterIcon.None;
             this.cboUnitDensity.ShowIcon = true;
             this.cboUnitDensity.Size = new System.Drawing.Size(413, 21);
             this.cboUnitDensity.Sorted = false;

@@ -548,7 +548,7 @@ namespace FENRANIA.Src.EasySetup
                         // The custom unit text is only pushed to CustomUnit_Qm while the selected
                         // unit is the user unit; for any other unit the combo text is used
                         // instead.
-                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits") == 1521)
+                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false) == 1521)
                         {
                             UpdateCustomUnitStringForQm();
                         }
@@ -707,7 +707,7 @@ namespace FENRANIA.Src.EasySetup
 
         private void UnitQmChanged()
         {
-            uint selectedUnitQm = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits");
+            uint selectedUnitQm = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false);
             // 1521 is the value the device uses for the user unit; only then can the name and
             // factor fields be edited.
             if (selectedUnitQm == 1521) // selectedUnitQm will just be the value of the enum which is associated with "User Unit"
@@ -726,7 +726,7 @@ namespace FENRANIA.Src.EasySetup
 
         private void UpdateCustomUnitStringForQm()
         {
-            string selectedUnitQm = DTMHelper.GetStringObjectValue("FrontendCalcs_MassFlowCustomUnitsStrg");
+            string selectedUnitQm = DTMHelper.GetStringObjectValue("FrontendCalcs_MassFlowCustomUnitsStrg", false);
             DTMHelper.UpdateStringSVDObject("CustomUnit_Qm", selectedUnitQm);
         }
 
@@ -908,7 +908,7 @@ namespace FENRANIA.Src.EasySetup
             txtProgUnitFactorQm.RegisterStatusText = false;
             txtProgUnitFactorQm.RegisterStatusUnit = false;
             txtProgUnitFactorQm.ScrollBars = ScrollBars.None;
-            txtProgUnitFactorQm.SetIcon = ParameterIcon.NONE;
+            txtProgUnitFactorQm.SetIcon = ParameterIcon.None;
             txtProgUnitFactorQm.SetPrecision = 2;
             txtProgUnitFactorQm.ShowIcon = true;
             txtProgUnitFactorQm.Size = new Size(321, 20);
@@ -962,7 +962,7 @@ namespace FENRANIA.Src.EasySetup
             txtProgUnitNameQm.RegisterStatusText = false;
             txtProgUnitNameQm.RegisterStatusUnit = false;
             txtProgUnitNameQm.ScrollBars = ScrollBars.None;
-            txtProgUnitNameQm.SetIcon = ParameterIcon.NONE;
+            txtProgUnitNameQm.SetIcon = ParameterIcon.None;
             txtProgUnitNameQm.SetPrecision = 2;
             txtProgUnitNameQm.ShowIcon = true;
             txtProgUnitNameQm.Size = new Size(322, 20);
@@ -1018,7 +1018,7 @@ namespace FENRANIA.Src.EasySetup
             cboUnitQm.SelectedIndex = -1;
             cboUnitQm.SelectedItem = null;
             cboUnitQm.SelectedValue = null;
-            cboUnitQm.SetIcon = ComboParameterIcon.NONE;
+            cboUnitQm.SetIcon = ComboParameterIcon.None;
             cboUnitQm.ShowIcon = true;
             cboUnitQm.Size = new Size(413, 21);
             cboUnitQm.Sorted = false;

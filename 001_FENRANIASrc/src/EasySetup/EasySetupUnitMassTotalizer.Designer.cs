@@ -151,7 +151,7 @@ namespace FENRANIA.Src.EasySetup
         this.txtProgUnitFactorMassTot.RegisterStatusText = false;
         this.txtProgUnitFactorMassTot.RegisterStatusUnit = false;
         this.txtProgUnitFactorMassTot.ScrollBars = System.Windows.Forms.ScrollBars.None;
-        this.txtProgUnitFactorMassTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
+        this.txtProgUnitFactorMassTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
         this.txtProgUnitFactorMassTot.SetPrecision = 2;
         this.txtProgUnitFactorMassTot.ShowIcon = true;
         this.txtProgUnitFactorMassTot.Size = new System.Drawing.Size(327, 20);
@@ -205,7 +205,7 @@ namespace FENRANIA.Src.EasySetup
         this.txtProgUnitNameMassTot.RegisterStatusText = false;
         this.txtProgUnitNameMassTot.RegisterStatusUnit = false;
         this.txtProgUnitNameMassTot.ScrollBars = System.Windows.Forms.ScrollBars.None;
-        this.txtProgUnitNameMassTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Locked;
+        this.txtProgUnitNameMassTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
         this.txtProgUnitNameMassTot.SetPrecision = 2;
         this.txtProgUnitNameMassTot.ShowIcon = true;
         this.txtProgUnitNameMassTot.Size = new System.Drawing.Size(326, 20);
@@ -261,7 +261,7 @@ namespace FENRANIA.Src.EasySetup
         this.cboUnitMassTotalizer.SelectedIndex = -1;
         this.cboUnitMassTotalizer.SelectedItem = null;
         this.cboUnitMassTotalizer.SelectedValue = null;
-        this.cboUnitMassTotalizer.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Locked;
+        this.cboUnitMassTotalizer.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
         this.cboUnitMassTotalizer.ShowIcon = true;
         this.cboUnitMassTotalizer.Size = new System.Drawing.Size(413, 21);
         this.cboUnitMassTotalizer.Sorted = false;

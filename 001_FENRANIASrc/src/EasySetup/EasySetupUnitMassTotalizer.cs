@@ -532,7 +532,7 @@ namespace FENRANIA.Src.EasySetup
                         break;
                     case "UnitsOfMeasure_massCustomStrg":
                         //ComboTo Change Value
-                        uint value = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode");
+                        uint value = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode", false);
 
                         // The custom string is mirrored only while the unit code is the one
                         // UnitTotalizerQmChanged treats as custom. For any other unit, a change to
@@ -686,7 +686,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         private void UnitTotalizerQmChanged()
         {
-            uint value = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode");
+            uint value = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode", false);
 
             // This is the same code NotifyChanged checks before mirroring the custom string. Only
             // this code enables the custom name and factor group.
@@ -712,7 +712,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         private void UpdateCustomUnitStringForTotalizerQm()
         {
-            string strunitValue = DTMHelper.GetStringObjectValue("UnitsOfMeasure_massCustomStrg");
+            string strunitValue = DTMHelper.GetStringObjectValue("UnitsOfMeasure_massCustomStrg", false);
             DTMHelper.UpdateStringSVDObject("CustomUnit_MassTotalizer", strunitValue);
         }
 

@@ -718,7 +718,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboUnitTemperature.SelectedIndex = -1;
             this.cboUnitTemperature.SelectedItem = null;
             this.cboUnitTemperature.SelectedValue = null;
-            this.cboUnitTemperature.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.PARAMETER_ICON_NORMAL;
+            this.cboUnitTemperature.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboUnitTemperature.ShowIcon = true;
             this.cboUnitTemperature.Size = new System.Drawing.Size(413, 21);
             this.cboUnitTemperature.Sorted = false;

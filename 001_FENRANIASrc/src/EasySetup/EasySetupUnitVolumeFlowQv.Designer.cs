@@ -158,7 +158,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitFactorQv.RegisterStatusText = false;
             this.txtProgUnitFactorQv.RegisterStatusUnit = false;
             this.txtProgUnitFactorQv.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitFactorQv.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.info;
+            this.txtProgUnitFactorQv.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtProgUnitFactorQv.SetPrecision = 2;
             this.txtProgUnitFactorQv.ShowIcon = true;
             this.txtProgUnitFactorQv.Size = new System.Drawing.Size(320, 20);
@@ -212,7 +212,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitNameQv.RegisterStatusText = false;
             this.txtProgUnitNameQv.RegisterStatusUnit = false;
             this.txtProgUnitNameQv.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitNameQv.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.info;
+            this.txtProgUnitNameQv.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtProgUnitNameQv.SetPrecision = 2;
             this.txtProgUnitNameQv.ShowIcon = true;
             this.txtProgUnitNameQv.Size = new System.Drawing.Size(320, 20);
@@ -268,7 +268,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboUnitQv.SelectedIndex = -1;
             this.cboUnitQv.SelectedItem = null;
             this.cboUnitQv.SelectedValue = null;
-            this.cboUnitQv.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.info;
+            this.cboUnitQv.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboUnitQv.ShowIcon = true;
             this.cboUnitQv.Size = new System.Drawing.Size(413, 21);
             this.cboUnitQv.Sorted = false;

@@ -781,7 +781,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitFactorVolTot.RegisterStatusText = false;
             this.txtProgUnitFactorVolTot.RegisterStatusUnit = false;
             this.txtProgUnitFactorVolTot.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitFactorVolTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.eError;
+            this.txtProgUnitFactorVolTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtProgUnitFactorVolTot.SetPrecision = 2;
             this.txtProgUnitFactorVolTot.ShowIcon = true;
             this.txtProgUnitFactorVolTot.Size = new System.Drawing.Size(327, 20);
@@ -835,7 +835,7 @@ namespace FENRANIA.Src.EasySetup
             this.txtProgUnitNameVolTot.RegisterStatusText = false;
             this.txtProgUnitNameVolTot.RegisterStatusUnit = false;
             this.txtProgUnitNameVolTot.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtProgUnitNameVolTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.eError;
+            this.txtProgUnitNameVolTot.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtProgUnitNameVolTot.SetPrecision = 2;
             this.txtProgUnitNameVolTot.ShowIcon = true;
             this.txtProgUnitNameVolTot.Size = new System.Drawing.Size(326, 20);
@@ -891,7 +891,7 @@ namespace FENRANIA.Src.EasySetup
             this.cboUnitVolumeTotalizer.SelectedIndex = -1;
             this.cboUnitVolumeTotalizer.SelectedItem = null;
             this.cboUnitVolumeTotalizer.SelectedValue = null;
-            this.cboUnitVolumeTotalizer.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.eError;
+            this.cboUnitVolumeTotalizer.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboUnitVolumeTotalizer.ShowIcon = true;
             this.cboUnitVolumeTotalizer.Size = new System.Drawing.Size(413, 21);
             this.cboUnitVolumeTotalizer.Sorted = false;

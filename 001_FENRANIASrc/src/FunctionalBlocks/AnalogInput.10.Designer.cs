@@ -38,7 +38,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit106.RegisterStatusText = false;
 			this.dtgLabelTextUnit106.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit106).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit106).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit106).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit106).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit106).ShowIcon = true;
 			this.dtgLabelTextUnit106.Size = new System.Drawing.Size(372, 20);
@@ -89,7 +89,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit107.RegisterStatusText = false;
 			this.dtgLabelTextUnit107.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit107).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit107).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit107).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit107).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit107).ShowIcon = true;
 			this.dtgLabelTextUnit107.Size = new System.Drawing.Size(372, 20);
@@ -140,7 +140,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit108.RegisterStatusText = false;
 			this.dtgLabelTextUnit108.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit108).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit108).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit108).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit108).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit108).ShowIcon = true;
 			this.dtgLabelTextUnit108.Size = new System.Drawing.Size(372, 20);
@@ -193,7 +193,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).SelectedIndex = -1;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).SelectedItem = null;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).SelectedValue = null;
-			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).ShowIcon = true;
 			this.dtgLblCmbUnit47.Size = new System.Drawing.Size(365, 21);
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit47).Sorted = false;
@@ -242,7 +242,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).SelectedIndex = -1;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).SelectedItem = null;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).SelectedValue = null;
-			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).ShowIcon = true;
 			this.dtgLblCmbUnit48.Size = new System.Drawing.Size(365, 21);
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit48).Sorted = false;
@@ -291,7 +291,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).SelectedIndex = -1;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).SelectedItem = null;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).SelectedValue = null;
-			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).ShowIcon = true;
 			this.dtgLblCmbUnit49.Size = new System.Drawing.Size(365, 21);
 			((DTGIntermediateComboBox)this.dtgLblCmbUnit49).Sorted = false;
@@ -340,7 +340,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DTGIntermediateComboBox)this.cboMode).SelectedIndex = -1;
 			((DTGIntermediateComboBox)this.cboMode).SelectedItem = null;
 			((DTGIntermediateComboBox)this.cboMode).SelectedValue = null;
-			((DTGIntermediateComboBox)this.cboMode).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateComboBox)this.cboMode).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DTGIntermediateComboBox)this.cboMode).ShowIcon = true;
 			this.cboMode.Size = new System.Drawing.Size(365, 21);
 			((DTGIntermediateComboBox)this.cboMode).Sorted = false;
@@ -387,7 +387,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit109.RegisterStatusText = false;
 			this.dtgLabelTextUnit109.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit109).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit109).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit109).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit109).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit109).ShowIcon = true;
 			this.dtgLabelTextUnit109.Size = new System.Drawing.Size(372, 20);
@@ -438,7 +438,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit110.RegisterStatusText = false;
 			this.dtgLabelTextUnit110.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit110).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit110).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit110).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit110).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit110).ShowIcon = true;
 			this.dtgLabelTextUnit110.Size = new System.Drawing.Size(362, 20);
@@ -489,7 +489,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit111.RegisterStatusText = false;
 			this.dtgLabelTextUnit111.RegisterStatusUnit = false;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit111).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DTGIntermediateTextBox)this.dtgLabelTextUnit111).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateTextBox)this.dtgLabelTextUnit111).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit111).SetPrecision = 2;
 			((DTGIntermediateTextBox)this.dtgLabelTextUnit111).ShowIcon = true;
 			this.dtgLabelTextUnit111.Size = new System.Drawing.Size(362, 20);
@@ -566,7 +566,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DTGIntermediateComboBox)this.cboActualMode8).SelectedIndex = -1;
 			((DTGIntermediateComboBox)this.cboActualMode8).SelectedItem = null;
 			((DTGIntermediateComboBox)this.cboActualMode8).SelectedValue = null;
-			((DTGIntermediateComboBox)this.cboActualMode8).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.READONLYFLDCOMPLETE;
+			((DTGIntermediateComboBox)this.cboActualMode8).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DTGIntermediateComboBox)this.cboActualMode8).ShowIcon = true;
 			this.cboActualMode8.Size = new System.Drawing.Size(363, 21);
 			((DTGIntermediateComboBox)this.cboActualMode8).Sorted = false;

@@ -85,7 +85,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode17.SelectedIndex = -1;
             this.cboActualMode17.SelectedItem = null;
             this.cboActualMode17.SelectedValue = null;
-            this.cboActualMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.cboActualMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode17.ShowIcon = true;
             this.cboActualMode17.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode17.Sorted = false;
@@ -137,7 +137,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode17.SelectedIndex = -1;
             this.cboManualMode17.SelectedItem = null;
             this.cboManualMode17.SelectedValue = null;
-            this.cboManualMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.cboManualMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode17.ShowIcon = true;
             this.cboManualMode17.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode17.Sorted = false;
@@ -189,7 +189,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode17.SelectedIndex = -1;
             this.cboTargetMode17.SelectedItem = null;
             this.cboTargetMode17.SelectedValue = null;
-            this.cboTargetMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.cboTargetMode17.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode17.ShowIcon = true;
             this.cboTargetMode17.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode17.Sorted = false;
@@ -239,7 +239,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit144.RegisterStatusText = false;
             this.dtgLabelTextUnit144.RegisterStatusUnit = false;
             this.dtgLabelTextUnit144.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit144.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MonitorTime;
+            this.dtgLabelTextUnit144.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit144.SetPrecision = 2;
             this.dtgLabelTextUnit144.ShowIcon = true;
             this.dtgLabelTextUnit144.Size = new System.Drawing.Size(332, 20);
@@ -293,7 +293,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit145.RegisterStatusText = false;
             this.dtgLabelTextUnit145.RegisterStatusUnit = false;
             this.dtgLabelTextUnit145.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit145.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MonitorTime;
+            this.dtgLabelTextUnit145.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit145.SetPrecision = 2;
             this.dtgLabelTextUnit145.ShowIcon = true;
             this.dtgLabelTextUnit145.Size = new System.Drawing.Size(332, 20);
@@ -359,7 +359,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit102.RegisterStatusText = false;
             this.dtgLabelTextUnit102.RegisterStatusUnit = false;
             this.dtgLabelTextUnit102.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit102.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MonitorTime;
+            this.dtgLabelTextUnit102.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit102.SetPrecision = 0;
             this.dtgLabelTextUnit102.ShowIcon = true;
             this.dtgLabelTextUnit102.Size = new System.Drawing.Size(357, 20);
@@ -415,7 +415,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit42.SelectedIndex = -1;
             this.dtgLblCmbUnit42.SelectedItem = null;
             this.dtgLblCmbUnit42.SelectedValue = null;
-            this.dtgLblCmbUnit42.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.dtgLblCmbUnit42.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit42.ShowIcon = true;
             this.dtgLblCmbUnit42.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit42.Sorted = false;
@@ -465,7 +465,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit103.RegisterStatusText = false;
             this.dtgLabelTextUnit103.RegisterStatusUnit = false;
             this.dtgLabelTextUnit103.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit103.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.MonitorTime;
+            this.dtgLabelTextUnit103.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit103.SetPrecision = 2;
             this.dtgLabelTextUnit103.ShowIcon = true;
             this.dtgLabelTextUnit103.Size = new System.Drawing.Size(372, 20);
@@ -531,7 +531,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboDOOutChannel3.SelectedIndex = -1;
             this.cboDOOutChannel3.SelectedItem = null;
             this.cboDOOutChannel3.SelectedValue = null;
-            this.cboDOOutChannel3.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.cboDOOutChannel3.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDOOutChannel3.ShowIcon = true;
             this.cboDOOutChannel3.Size = new System.Drawing.Size(363, 21);
             this.cboDOOutChannel3.Sorted = false;
@@ -583,7 +583,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit46.SelectedIndex = -1;
             this.dtgLblCmbUnit46.SelectedItem = null;
             this.dtgLblCmbUnit46.SelectedValue = null;
-            this.dtgLblCmbUnit46.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.MonitorIcon;
+            this.dtgLblCmbUnit46.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit46.ShowIcon = true;
             this.dtgLblCmbUnit46.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit46.Sorted = false;

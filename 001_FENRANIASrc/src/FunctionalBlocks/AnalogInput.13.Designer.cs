@@ -21,7 +21,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode16.SelectedIndex = -1;
             this.cboActualMode16.SelectedItem = null;
             this.cboActualMode16.SelectedValue = null;
-            this.cboActualMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.cboActualMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode16.ShowIcon = true;
             this.cboActualMode16.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode16.Sorted = false;
@@ -73,7 +73,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode16.SelectedIndex = -1;
             this.cboManualMode16.SelectedItem = null;
             this.cboManualMode16.SelectedValue = null;
-            this.cboManualMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.cboManualMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode16.ShowIcon = true;
             this.cboManualMode16.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode16.Sorted = false;
@@ -125,7 +125,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode16.SelectedIndex = -1;
             this.cboTargetMode16.SelectedItem = null;
             this.cboTargetMode16.SelectedValue = null;
-            this.cboTargetMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.cboTargetMode16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode16.ShowIcon = true;
             this.cboTargetMode16.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode16.Sorted = false;
@@ -175,7 +175,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit142.RegisterStatusText = false;
             this.dtgLabelTextUnit142.RegisterStatusUnit = false;
             this.dtgLabelTextUnit142.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit142.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.WRITABLE;
+            this.dtgLabelTextUnit142.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit142.SetPrecision = 2;
             this.dtgLabelTextUnit142.ShowIcon = true;
             this.dtgLabelTextUnit142.Size = new System.Drawing.Size(332, 20);
@@ -229,7 +229,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit143.RegisterStatusText = false;
             this.dtgLabelTextUnit143.RegisterStatusUnit = false;
             this.dtgLabelTextUnit143.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit143.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.WRITABLE;
+            this.dtgLabelTextUnit143.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit143.SetPrecision = 2;
             this.dtgLabelTextUnit143.ShowIcon = true;
             this.dtgLabelTextUnit143.Size = new System.Drawing.Size(332, 20);
@@ -295,7 +295,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit100.RegisterStatusText = false;
             this.dtgLabelTextUnit100.RegisterStatusUnit = false;
             this.dtgLabelTextUnit100.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit100.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.WRITABLE;
+            this.dtgLabelTextUnit100.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit100.SetPrecision = 0;
             this.dtgLabelTextUnit100.ShowIcon = true;
             this.dtgLabelTextUnit100.Size = new System.Drawing.Size(357, 20);
@@ -351,7 +351,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit37.SelectedIndex = -1;
             this.dtgLblCmbUnit37.SelectedItem = null;
             this.dtgLblCmbUnit37.SelectedValue = null;
-            this.dtgLblCmbUnit37.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.dtgLblCmbUnit37.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit37.ShowIcon = true;
             this.dtgLblCmbUnit37.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit37.Sorted = false;
@@ -401,7 +401,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit101.RegisterStatusText = false;
             this.dtgLabelTextUnit101.RegisterStatusUnit = false;
             this.dtgLabelTextUnit101.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit101.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.WRITABLE;
+            this.dtgLabelTextUnit101.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit101.SetPrecision = 2;
             this.dtgLabelTextUnit101.ShowIcon = true;
             this.dtgLabelTextUnit101.Size = new System.Drawing.Size(372, 20);
@@ -467,7 +467,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboDOOutChannel2.SelectedIndex = -1;
             this.cboDOOutChannel2.SelectedItem = null;
             this.cboDOOutChannel2.SelectedValue = null;
-            this.cboDOOutChannel2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.cboDOOutChannel2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDOOutChannel2.ShowIcon = true;
             this.cboDOOutChannel2.Size = new System.Drawing.Size(363, 21);
             this.cboDOOutChannel2.Sorted = false;
@@ -519,7 +519,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit41.SelectedIndex = -1;
             this.dtgLblCmbUnit41.SelectedItem = null;
             this.dtgLblCmbUnit41.SelectedValue = null;
-            this.dtgLblCmbUnit41.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.dtgLblCmbUnit41.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit41.ShowIcon = true;
             this.dtgLblCmbUnit41.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit41.Sorted = false;
@@ -601,7 +601,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode7.SelectedIndex = -1;
             this.cboActualMode7.SelectedItem = null;
             this.cboActualMode7.SelectedValue = null;
-            this.cboActualMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.WRITABLE;
+            this.cboActualMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode7.ShowIcon = true;
             this.cboActualMode7.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode7.Sorted = false;

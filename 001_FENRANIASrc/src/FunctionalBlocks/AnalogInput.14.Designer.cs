@@ -36,7 +36,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode7.SelectedIndex = -1;
             this.cboManualMode7.SelectedItem = null;
             this.cboManualMode7.SelectedValue = null;
-            this.cboManualMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Cyclic;
+            this.cboManualMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode7.ShowIcon = true;
             this.cboManualMode7.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode7.Sorted = false;
@@ -85,7 +85,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode7.SelectedIndex = -1;
             this.cboTargetMode7.SelectedItem = null;
             this.cboTargetMode7.SelectedValue = null;
-            this.cboTargetMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Cyclic;
+            this.cboTargetMode7.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode7.ShowIcon = true;
             this.cboTargetMode7.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode7.Sorted = false;
@@ -140,7 +140,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit132.RegisterStatusText = false;
             this.dtgLabelTextUnit132.RegisterStatusUnit = false;
             this.dtgLabelTextUnit132.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit132.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit132.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit132.SetPrecision = 2;
             this.dtgLabelTextUnit132.ShowIcon = true;
             this.dtgLabelTextUnit132.Size = new System.Drawing.Size(371, 20);
@@ -193,7 +193,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit62.SelectedIndex = -1;
             this.dtgLblCmbUnit62.SelectedItem = null;
             this.dtgLblCmbUnit62.SelectedValue = null;
-            this.dtgLblCmbUnit62.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Cyclic;
+            this.dtgLblCmbUnit62.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit62.ShowIcon = true;
             this.dtgLblCmbUnit62.Size = new System.Drawing.Size(365, 21);
             this.dtgLblCmbUnit62.Sorted = false;
@@ -251,7 +251,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit61.RegisterStatusText = false;
             this.dtgLabelTextUnit61.RegisterStatusUnit = false;
             this.dtgLabelTextUnit61.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit61.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit61.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit61.SetPrecision = 2;
             this.dtgLabelTextUnit61.ShowIcon = true;
             this.dtgLabelTextUnit61.Size = new System.Drawing.Size(373, 20);
@@ -302,7 +302,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit62.RegisterStatusText = false;
             this.dtgLabelTextUnit62.RegisterStatusUnit = false;
             this.dtgLabelTextUnit62.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit62.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit62.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit62.SetPrecision = 2;
             this.dtgLabelTextUnit62.ShowIcon = true;
             this.dtgLabelTextUnit62.Size = new System.Drawing.Size(373, 20);
@@ -353,7 +353,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit63.RegisterStatusText = false;
             this.dtgLabelTextUnit63.RegisterStatusUnit = false;
             this.dtgLabelTextUnit63.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit63.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit63.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit63.SetPrecision = 2;
             this.dtgLabelTextUnit63.ShowIcon = true;
             this.dtgLabelTextUnit63.Size = new System.Drawing.Size(373, 20);
@@ -404,7 +404,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit64.RegisterStatusText = false;
             this.dtgLabelTextUnit64.RegisterStatusUnit = false;
             this.dtgLabelTextUnit64.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit64.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit64.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit64.SetPrecision = 2;
             this.dtgLabelTextUnit64.ShowIcon = true;
             this.dtgLabelTextUnit64.Size = new System.Drawing.Size(373, 20);
@@ -455,7 +455,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit65.RegisterStatusText = false;
             this.dtgLabelTextUnit65.RegisterStatusUnit = false;
             this.dtgLabelTextUnit65.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit65.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit65.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit65.SetPrecision = 2;
             this.dtgLabelTextUnit65.ShowIcon = true;
             this.dtgLabelTextUnit65.Size = new System.Drawing.Size(373, 20);
@@ -518,7 +518,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit16.SelectedIndex = -1;
             this.dtgLblCmbUnit16.SelectedItem = null;
             this.dtgLblCmbUnit16.SelectedValue = null;
-            this.dtgLblCmbUnit16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Cyclic;
+            this.dtgLblCmbUnit16.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit16.ShowIcon = true;
             this.dtgLblCmbUnit16.Size = new System.Drawing.Size(364, 21);
             this.dtgLblCmbUnit16.Sorted = false;
@@ -565,7 +565,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit66.RegisterStatusText = false;
             this.dtgLabelTextUnit66.RegisterStatusUnit = false;
             this.dtgLabelTextUnit66.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit66.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Cyclic;
+            this.dtgLabelTextUnit66.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit66.SetPrecision = 2;
             this.dtgLabelTextUnit66.ShowIcon = true;
             this.dtgLabelTextUnit66.Size = new System.Drawing.Size(371, 20);

@@ -12,7 +12,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit44.RegisterStatusText = false;
             this.dtgLabelTextUnit44.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit44).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit44).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit44).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit44).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit44).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit44).Size = new System.Drawing.Size(362, 20);
@@ -63,7 +63,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit45.RegisterStatusText = false;
             this.dtgLabelTextUnit45.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit45).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit45).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit45).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit45).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit45).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit45).Size = new System.Drawing.Size(362, 20);
@@ -116,7 +116,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).SelectedIndex = -1;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).SelectedItem = null;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).SelectedValue = null;
-            ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Available;
+            ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).ShowIcon = true;
             ((Control)this.dtgLblCmbUnit12).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit12).Sorted = false;
@@ -163,7 +163,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit46.RegisterStatusText = false;
             this.dtgLabelTextUnit46.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit46).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit46).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit46).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit46).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit46).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit46).Size = new System.Drawing.Size(363, 20);
@@ -214,7 +214,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit47.RegisterStatusText = false;
             this.dtgLabelTextUnit47.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit47).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit47).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit47).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit47).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit47).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit47).Size = new System.Drawing.Size(362, 20);
@@ -265,7 +265,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit48.RegisterStatusText = false;
             this.dtgLabelTextUnit48.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit48).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit48).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit48).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit48).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit48).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit48).Size = new System.Drawing.Size(362, 20);
@@ -342,7 +342,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)this.cboActualMode4).SelectedIndex = -1;
             ((DTGIntermediateComboBox)this.cboActualMode4).SelectedItem = null;
             ((DTGIntermediateComboBox)this.cboActualMode4).SelectedValue = null;
-            ((DTGIntermediateComboBox)this.cboActualMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Available;
+            ((DTGIntermediateComboBox)this.cboActualMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((DTGIntermediateComboBox)this.cboActualMode4).ShowIcon = true;
             ((Control)this.cboActualMode4).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)this.cboActualMode4).Sorted = false;
@@ -391,7 +391,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)this.cboManualMode4).SelectedIndex = -1;
             ((DTGIntermediateComboBox)this.cboManualMode4).SelectedItem = null;
             ((DTGIntermediateComboBox)this.cboManualMode4).SelectedValue = null;
-            ((DTGIntermediateComboBox)this.cboManualMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Available;
+            ((DTGIntermediateComboBox)this.cboManualMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((DTGIntermediateComboBox)this.cboManualMode4).ShowIcon = true;
             ((Control)this.cboManualMode4).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)this.cboManualMode4).Sorted = false;
@@ -440,7 +440,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)this.cboTargetMode4).SelectedIndex = -1;
             ((DTGIntermediateComboBox)this.cboTargetMode4).SelectedItem = null;
             ((DTGIntermediateComboBox)this.cboTargetMode4).SelectedValue = null;
-            ((DTGIntermediateComboBox)this.cboTargetMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Available;
+            ((DTGIntermediateComboBox)this.cboTargetMode4).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((DTGIntermediateComboBox)this.cboTargetMode4).ShowIcon = true;
             ((Control)this.cboTargetMode4).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)this.cboTargetMode4).Sorted = false;
@@ -495,7 +495,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit135.RegisterStatusText = false;
             this.dtgLabelTextUnit135.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit135).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)this.dtgLabelTextUnit135).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Available;
+            ((DTGIntermediateTextBox)this.dtgLabelTextUnit135).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit135).SetPrecision = 2;
             ((DTGIntermediateTextBox)this.dtgLabelTextUnit135).ShowIcon = true;
             ((Control)this.dtgLabelTextUnit135).Size = new System.Drawing.Size(371, 20);
@@ -548,7 +548,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).SelectedIndex = -1;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).SelectedItem = null;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).SelectedValue = null;
-            ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Available;
+            ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).ShowIcon = true;
             ((Control)this.dtgLblCmbUnit65).Size = new System.Drawing.Size(365, 21);
             ((DTGIntermediateComboBox)this.dtgLblCmbUnit65).Sorted = false;

@@ -17,7 +17,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit25.RegisterStatusText = false;
 			this.dtgLabelTextUnit25.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit25).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit25).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit25).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit25).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit25).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit25).Size = new System.Drawing.Size(371, 20);
@@ -68,7 +68,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit26.RegisterStatusText = false;
 			this.dtgLabelTextUnit26.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit26).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit26).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit26).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit26).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit26).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit26).Size = new System.Drawing.Size(371, 20);
@@ -119,7 +119,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit27.RegisterStatusText = false;
 			this.dtgLabelTextUnit27.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit27).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit27).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit27).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit27).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit27).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit27).Size = new System.Drawing.Size(371, 20);
@@ -170,7 +170,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit28.RegisterStatusText = false;
 			this.dtgLabelTextUnit28.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit28).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit28).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit28).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit28).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit28).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit28).Size = new System.Drawing.Size(371, 20);
@@ -221,7 +221,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit29.RegisterStatusText = false;
 			this.dtgLabelTextUnit29.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit29).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit29).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit29).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit29).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit29).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit29).Size = new System.Drawing.Size(371, 20);
@@ -284,7 +284,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).SelectedIndex = -1;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).SelectedItem = null;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).SelectedValue = null;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLblCmbUnit7).Size = new System.Drawing.Size(364, 21);
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit7).Sorted = false;
@@ -331,7 +331,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit30.RegisterStatusText = false;
 			this.dtgLabelTextUnit30.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit30).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit30).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit30).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit30).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit30).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit30).Size = new System.Drawing.Size(372, 20);
@@ -382,7 +382,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit31.RegisterStatusText = false;
 			this.dtgLabelTextUnit31.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit31).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit31).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit31).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit31).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit31).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit31).Size = new System.Drawing.Size(371, 20);
@@ -435,7 +435,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).SelectedIndex = -1;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).SelectedItem = null;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).SelectedValue = null;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLblCmbUnit8).Size = new System.Drawing.Size(363, 21);
 			((DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)this.dtgLblCmbUnit8).Sorted = false;
@@ -490,7 +490,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit32.RegisterStatusText = false;
 			this.dtgLabelTextUnit32.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit32).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit32).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit32).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit32).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit32).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit32).Size = new System.Drawing.Size(331, 20);
@@ -541,7 +541,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit33.RegisterStatusText = false;
 			this.dtgLabelTextUnit33.RegisterStatusUnit = false;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit33).ScrollBars = System.Windows.Forms.ScrollBars.None;
-			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit33).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Integer;
+			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit33).SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit33).SetPrecision = 2;
 			((DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)this.dtgLabelTextUnit33).ShowIcon = true;
 			((System.Windows.Forms.Control)this.dtgLabelTextUnit33).Size = new System.Drawing.Size(331, 20);

@@ -4,7 +4,7 @@ namespace FENRANIA.Src.FunctionalBlocks
     {
 		private void InitializeComponentPart25()
 		{
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit51)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit51)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit51)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit51)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit51)).Size = new global::System.Drawing.Size(373, 20);
@@ -55,7 +55,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit52.RegisterStatusText = false;
             this.dtgLabelTextUnit52.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit52)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit52)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit52)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit52)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit52)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit52)).Size = new global::System.Drawing.Size(373, 20);
@@ -106,7 +106,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit53.RegisterStatusText = false;
             this.dtgLabelTextUnit53.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit53)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit53)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit53)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit53)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit53)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit53)).Size = new global::System.Drawing.Size(373, 20);
@@ -169,7 +169,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).SelectedIndex = -1;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).SelectedItem = null;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).SelectedValue = null;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLblCmbUnit13)).Size = new global::System.Drawing.Size(364, 21);
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit13)).Sorted = false;
@@ -216,7 +216,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit54.RegisterStatusText = false;
             this.dtgLabelTextUnit54.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit54)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit54)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit54)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit54)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit54)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit54)).Size = new global::System.Drawing.Size(371, 20);
@@ -267,7 +267,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit55.RegisterStatusText = false;
             this.dtgLabelTextUnit55.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit55)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit55)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit55)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit55)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit55)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit55)).Size = new global::System.Drawing.Size(373, 20);
@@ -320,7 +320,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).SelectedIndex = -1;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).SelectedItem = null;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).SelectedValue = null;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLblCmbUnit14)).Size = new global::System.Drawing.Size(363, 21);
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit14)).Sorted = false;
@@ -375,7 +375,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit56.RegisterStatusText = false;
             this.dtgLabelTextUnit56.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit56)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit56)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit56)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit56)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit56)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit56)).Size = new global::System.Drawing.Size(333, 20);
@@ -426,7 +426,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit57.RegisterStatusText = false;
             this.dtgLabelTextUnit57.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit57)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit57)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit57)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit57)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit57)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit57)).Size = new global::System.Drawing.Size(333, 20);
@@ -479,7 +479,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).SelectedIndex = -1;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).SelectedItem = null;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).SelectedValue = null;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).SetIcon = global::DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLblCmbUnit15)).Size = new global::System.Drawing.Size(363, 21);
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateComboBox)(this.dtgLblCmbUnit15)).Sorted = false;
@@ -526,7 +526,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit58.RegisterStatusText = false;
             this.dtgLabelTextUnit58.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit58)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit58)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit58)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit58)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit58)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit58)).Size = new global::System.Drawing.Size(331, 20);
@@ -577,7 +577,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit59.RegisterStatusText = false;
             this.dtgLabelTextUnit59.RegisterStatusUnit = false;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit59)).ScrollBars = global::System.Windows.Forms.ScrollBars.None;
-            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit59)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.RangeMinus;
+            ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit59)).SetIcon = global::DRAVEVIO.DTM500.Library.ParameterIcon.None;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit59)).SetPrecision = 2;
             ((global::DRAVEVIO.DTM500.Library.DTGIntermediateTextBox)(this.dtgLabelTextUnit59)).ShowIcon = true;
             ((global::System.Windows.Forms.Control)(this.dtgLabelTextUnit59)).Size = new global::System.Drawing.Size(333, 20);

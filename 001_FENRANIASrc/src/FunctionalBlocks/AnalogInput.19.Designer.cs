@@ -5,8 +5,8 @@ namespace FENRANIA.Src.FunctionalBlocks {
 
             this.dtgLabelTextUnit59.VisibleLabel = true;
             this.dtgLabelTextUnit59.VisibleUnit = true;
-            this.dtgLabelTextUnit59.WidthLabel = 115D;
-            this.dtgLabelTextUnit59.WidthUnit = 20D;
+            this.dtgLabelTextUnit59.WidthLabel = 115;
+            this.dtgLabelTextUnit59.WidthUnit = 20;
             this.dtgLabelTextUnit59.WordWrap = true;
 
             this.dtgLabelTextUnit60.AcceptsReturn = false;
@@ -42,7 +42,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit60.RegisterStatusText = false;
             this.dtgLabelTextUnit60.RegisterStatusUnit = false;
             this.dtgLabelTextUnit60.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit60.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconRead;
+            this.dtgLabelTextUnit60.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit60.SetPrecision = 2;
             this.dtgLabelTextUnit60.ShowIcon = true;
             this.dtgLabelTextUnit60.Size = new System.Drawing.Size(333, 20);
@@ -50,15 +50,15 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit60.TabIndex = 7;
             this.dtgLabelTextUnit60.Tag = "1";
             this.dtgLabelTextUnit60.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.dtgLabelTextUnit60.TextWidth = 160D;
+            this.dtgLabelTextUnit60.TextWidth = 160;
             this.dtgLabelTextUnit60.ToolTipIcon = null;
             this.dtgLabelTextUnit60.ToolTipText = "";
             this.dtgLabelTextUnit60.UnitTextId = "";
             this.dtgLabelTextUnit60.UseSystemPasswordChar = false;
             this.dtgLabelTextUnit60.VisibleLabel = true;
             this.dtgLabelTextUnit60.VisibleUnit = true;
-            this.dtgLabelTextUnit60.WidthLabel = 115D;
-            this.dtgLabelTextUnit60.WidthUnit = 20D;
+            this.dtgLabelTextUnit60.WidthLabel = 115;
+            this.dtgLabelTextUnit60.WidthUnit = 20;
             this.dtgLabelTextUnit60.WordWrap = true;
             // grpDigitalOutput1
             // 
@@ -95,7 +95,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboActualMode15.BackColorControl = System.Drawing.SystemColors.Window;
             this.cboActualMode15.CaptionLabel = "Actual Mode:";
             this.cboActualMode15.CaptionUnit = null;
-            this.cboActualMode15.ComboWidth = 196D;
+            this.cboActualMode15.ComboWidth = 196;
             this.cboActualMode15.CycleTimeCombo = ((short)(10));
             this.cboActualMode15.DataSource = null;
             this.cboActualMode15.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -109,9 +109,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboActualMode15.IntegralHeight = true;
             this.cboActualMode15.ItemHeight = 13;
             this.cboActualMode15.LabelTextId = "Actual Mode:";
-            this.cboActualMode15.LeftCombo = 145D;
-            this.cboActualMode15.LeftLabel = 0D;
-            this.cboActualMode15.LeftUnit = 347D;
+            this.cboActualMode15.LeftCombo = 145;
+            this.cboActualMode15.LeftLabel = 0;
+            this.cboActualMode15.LeftUnit = 347;
             this.cboActualMode15.Location = new System.Drawing.Point(393, 15);
             this.cboActualMode15.MaxDropDownItems = 8;
             this.cboActualMode15.MaxLength = 0;
@@ -123,7 +123,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboActualMode15.SelectedIndex = -1;
             this.cboActualMode15.SelectedItem = null;
             this.cboActualMode15.SelectedValue = null;
-            this.cboActualMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconRead;
+            this.cboActualMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode15.ShowIcon = true;
             this.cboActualMode15.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode15.Sorted = false;
@@ -135,8 +135,8 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboActualMode15.UnitTextId = "";
             this.cboActualMode15.VisibleLabel = true;
             this.cboActualMode15.VisibleUnit = true;
-            this.cboActualMode15.WidthLabel = 115D;
-            this.cboActualMode15.WidthUnit = 15D;
+            this.cboActualMode15.WidthLabel = 115;
+            this.cboActualMode15.WidthUnit = 15;
             // 
             // cboManualMode15
             // 
@@ -147,7 +147,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboManualMode15.BackColorControl = System.Drawing.SystemColors.Window;
             this.cboManualMode15.CaptionLabel = "Normal Mode:";
             this.cboManualMode15.CaptionUnit = null;
-            this.cboManualMode15.ComboWidth = 196D;
+            this.cboManualMode15.ComboWidth = 196;
             this.cboManualMode15.CycleTimeCombo = ((short)(0));
             this.cboManualMode15.DataSource = null;
             this.cboManualMode15.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -161,9 +161,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboManualMode15.IntegralHeight = true;
             this.cboManualMode15.ItemHeight = 13;
             this.cboManualMode15.LabelTextId = "Normal Mode:";
-            this.cboManualMode15.LeftCombo = 145D;
-            this.cboManualMode15.LeftLabel = 0D;
-            this.cboManualMode15.LeftUnit = 347D;
+            this.cboManualMode15.LeftCombo = 145;
+            this.cboManualMode15.LeftLabel = 0;
+            this.cboManualMode15.LeftUnit = 347;
             this.cboManualMode15.Location = new System.Drawing.Point(6, 41);
             this.cboManualMode15.MaxDropDownItems = 8;
             this.cboManualMode15.MaxLength = 0;
@@ -175,7 +175,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboManualMode15.SelectedIndex = -1;
             this.cboManualMode15.SelectedItem = null;
             this.cboManualMode15.SelectedValue = null;
-            this.cboManualMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconRead;
+            this.cboManualMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode15.ShowIcon = true;
             this.cboManualMode15.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode15.Sorted = false;
@@ -187,8 +187,8 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboManualMode15.UnitTextId = "";
             this.cboManualMode15.VisibleLabel = true;
             this.cboManualMode15.VisibleUnit = true;
-            this.cboManualMode15.WidthLabel = 115D;
-            this.cboManualMode15.WidthUnit = 15D;
+            this.cboManualMode15.WidthLabel = 115;
+            this.cboManualMode15.WidthUnit = 15;
             // 
             // cboTargetMode15
             // 
@@ -199,7 +199,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboTargetMode15.BackColorControl = System.Drawing.SystemColors.Window;
             this.cboTargetMode15.CaptionLabel = "Target Mode:";
             this.cboTargetMode15.CaptionUnit = null;
-            this.cboTargetMode15.ComboWidth = 196D;
+            this.cboTargetMode15.ComboWidth = 196;
             this.cboTargetMode15.CycleTimeCombo = ((short)(0));
             this.cboTargetMode15.DataSource = null;
             this.cboTargetMode15.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -213,9 +213,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboTargetMode15.IntegralHeight = true;
             this.cboTargetMode15.ItemHeight = 13;
             this.cboTargetMode15.LabelTextId = "Target Mode:";
-            this.cboTargetMode15.LeftCombo = 145D;
-            this.cboTargetMode15.LeftLabel = 0D;
-            this.cboTargetMode15.LeftUnit = 347D;
+            this.cboTargetMode15.LeftCombo = 145;
+            this.cboTargetMode15.LeftLabel = 0;
+            this.cboTargetMode15.LeftUnit = 347;
             this.cboTargetMode15.Location = new System.Drawing.Point(5, 14);
             this.cboTargetMode15.MaxDropDownItems = 8;
             this.cboTargetMode15.MaxLength = 0;
@@ -227,7 +227,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboTargetMode15.SelectedIndex = -1;
             this.cboTargetMode15.SelectedItem = null;
             this.cboTargetMode15.SelectedValue = null;
-            this.cboTargetMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconRead;
+            this.cboTargetMode15.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode15.ShowIcon = true;
             this.cboTargetMode15.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode15.Sorted = false;
@@ -239,8 +239,8 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboTargetMode15.UnitTextId = "";
             this.cboTargetMode15.VisibleLabel = true;
             this.cboTargetMode15.VisibleUnit = true;
-            this.cboTargetMode15.WidthLabel = 115D;
-            this.cboTargetMode15.WidthUnit = 15D;
+            this.cboTargetMode15.WidthLabel = 115;
+            this.cboTargetMode15.WidthUnit = 15;
             // 
             // dtgLabelTextUnit141
             // 
@@ -259,9 +259,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit141.CycleTimeUnit = 0;
             this.dtgLabelTextUnit141.HideSelection = true;
             this.dtgLabelTextUnit141.LabelTextId = "DTM_PARAM_STATICREVISIONNO";
-            this.dtgLabelTextUnit141.LeftLabel = 0D;
-            this.dtgLabelTextUnit141.LeftText = 145D;
-            this.dtgLabelTextUnit141.LeftUnit = 311D;
+            this.dtgLabelTextUnit141.LeftLabel = 0;
+            this.dtgLabelTextUnit141.LeftText = 145;
+            this.dtgLabelTextUnit141.LeftUnit = 311;
             this.dtgLabelTextUnit141.Lines = new string[0];
             this.dtgLabelTextUnit141.Location = new System.Drawing.Point(24, 24);
             this.dtgLabelTextUnit141.MaxLength = 32767;
@@ -277,7 +277,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit141.RegisterStatusText = false;
             this.dtgLabelTextUnit141.RegisterStatusUnit = false;
             this.dtgLabelTextUnit141.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit141.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconRead;
+            this.dtgLabelTextUnit141.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit141.SetPrecision = 2;
             this.dtgLabelTextUnit141.ShowIcon = true;
             this.dtgLabelTextUnit141.Size = new System.Drawing.Size(331, 20);
@@ -285,15 +285,15 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit141.TabIndex = 31;
             this.dtgLabelTextUnit141.Tag = "1";
             this.dtgLabelTextUnit141.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.dtgLabelTextUnit141.TextWidth = 160D;
+            this.dtgLabelTextUnit141.TextWidth = 160;
             this.dtgLabelTextUnit141.ToolTipIcon = null;
             this.dtgLabelTextUnit141.ToolTipText = "";
             this.dtgLabelTextUnit141.UnitTextId = "";
             this.dtgLabelTextUnit141.UseSystemPasswordChar = false;
             this.dtgLabelTextUnit141.VisibleLabel = true;
             this.dtgLabelTextUnit141.VisibleUnit = true;
-            this.dtgLabelTextUnit141.WidthLabel = 115D;
-            this.dtgLabelTextUnit141.WidthUnit = 20D;
+            this.dtgLabelTextUnit141.WidthLabel = 115;
+            this.dtgLabelTextUnit141.WidthUnit = 20;
             this.dtgLabelTextUnit141.WordWrap = true;
             // 
             // dtgLabelTextUnit140
@@ -313,9 +313,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit140.CycleTimeUnit = 0;
             this.dtgLabelTextUnit140.HideSelection = true;
             this.dtgLabelTextUnit140.LabelTextId = "DTM_PARAM_TAG";
-            this.dtgLabelTextUnit140.LeftLabel = 0D;
-            this.dtgLabelTextUnit140.LeftText = 145D;
-            this.dtgLabelTextUnit140.LeftUnit = 311D;
+            this.dtgLabelTextUnit140.LeftLabel = 0;
+            this.dtgLabelTextUnit140.LeftText = 145;
+            this.dtgLabelTextUnit140.LeftUnit = 311;
             this.dtgLabelTextUnit140.Lines = new string[0];
             this.dtgLabelTextUnit140.Location = new System.Drawing.Point(415, 24);
             this.dtgLabelTextUnit140.MaxLength = 32767;
@@ -331,7 +331,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit140.RegisterStatusText = false;
             this.dtgLabelTextUnit140.RegisterStatusUnit = false;
             this.dtgLabelTextUnit140.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit140.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconRead;
+            this.dtgLabelTextUnit140.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit140.SetPrecision = 2;
             this.dtgLabelTextUnit140.ShowIcon = true;
             this.dtgLabelTextUnit140.Size = new System.Drawing.Size(333, 20);
@@ -339,15 +339,15 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit140.TabIndex = 30;
             this.dtgLabelTextUnit140.Tag = "1";
             this.dtgLabelTextUnit140.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.dtgLabelTextUnit140.TextWidth = 160D;
+            this.dtgLabelTextUnit140.TextWidth = 160;
             this.dtgLabelTextUnit140.ToolTipIcon = null;
             this.dtgLabelTextUnit140.ToolTipText = "";
             this.dtgLabelTextUnit140.UnitTextId = "";
             this.dtgLabelTextUnit140.UseSystemPasswordChar = false;
             this.dtgLabelTextUnit140.VisibleLabel = true;
             this.dtgLabelTextUnit140.VisibleUnit = true;
-            this.dtgLabelTextUnit140.WidthLabel = 115D;
-            this.dtgLabelTextUnit140.WidthUnit = 20D;
+            this.dtgLabelTextUnit140.WidthLabel = 115;
+            this.dtgLabelTextUnit140.WidthUnit = 20;
             this.dtgLabelTextUnit140.WordWrap = true;
             // 
             // groupBox20
@@ -379,9 +379,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit98.CycleTimeUnit = 0;
             this.dtgLabelTextUnit98.HideSelection = true;
             this.dtgLabelTextUnit98.LabelTextId = "Fail Safe Default Value:";
-            this.dtgLabelTextUnit98.LeftLabel = 0D;
-            this.dtgLabelTextUnit98.LeftText = 170D;
-            this.dtgLabelTextUnit98.LeftUnit = 336D;
+            this.dtgLabelTextUnit98.LeftLabel = 0;
+            this.dtgLabelTextUnit98.LeftText = 170;
+            this.dtgLabelTextUnit98.LeftUnit = 336;
             this.dtgLabelTextUnit98.Lines = new string[0];
             this.dtgLabelTextUnit98.Location = new System.Drawing.Point(402, 45);
             this.dtgLabelTextUnit98.MaxLength = 32767;
@@ -397,7 +397,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit98.RegisterStatusText = false;
             this.dtgLabelTextUnit98.RegisterStatusUnit = false;
             this.dtgLabelTextUnit98.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit98.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconRead;
+            this.dtgLabelTextUnit98.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit98.SetPrecision = 0;
             this.dtgLabelTextUnit98.ShowIcon = true;
             this.dtgLabelTextUnit98.Size = new System.Drawing.Size(357, 20);
@@ -405,15 +405,15 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit98.TabIndex = 18;
             this.dtgLabelTextUnit98.Tag = "1";
             this.dtgLabelTextUnit98.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.dtgLabelTextUnit98.TextWidth = 160D;
+            this.dtgLabelTextUnit98.TextWidth = 160;
             this.dtgLabelTextUnit98.ToolTipIcon = null;
             this.dtgLabelTextUnit98.ToolTipText = "";
             this.dtgLabelTextUnit98.UnitTextId = "";
             this.dtgLabelTextUnit98.UseSystemPasswordChar = false;
             this.dtgLabelTextUnit98.VisibleLabel = true;
             this.dtgLabelTextUnit98.VisibleUnit = true;
-            this.dtgLabelTextUnit98.WidthLabel = 140D;
-            this.dtgLabelTextUnit98.WidthUnit = 20D;
+            this.dtgLabelTextUnit98.WidthLabel = 140;
+            this.dtgLabelTextUnit98.WidthUnit = 20;
             this.dtgLabelTextUnit98.WordWrap = true;
             // 
             // dtgLblCmbUnit33
@@ -425,7 +425,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLblCmbUnit33.BackColorControl = System.Drawing.SystemColors.Window;
             this.dtgLblCmbUnit33.CaptionLabel = "Fail Safe Mode:";
             this.dtgLblCmbUnit33.CaptionUnit = null;
-            this.dtgLblCmbUnit33.ComboWidth = 233D;
+            this.dtgLblCmbUnit33.ComboWidth = 233;
             this.dtgLblCmbUnit33.CycleTimeCombo = ((short)(0));
             this.dtgLblCmbUnit33.DataSource = null;
             this.dtgLblCmbUnit33.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -439,9 +439,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLblCmbUnit33.IntegralHeight = true;
             this.dtgLblCmbUnit33.ItemHeight = 13;
             this.dtgLblCmbUnit33.LabelTextId = "Fail Safe Mode:";
-            this.dtgLblCmbUnit33.LeftCombo = 170D;
-            this.dtgLblCmbUnit33.LeftLabel = 0D;
-            this.dtgLblCmbUnit33.LeftUnit = 409D;
+            this.dtgLblCmbUnit33.LeftCombo = 170;
+            this.dtgLblCmbUnit33.LeftLabel = 0;
+            this.dtgLblCmbUnit33.LeftUnit = 409;
             this.dtgLblCmbUnit33.Location = new System.Drawing.Point(402, 18);
             this.dtgLblCmbUnit33.MaxDropDownItems = 8;
             this.dtgLblCmbUnit33.MaxLength = 0;
@@ -453,7 +453,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLblCmbUnit33.SelectedIndex = -1;
             this.dtgLblCmbUnit33.SelectedItem = null;
             this.dtgLblCmbUnit33.SelectedValue = null;
-            this.dtgLblCmbUnit33.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconRead;
+            this.dtgLblCmbUnit33.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit33.ShowIcon = true;
             this.dtgLblCmbUnit33.Size = new System.Drawing.Size(426, 21);
             this.dtgLblCmbUnit33.Sorted = false;
@@ -465,8 +465,8 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLblCmbUnit33.UnitTextId = "";
             this.dtgLblCmbUnit33.VisibleLabel = true;
             this.dtgLblCmbUnit33.VisibleUnit = true;
-            this.dtgLblCmbUnit33.WidthLabel = 140D;
-            this.dtgLblCmbUnit33.WidthUnit = 15D;
+            this.dtgLblCmbUnit33.WidthLabel = 140;
+            this.dtgLblCmbUnit33.WidthUnit = 15;
             // 
             // dtgLabelTextUnit99
             // 
@@ -485,9 +485,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit99.CycleTimeUnit = 0;
             this.dtgLabelTextUnit99.HideSelection = true;
             this.dtgLabelTextUnit99.LabelTextId = "Fail Safe Time:";
-            this.dtgLabelTextUnit99.LeftLabel = 0D;
-            this.dtgLabelTextUnit99.LeftText = 145D;
-            this.dtgLabelTextUnit99.LeftUnit = 311D;
+            this.dtgLabelTextUnit99.LeftLabel = 0;
+            this.dtgLabelTextUnit99.LeftText = 145;
+            this.dtgLabelTextUnit99.LeftUnit = 311;
             this.dtgLabelTextUnit99.Lines = new string[0];
             this.dtgLabelTextUnit99.Location = new System.Drawing.Point(6, 19);
             this.dtgLabelTextUnit99.MaxLength = 32767;
@@ -503,7 +503,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit99.RegisterStatusText = false;
             this.dtgLabelTextUnit99.RegisterStatusUnit = false;
             this.dtgLabelTextUnit99.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit99.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.IconRead;
+            this.dtgLabelTextUnit99.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit99.SetPrecision = 2;
             this.dtgLabelTextUnit99.ShowIcon = true;
             this.dtgLabelTextUnit99.Size = new System.Drawing.Size(373, 20);
@@ -511,15 +511,15 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit99.TabIndex = 9;
             this.dtgLabelTextUnit99.Tag = "1";
             this.dtgLabelTextUnit99.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.dtgLabelTextUnit99.TextWidth = 160D;
+            this.dtgLabelTextUnit99.TextWidth = 160;
             this.dtgLabelTextUnit99.ToolTipIcon = null;
             this.dtgLabelTextUnit99.ToolTipText = "";
             this.dtgLabelTextUnit99.UnitTextId = "s";
             this.dtgLabelTextUnit99.UseSystemPasswordChar = false;
             this.dtgLabelTextUnit99.VisibleLabel = true;
             this.dtgLabelTextUnit99.VisibleUnit = true;
-            this.dtgLabelTextUnit99.WidthLabel = 115D;
-            this.dtgLabelTextUnit99.WidthUnit = 60D;
+            this.dtgLabelTextUnit99.WidthLabel = 115;
+            this.dtgLabelTextUnit99.WidthUnit = 60;
             this.dtgLabelTextUnit99.WordWrap = true;
             // 
             // groupBox40
@@ -541,7 +541,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboDOOutChannel1.BackColorControl = System.Drawing.SystemColors.Window;
             this.cboDOOutChannel1.CaptionLabel = "Out-Channel:";
             this.cboDOOutChannel1.CaptionUnit = null;
-            this.cboDOOutChannel1.ComboWidth = 196D;
+            this.cboDOOutChannel1.ComboWidth = 196;
             this.cboDOOutChannel1.CycleTimeCombo = ((short)(0));
             this.cboDOOutChannel1.DataSource = null;
             this.cboDOOutChannel1.DrawMode = System.Windows.Forms.DrawMode.Normal;
@@ -555,9 +555,9 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboDOOutChannel1.IntegralHeight = true;
             this.cboDOOutChannel1.ItemHeight = 13;
             this.cboDOOutChannel1.LabelTextId = "Out-Channel:";
-            this.cboDOOutChannel1.LeftCombo = 145D;
-            this.cboDOOutChannel1.LeftLabel = 0D;
-            this.cboDOOutChannel1.LeftUnit = 347D;
+            this.cboDOOutChannel1.LeftCombo = 145;
+            this.cboDOOutChannel1.LeftLabel = 0;
+            this.cboDOOutChannel1.LeftUnit = 347;
             this.cboDOOutChannel1.Location = new System.Drawing.Point(404, 19);
             this.cboDOOutChannel1.MaxDropDownItems = 8;
             this.cboDOOutChannel1.MaxLength = 0;
@@ -569,7 +569,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboDOOutChannel1.SelectedIndex = -1;
             this.cboDOOutChannel1.SelectedItem = null;
             this.cboDOOutChannel1.SelectedValue = null;
-            this.cboDOOutChannel1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.IconRead;
+            this.cboDOOutChannel1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboDOOutChannel1.ShowIcon = true;
             this.cboDOOutChannel1.Size = new System.Drawing.Size(363, 21);
             this.cboDOOutChannel1.Sorted = false;

@@ -48,7 +48,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLblCmbUnit36.SelectedIndex = -1;
             dtgLblCmbUnit36.SelectedItem = null;
             dtgLblCmbUnit36.SelectedValue = null;
-            dtgLblCmbUnit36.SetIcon = ComboParameterIcon.ItemParameterUnitChanged;
+            dtgLblCmbUnit36.SetIcon = ComboParameterIcon.None;
             dtgLblCmbUnit36.ShowIcon = true;
             dtgLblCmbUnit36.Size = new Size(363, 21);
             dtgLblCmbUnit36.Sorted = false;

@@ -34,7 +34,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit15.RegisterStatusText = false;
             this.dtgLabelTextUnit15.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit15)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit15)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit15)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit15)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit15)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit15)).Size = new System.Drawing.Size(371, 20);
@@ -86,7 +86,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit16.RegisterStatusText = false;
             this.dtgLabelTextUnit16.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit16)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit16)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit16)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit16)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit16)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit16)).Size = new System.Drawing.Size(371, 20);
@@ -138,7 +138,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit17.RegisterStatusText = false;
             this.dtgLabelTextUnit17.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit17)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit17)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit17)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit17)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit17)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit17)).Size = new System.Drawing.Size(371, 20);
@@ -203,7 +203,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).SetIcon = ComboParameterIcon.HART_Ok;
+            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLblCmbUnit4)).Size = new System.Drawing.Size(364, 21);
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit4)).Sorted = false;
@@ -251,7 +251,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit18.RegisterStatusText = false;
             this.dtgLabelTextUnit18.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit18)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit18)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit18)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit18)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit18)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit18)).Size = new System.Drawing.Size(372, 20);
@@ -303,7 +303,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit19.RegisterStatusText = false;
             this.dtgLabelTextUnit19.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit19)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit19)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit19)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit19)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit19)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit19)).Size = new System.Drawing.Size(371, 20);
@@ -357,7 +357,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).SetIcon = ComboParameterIcon.HART_Ok;
+            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLblCmbUnit5)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit5)).Sorted = false;
@@ -414,7 +414,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit20.RegisterStatusText = false;
             this.dtgLabelTextUnit20.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit20)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit20)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit20)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit20)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit20)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit20)).Size = new System.Drawing.Size(362, 20);
@@ -466,7 +466,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit21.RegisterStatusText = false;
             this.dtgLabelTextUnit21.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit21)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit21)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit21)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit21)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit21)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit21)).Size = new System.Drawing.Size(362, 20);
@@ -520,7 +520,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).SetIcon = ComboParameterIcon.HART_Ok;
+            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLblCmbUnit6)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit6)).Sorted = false;
@@ -568,7 +568,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit22.RegisterStatusText = false;
             this.dtgLabelTextUnit22.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit22)).ScrollBars = System.Windows.Forms.ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit22)).SetIcon = ParameterIcon.HART_Ok;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit22)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit22)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit22)).ShowIcon = true;
             ((System.Windows.Forms.Control)(this.dtgLabelTextUnit22)).Size = new System.Drawing.Size(363, 20);

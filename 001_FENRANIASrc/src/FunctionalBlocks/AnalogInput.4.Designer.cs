@@ -38,7 +38,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode10.SelectedIndex = -1;
             this.cboActualMode10.SelectedItem = null;
             this.cboActualMode10.SelectedValue = null;
-            this.cboActualMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.cboActualMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode10.ShowIcon = true;
             this.cboActualMode10.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode10.Sorted = false;
@@ -87,7 +87,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode10.SelectedIndex = -1;
             this.cboManualMode10.SelectedItem = null;
             this.cboManualMode10.SelectedValue = null;
-            this.cboManualMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.cboManualMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode10.ShowIcon = true;
             this.cboManualMode10.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode10.Sorted = false;
@@ -136,7 +136,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode10.SelectedIndex = -1;
             this.cboTargetMode10.SelectedItem = null;
             this.cboTargetMode10.SelectedValue = null;
-            this.cboTargetMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.cboTargetMode10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode10.ShowIcon = true;
             this.cboTargetMode10.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode10.Sorted = false;
@@ -196,7 +196,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit112.RegisterStatusText = false;
             this.dtgLabelTextUnit112.RegisterStatusUnit = false;
             this.dtgLabelTextUnit112.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit112.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalReadWriteIcon;
+            this.dtgLabelTextUnit112.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit112.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit112.ShowIcon = true;
             this.dtgLabelTextUnit112.Size = new System.Drawing.Size(371, 20);
@@ -247,7 +247,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit113.RegisterStatusText = false;
             this.dtgLabelTextUnit113.RegisterStatusUnit = false;
             this.dtgLabelTextUnit113.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit113.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalReadWriteIcon;
+            this.dtgLabelTextUnit113.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit113.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit113.ShowIcon = true;
             this.dtgLabelTextUnit113.Size = new System.Drawing.Size(371, 20);
@@ -298,7 +298,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit114.RegisterStatusText = false;
             this.dtgLabelTextUnit114.RegisterStatusUnit = false;
             this.dtgLabelTextUnit114.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit114.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalReadWriteIcon;
+            this.dtgLabelTextUnit114.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit114.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit114.ShowIcon = true;
             this.dtgLabelTextUnit114.Size = new System.Drawing.Size(371, 20);
@@ -349,7 +349,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit115.RegisterStatusText = false;
             this.dtgLabelTextUnit115.RegisterStatusUnit = false;
             this.dtgLabelTextUnit115.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit115.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalReadWriteIcon;
+            this.dtgLabelTextUnit115.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit115.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit115.ShowIcon = true;
             this.dtgLabelTextUnit115.Size = new System.Drawing.Size(371, 20);
@@ -400,7 +400,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit116.RegisterStatusText = false;
             this.dtgLabelTextUnit116.RegisterStatusUnit = false;
             this.dtgLabelTextUnit116.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit116.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NormalReadWriteIcon;
+            this.dtgLabelTextUnit116.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit116.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit116.ShowIcon = true;
             this.dtgLabelTextUnit116.Size = new System.Drawing.Size(371, 20);
@@ -453,7 +453,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit50.SelectedIndex = -1;
             this.dtgLblCmbUnit50.SelectedItem = null;
             this.dtgLblCmbUnit50.SelectedValue = null;
-            this.dtgLblCmbUnit50.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.dtgLblCmbUnit50.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit50.ShowIcon = true;
             this.dtgLblCmbUnit50.Size = new System.Drawing.Size(365, 21);
             this.dtgLblCmbUnit50.Sorted = false;
@@ -502,7 +502,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit51.SelectedIndex = -1;
             this.dtgLblCmbUnit51.SelectedItem = null;
             this.dtgLblCmbUnit51.SelectedValue = null;
-            this.dtgLblCmbUnit51.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.dtgLblCmbUnit51.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit51.ShowIcon = true;
             this.dtgLblCmbUnit51.Size = new System.Drawing.Size(365, 21);
             this.dtgLblCmbUnit51.Sorted = false;
@@ -551,7 +551,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit52.SelectedIndex = -1;
             this.dtgLblCmbUnit52.SelectedItem = null;
             this.dtgLblCmbUnit52.SelectedValue = null;
-            this.dtgLblCmbUnit52.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.RemoteReadIcon;
+            this.dtgLblCmbUnit52.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit52.ShowIcon = true;
             this.dtgLblCmbUnit52.Size = new System.Drawing.Size(365, 21);
             this.dtgLblCmbUnit52.Sorted = false;

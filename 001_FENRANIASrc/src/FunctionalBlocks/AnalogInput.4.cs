@@ -33,7 +33,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit23.RegisterStatusText = false;
             this.dtgLabelTextUnit23.RegisterStatusUnit = false;
             this.dtgLabelTextUnit23.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit23.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.HMIRead;
+            this.dtgLabelTextUnit23.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit23.SetPrecision = 2;
             this.dtgLabelTextUnit23.ShowIcon = true;
             this.dtgLabelTextUnit23.Size = new System.Drawing.Size(362, 20);
@@ -87,7 +87,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit24.RegisterStatusText = false;
             this.dtgLabelTextUnit24.RegisterStatusUnit = false;
             this.dtgLabelTextUnit24.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit24.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.HMIRead;
+            this.dtgLabelTextUnit24.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit24.SetPrecision = 2;
             this.dtgLabelTextUnit24.ShowIcon = true;
             this.dtgLabelTextUnit24.Size = new System.Drawing.Size(362, 20);
@@ -169,7 +169,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode14.SelectedIndex = -1;
             this.cboActualMode14.SelectedItem = null;
             this.cboActualMode14.SelectedValue = null;
-            this.cboActualMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.cboActualMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode14.ShowIcon = true;
             this.cboActualMode14.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode14.Sorted = false;
@@ -221,7 +221,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode14.SelectedIndex = -1;
             this.cboManualMode14.SelectedItem = null;
             this.cboManualMode14.SelectedValue = null;
-            this.cboManualMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.cboManualMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode14.ShowIcon = true;
             this.cboManualMode14.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode14.Sorted = false;
@@ -273,7 +273,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode14.SelectedIndex = -1;
             this.cboTargetMode14.SelectedItem = null;
             this.cboTargetMode14.SelectedValue = null;
-            this.cboTargetMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.cboTargetMode14.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode14.ShowIcon = true;
             this.cboTargetMode14.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode14.Sorted = false;
@@ -323,7 +323,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit146.RegisterStatusText = false;
             this.dtgLabelTextUnit146.RegisterStatusUnit = false;
             this.dtgLabelTextUnit146.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit146.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.HMIRead;
+            this.dtgLabelTextUnit146.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit146.SetPrecision = 2;
             this.dtgLabelTextUnit146.ShowIcon = true;
             this.dtgLabelTextUnit146.Size = new System.Drawing.Size(332, 20);
@@ -377,7 +377,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit147.RegisterStatusText = false;
             this.dtgLabelTextUnit147.RegisterStatusUnit = false;
             this.dtgLabelTextUnit147.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit147.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.HMIRead;
+            this.dtgLabelTextUnit147.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit147.SetPrecision = 2;
             this.dtgLabelTextUnit147.ShowIcon = true;
             this.dtgLabelTextUnit147.Size = new System.Drawing.Size(332, 20);
@@ -442,7 +442,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit97.RegisterStatusText = false;
             this.dtgLabelTextUnit97.RegisterStatusUnit = false;
             this.dtgLabelTextUnit97.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit97.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.HMIRead;
+            this.dtgLabelTextUnit97.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit97.SetPrecision = 0;
             this.dtgLabelTextUnit97.ShowIcon = true;
             this.dtgLabelTextUnit97.Size = new System.Drawing.Size(357, 20);
@@ -498,7 +498,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit31.SelectedIndex = -1;
             this.dtgLblCmbUnit31.SelectedItem = null;
             this.dtgLblCmbUnit31.SelectedValue = null;
-            this.dtgLblCmbUnit31.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.dtgLblCmbUnit31.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit31.ShowIcon = true;
             this.dtgLblCmbUnit31.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit31.Sorted = false;
@@ -560,7 +560,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboInvertInputValue.SelectedIndex = -1;
             this.cboInvertInputValue.SelectedItem = null;
             this.cboInvertInputValue.SelectedValue = null;
-            this.cboInvertInputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.cboInvertInputValue.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboInvertInputValue.ShowIcon = true;
             this.cboInvertInputValue.Size = new System.Drawing.Size(426, 21);
             this.cboInvertInputValue.Sorted = false;
@@ -612,7 +612,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit32.SelectedIndex = -1;
             this.dtgLblCmbUnit32.SelectedItem = null;
             this.dtgLblCmbUnit32.SelectedValue = null;
-            this.dtgLblCmbUnit32.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.HMIRead;
+            this.dtgLblCmbUnit32.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit32.ShowIcon = true;
             this.dtgLblCmbUnit32.Size = new System.Drawing.Size(426, 21);
             this.dtgLblCmbUnit32.Sorted = false;

@@ -32,7 +32,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLblCmbUnit53.SelectedIndex = -1;
       this.dtgLblCmbUnit53.SelectedItem = (object) null;
       this.dtgLblCmbUnit53.SelectedValue = (object) null;
-      this.dtgLblCmbUnit53.SetIcon = ComboParameterIcon.Write;
+      this.dtgLblCmbUnit53.SetIcon = ComboParameterIcon.None;
       this.dtgLblCmbUnit53.ShowIcon = true;
       this.dtgLblCmbUnit53.Size = new Size(365, 21);
       this.dtgLblCmbUnit53.Sorted = false;
@@ -79,7 +79,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit117.RegisterStatusText = false;
       this.dtgLabelTextUnit117.RegisterStatusUnit = false;
       this.dtgLabelTextUnit117.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit117.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit117.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit117.SetPrecision = 2;
       this.dtgLabelTextUnit117.ShowIcon = true;
       this.dtgLabelTextUnit117.Size = new Size(371, 20);
@@ -130,7 +130,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit118.RegisterStatusText = false;
       this.dtgLabelTextUnit118.RegisterStatusUnit = false;
       this.dtgLabelTextUnit118.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit118.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit118.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit118.SetPrecision = 2;
       this.dtgLabelTextUnit118.ShowIcon = true;
       this.dtgLabelTextUnit118.Size = new Size(362, 20);
@@ -181,7 +181,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit119.RegisterStatusText = false;
       this.dtgLabelTextUnit119.RegisterStatusUnit = false;
       this.dtgLabelTextUnit119.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit119.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit119.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit119.SetPrecision = 2;
       this.dtgLabelTextUnit119.ShowIcon = true;
       this.dtgLabelTextUnit119.Size = new Size(362, 20);
@@ -257,7 +257,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.cboActualMode13.SelectedIndex = -1;
       this.cboActualMode13.SelectedItem = (object) null;
       this.cboActualMode13.SelectedValue = (object) null;
-      this.cboActualMode13.SetIcon = ComboParameterIcon.Write;
+      this.cboActualMode13.SetIcon = ComboParameterIcon.None;
       this.cboActualMode13.ShowIcon = true;
       this.cboActualMode13.Size = new Size(363, 21);
       this.cboActualMode13.Sorted = false;
@@ -306,7 +306,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.cboManualMode13.SelectedIndex = -1;
       this.cboManualMode13.SelectedItem = (object) null;
       this.cboManualMode13.SelectedValue = (object) null;
-      this.cboManualMode13.SetIcon = ComboParameterIcon.Write;
+      this.cboManualMode13.SetIcon = ComboParameterIcon.None;
       this.cboManualMode13.ShowIcon = true;
       this.cboManualMode13.Size = new Size(363, 21);
       this.cboManualMode13.Sorted = false;
@@ -355,7 +355,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.cboTargetMode13.SelectedIndex = -1;
       this.cboTargetMode13.SelectedItem = (object) null;
       this.cboTargetMode13.SelectedValue = (object) null;
-      this.cboTargetMode13.SetIcon = ComboParameterIcon.Write;
+      this.cboTargetMode13.SetIcon = ComboParameterIcon.None;
       this.cboTargetMode13.ShowIcon = true;
       this.cboTargetMode13.Size = new Size(363, 21);
       this.cboTargetMode13.Sorted = false;
@@ -402,7 +402,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit138.RegisterStatusText = false;
       this.dtgLabelTextUnit138.RegisterStatusUnit = false;
       this.dtgLabelTextUnit138.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit138.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit138.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit138.SetPrecision = 2;
       this.dtgLabelTextUnit138.ShowIcon = true;
       this.dtgLabelTextUnit138.Size = new Size(333, 20);
@@ -453,7 +453,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit139.RegisterStatusText = false;
       this.dtgLabelTextUnit139.RegisterStatusUnit = false;
       this.dtgLabelTextUnit139.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit139.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit139.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit139.SetPrecision = 2;
       this.dtgLabelTextUnit139.ShowIcon = true;
       this.dtgLabelTextUnit139.Size = new Size(333, 20);
@@ -512,7 +512,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLabelTextUnit91.RegisterStatusText = false;
       this.dtgLabelTextUnit91.RegisterStatusUnit = false;
       this.dtgLabelTextUnit91.ScrollBars = ScrollBars.None;
-      this.dtgLabelTextUnit91.SetIcon = ParameterIcon.Write;
+      this.dtgLabelTextUnit91.SetIcon = ParameterIcon.None;
       this.dtgLabelTextUnit91.SetPrecision = 2;
       this.dtgLabelTextUnit91.ShowIcon = true;
       this.dtgLabelTextUnit91.Size = new Size(396, 20);
@@ -565,7 +565,7 @@ namespace FENRANIA.Src.FunctionalBlocks
       this.dtgLblCmbUnit24.SelectedIndex = -1;
       this.dtgLblCmbUnit24.SelectedItem = (object) null;
       this.dtgLblCmbUnit24.SelectedValue = (object) null;
-      this.dtgLblCmbUnit24.SetIcon = ComboParameterIcon.Write;
+      this.dtgLblCmbUnit24.SetIcon = ComboParameterIcon.None;
       this.dtgLblCmbUnit24.ShowIcon = true;
       this.dtgLblCmbUnit24.Size = new Size(425, 21);
       this.dtgLblCmbUnit24.Sorted = false;

@@ -50,7 +50,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit129.RegisterStatusText = false;
             dtgLabelTextUnit129.RegisterStatusUnit = false;
             dtgLabelTextUnit129.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit129.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit129.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit129.SetPrecision = 2;
             dtgLabelTextUnit129.ShowIcon = true;
             dtgLabelTextUnit129.Size = new System.Drawing.Size(373, 20);
@@ -106,7 +106,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLblCmbUnit59.SelectedIndex = -1;
             dtgLblCmbUnit59.SelectedItem = null;
             dtgLblCmbUnit59.SelectedValue = null;
-            dtgLblCmbUnit59.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.CPPset;
+            dtgLblCmbUnit59.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             dtgLblCmbUnit59.ShowIcon = true;
             dtgLblCmbUnit59.Size = new System.Drawing.Size(365, 21);
             dtgLblCmbUnit59.Sorted = false;
@@ -170,7 +170,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit1.RegisterStatusText = false;
             dtgLabelTextUnit1.RegisterStatusUnit = false;
             dtgLabelTextUnit1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit1.SetPrecision = 2;
             dtgLabelTextUnit1.ShowIcon = true;
             dtgLabelTextUnit1.Size = new System.Drawing.Size(373, 20);
@@ -224,7 +224,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit2.RegisterStatusText = false;
             dtgLabelTextUnit2.RegisterStatusUnit = false;
             dtgLabelTextUnit2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit2.SetPrecision = 2;
             dtgLabelTextUnit2.ShowIcon = true;
             dtgLabelTextUnit2.Size = new System.Drawing.Size(373, 20);
@@ -278,7 +278,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit3.RegisterStatusText = false;
             dtgLabelTextUnit3.RegisterStatusUnit = false;
             dtgLabelTextUnit3.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit3.SetPrecision = 2;
             dtgLabelTextUnit3.ShowIcon = true;
             dtgLabelTextUnit3.Size = new System.Drawing.Size(373, 20);
@@ -332,7 +332,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit4.RegisterStatusText = false;
             dtgLabelTextUnit4.RegisterStatusUnit = false;
             dtgLabelTextUnit4.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit4.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit4.SetPrecision = 2;
             dtgLabelTextUnit4.ShowIcon = true;
             dtgLabelTextUnit4.Size = new System.Drawing.Size(373, 20);
@@ -386,7 +386,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit5.RegisterStatusText = false;
             dtgLabelTextUnit5.RegisterStatusUnit = false;
             dtgLabelTextUnit5.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit5.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit5.SetPrecision = 2;
             dtgLabelTextUnit5.ShowIcon = true;
             dtgLabelTextUnit5.Size = new System.Drawing.Size(373, 20);
@@ -455,7 +455,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLblCmbUnit1.SelectedIndex = -1;
             dtgLblCmbUnit1.SelectedItem = null;
             dtgLblCmbUnit1.SelectedValue = null;
-            dtgLblCmbUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.CPPset;
+            dtgLblCmbUnit1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             dtgLblCmbUnit1.ShowIcon = true;
             dtgLblCmbUnit1.Size = new System.Drawing.Size(364, 21);
             dtgLblCmbUnit1.Sorted = false;
@@ -505,7 +505,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit6.RegisterStatusText = false;
             dtgLabelTextUnit6.RegisterStatusUnit = false;
             dtgLabelTextUnit6.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit6.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit6.SetPrecision = 2;
             dtgLabelTextUnit6.ShowIcon = true;
             dtgLabelTextUnit6.Size = new System.Drawing.Size(371, 20);
@@ -559,7 +559,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLabelTextUnit7.RegisterStatusText = false;
             dtgLabelTextUnit7.RegisterStatusUnit = false;
             dtgLabelTextUnit7.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            dtgLabelTextUnit7.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.CPPsetval;
+            dtgLabelTextUnit7.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             dtgLabelTextUnit7.SetPrecision = 2;
             dtgLabelTextUnit7.ShowIcon = true;
             dtgLabelTextUnit7.Size = new System.Drawing.Size(373, 20);
@@ -615,7 +615,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             dtgLblCmbUnit2.SelectedIndex = -1;
             dtgLblCmbUnit2.SelectedItem = null;
             dtgLblCmbUnit2.SelectedValue = null;
-            dtgLblCmbUnit2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.CPPset;
+            dtgLblCmbUnit2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             dtgLblCmbUnit2.ShowIcon = true;
             dtgLblCmbUnit2.Size = new System.Drawing.Size(363, 21);
             dtgLblCmbUnit2.Sorted = false;

@@ -25,7 +25,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit92.RegisterStatusText = false;
             this.dtgLabelTextUnit92.RegisterStatusUnit = false;
             this.dtgLabelTextUnit92.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit92.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Fixed;
+            this.dtgLabelTextUnit92.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit92.SetPrecision = 2;
             this.dtgLabelTextUnit92.ShowIcon = true;
             this.dtgLabelTextUnit92.Size = new System.Drawing.Size(371, 20);
@@ -88,7 +88,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit25.SelectedIndex = -1;
             this.dtgLblCmbUnit25.SelectedItem = null;
             this.dtgLblCmbUnit25.SelectedValue = null;
-            this.dtgLblCmbUnit25.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit25.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit25.ShowIcon = true;
             this.dtgLblCmbUnit25.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit25.Sorted = false;
@@ -137,7 +137,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit26.SelectedIndex = -1;
             this.dtgLblCmbUnit26.SelectedItem = null;
             this.dtgLblCmbUnit26.SelectedValue = null;
-            this.dtgLblCmbUnit26.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit26.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit26.ShowIcon = true;
             this.dtgLblCmbUnit26.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit26.Sorted = false;
@@ -184,7 +184,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit93.RegisterStatusText = false;
             this.dtgLabelTextUnit93.RegisterStatusUnit = false;
             this.dtgLabelTextUnit93.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit93.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Fixed;
+            this.dtgLabelTextUnit93.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit93.SetPrecision = 2;
             this.dtgLabelTextUnit93.ShowIcon = true;
             this.dtgLabelTextUnit93.Size = new System.Drawing.Size(372, 20);
@@ -235,7 +235,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit94.RegisterStatusText = false;
             this.dtgLabelTextUnit94.RegisterStatusUnit = false;
             this.dtgLabelTextUnit94.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit94.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Fixed;
+            this.dtgLabelTextUnit94.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit94.SetPrecision = 2;
             this.dtgLabelTextUnit94.ShowIcon = true;
             this.dtgLabelTextUnit94.Size = new System.Drawing.Size(371, 20);
@@ -295,7 +295,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit27.SelectedIndex = -1;
             this.dtgLblCmbUnit27.SelectedItem = null;
             this.dtgLblCmbUnit27.SelectedValue = null;
-            this.dtgLblCmbUnit27.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit27.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit27.ShowIcon = true;
             this.dtgLblCmbUnit27.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit27.Sorted = false;
@@ -354,7 +354,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit28.SelectedIndex = -1;
             this.dtgLblCmbUnit28.SelectedItem = null;
             this.dtgLblCmbUnit28.SelectedValue = null;
-            this.dtgLblCmbUnit28.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit28.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit28.ShowIcon = true;
             this.dtgLblCmbUnit28.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit28.Sorted = false;
@@ -401,7 +401,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit95.RegisterStatusText = false;
             this.dtgLabelTextUnit95.RegisterStatusUnit = false;
             this.dtgLabelTextUnit95.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit95.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Fixed;
+            this.dtgLabelTextUnit95.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit95.SetPrecision = 2;
             this.dtgLabelTextUnit95.ShowIcon = true;
             this.dtgLabelTextUnit95.Size = new System.Drawing.Size(371, 20);
@@ -452,7 +452,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit96.RegisterStatusText = false;
             this.dtgLabelTextUnit96.RegisterStatusUnit = false;
             this.dtgLabelTextUnit96.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit96.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Fixed;
+            this.dtgLabelTextUnit96.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit96.SetPrecision = 2;
             this.dtgLabelTextUnit96.ShowIcon = true;
             this.dtgLabelTextUnit96.Size = new System.Drawing.Size(371, 20);
@@ -505,7 +505,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit29.SelectedIndex = -1;
             this.dtgLblCmbUnit29.SelectedItem = null;
             this.dtgLblCmbUnit29.SelectedValue = null;
-            this.dtgLblCmbUnit29.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit29.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit29.ShowIcon = true;
             this.dtgLblCmbUnit29.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit29.Sorted = false;
@@ -561,7 +561,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit30.SelectedIndex = -1;
             this.dtgLblCmbUnit30.SelectedItem = null;
             this.dtgLblCmbUnit30.SelectedValue = null;
-            this.dtgLblCmbUnit30.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Fixed;
+            this.dtgLblCmbUnit30.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit30.ShowIcon = true;
             this.dtgLblCmbUnit30.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit30.Sorted = false;

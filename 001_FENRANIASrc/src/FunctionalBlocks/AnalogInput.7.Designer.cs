@@ -36,7 +36,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboActualMode12.SelectedIndex = -1;
             this.cboActualMode12.SelectedItem = null;
             this.cboActualMode12.SelectedValue = null;
-            this.cboActualMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboActualMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode12.ShowIcon = true;
             this.cboActualMode12.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode12.Sorted = false;
@@ -88,7 +88,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboManualMode12.SelectedIndex = -1;
             this.cboManualMode12.SelectedItem = null;
             this.cboManualMode12.SelectedValue = null;
-            this.cboManualMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboManualMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode12.ShowIcon = true;
             this.cboManualMode12.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode12.Sorted = false;
@@ -140,7 +140,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboTargetMode12.SelectedIndex = -1;
             this.cboTargetMode12.SelectedItem = null;
             this.cboTargetMode12.SelectedValue = null;
-            this.cboTargetMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboTargetMode12.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode12.ShowIcon = true;
             this.cboTargetMode12.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode12.Sorted = false;
@@ -190,7 +190,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit137.RegisterStatusText = false;
             this.dtgLabelTextUnit137.RegisterStatusUnit = false;
             this.dtgLabelTextUnit137.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit137.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Unknown;
+            this.dtgLabelTextUnit137.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit137.SetPrecision = 2;
             this.dtgLabelTextUnit137.ShowIcon = true;
             this.dtgLabelTextUnit137.Size = new System.Drawing.Size(331, 20);
@@ -244,7 +244,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit136.RegisterStatusText = false;
             this.dtgLabelTextUnit136.RegisterStatusUnit = false;
             this.dtgLabelTextUnit136.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit136.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Unknown;
+            this.dtgLabelTextUnit136.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit136.SetPrecision = 2;
             this.dtgLabelTextUnit136.ShowIcon = true;
             this.dtgLabelTextUnit136.Size = new System.Drawing.Size(331, 20);
@@ -309,7 +309,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit85.RegisterStatusText = false;
             this.dtgLabelTextUnit85.RegisterStatusUnit = false;
             this.dtgLabelTextUnit85.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit85.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Unknown;
+            this.dtgLabelTextUnit85.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit85.SetPrecision = 2;
             this.dtgLabelTextUnit85.ShowIcon = true;
             this.dtgLabelTextUnit85.Size = new System.Drawing.Size(395, 20);
@@ -365,7 +365,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboFailSafeMode.SelectedIndex = -1;
             this.cboFailSafeMode.SelectedItem = null;
             this.cboFailSafeMode.SelectedValue = null;
-            this.cboFailSafeMode.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboFailSafeMode.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboFailSafeMode.ShowIcon = true;
             this.cboFailSafeMode.Size = new System.Drawing.Size(426, 21);
             this.cboFailSafeMode.Sorted = false;
@@ -415,7 +415,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit86.RegisterStatusText = false;
             this.dtgLabelTextUnit86.RegisterStatusUnit = false;
             this.dtgLabelTextUnit86.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit86.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Unknown;
+            this.dtgLabelTextUnit86.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit86.SetPrecision = 2;
             this.dtgLabelTextUnit86.ShowIcon = true;
             this.dtgLabelTextUnit86.Size = new System.Drawing.Size(372, 20);
@@ -484,7 +484,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboOutScaleDecimalPoint.SelectedIndex = -1;
             this.cboOutScaleDecimalPoint.SelectedItem = null;
             this.cboOutScaleDecimalPoint.SelectedValue = null;
-            this.cboOutScaleDecimalPoint.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboOutScaleDecimalPoint.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboOutScaleDecimalPoint.ShowIcon = true;
             this.cboOutScaleDecimalPoint.Size = new System.Drawing.Size(425, 21);
             this.cboOutScaleDecimalPoint.Sorted = false;
@@ -536,7 +536,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.cboOutScaleUnit.SelectedIndex = -1;
             this.cboOutScaleUnit.SelectedItem = null;
             this.cboOutScaleUnit.SelectedValue = null;
-            this.cboOutScaleUnit.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Unknown;
+            this.cboOutScaleUnit.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboOutScaleUnit.ShowIcon = true;
             this.cboOutScaleUnit.Size = new System.Drawing.Size(426, 21);
             this.cboOutScaleUnit.Sorted = false;
@@ -586,7 +586,7 @@ namespace FENRANIA.Src.FunctionalBlocks {
             this.dtgLabelTextUnit87.RegisterStatusText = false;
             this.dtgLabelTextUnit87.RegisterStatusUnit = false;
             this.dtgLabelTextUnit87.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit87.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Unknown;
+            this.dtgLabelTextUnit87.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit87.SetPrecision = 2;
             this.dtgLabelTextUnit87.ShowIcon = true;
             this.dtgLabelTextUnit87.Size = new System.Drawing.Size(373, 20);

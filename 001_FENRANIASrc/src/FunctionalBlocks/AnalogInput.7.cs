@@ -32,7 +32,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit79.RegisterStatusText = false;
             this.dtgLabelTextUnit79.RegisterStatusUnit = false;
             this.dtgLabelTextUnit79.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit79.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit79.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit79.SetPrecision = 2;
             this.dtgLabelTextUnit79.ShowIcon = true;
             this.dtgLabelTextUnit79.Size = new System.Drawing.Size(373, 20);
@@ -88,7 +88,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit20.SelectedIndex = -1;
             this.dtgLblCmbUnit20.SelectedItem = null;
             this.dtgLblCmbUnit20.SelectedValue = null;
-            this.dtgLblCmbUnit20.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Update;
+            this.dtgLblCmbUnit20.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit20.ShowIcon = true;
             this.dtgLblCmbUnit20.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit20.Sorted = false;
@@ -149,7 +149,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit80.RegisterStatusText = false;
             this.dtgLabelTextUnit80.RegisterStatusUnit = false;
             this.dtgLabelTextUnit80.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit80.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit80.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit80.SetPrecision = 2;
             this.dtgLabelTextUnit80.ShowIcon = true;
             this.dtgLabelTextUnit80.Size = new System.Drawing.Size(333, 20);
@@ -203,7 +203,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit81.RegisterStatusText = false;
             this.dtgLabelTextUnit81.RegisterStatusUnit = false;
             this.dtgLabelTextUnit81.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit81.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit81.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit81.SetPrecision = 2;
             this.dtgLabelTextUnit81.ShowIcon = true;
             this.dtgLabelTextUnit81.Size = new System.Drawing.Size(333, 20);
@@ -259,7 +259,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit21.SelectedIndex = -1;
             this.dtgLblCmbUnit21.SelectedItem = null;
             this.dtgLblCmbUnit21.SelectedValue = null;
-            this.dtgLblCmbUnit21.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Update;
+            this.dtgLblCmbUnit21.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit21.ShowIcon = true;
             this.dtgLblCmbUnit21.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit21.Sorted = false;
@@ -309,7 +309,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit82.RegisterStatusText = false;
             this.dtgLabelTextUnit82.RegisterStatusUnit = false;
             this.dtgLabelTextUnit82.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit82.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit82.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit82.SetPrecision = 2;
             this.dtgLabelTextUnit82.ShowIcon = true;
             this.dtgLabelTextUnit82.Size = new System.Drawing.Size(331, 20);
@@ -363,7 +363,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit83.RegisterStatusText = false;
             this.dtgLabelTextUnit83.RegisterStatusUnit = false;
             this.dtgLabelTextUnit83.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit83.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit83.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit83.SetPrecision = 2;
             this.dtgLabelTextUnit83.ShowIcon = true;
             this.dtgLabelTextUnit83.Size = new System.Drawing.Size(333, 20);
@@ -417,7 +417,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit84.RegisterStatusText = false;
             this.dtgLabelTextUnit84.RegisterStatusUnit = false;
             this.dtgLabelTextUnit84.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit84.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Update;
+            this.dtgLabelTextUnit84.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit84.SetPrecision = 2;
             this.dtgLabelTextUnit84.ShowIcon = true;
             this.dtgLabelTextUnit84.Size = new System.Drawing.Size(333, 20);
@@ -505,7 +505,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode11.SelectedIndex = -1;
             this.cboActualMode11.SelectedItem = null;
             this.cboActualMode11.SelectedValue = null;
-            this.cboActualMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Update;
+            this.cboActualMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode11.ShowIcon = true;
             this.cboActualMode11.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode11.Sorted = false;
@@ -557,7 +557,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode11.SelectedIndex = -1;
             this.cboManualMode11.SelectedItem = null;
             this.cboManualMode11.SelectedValue = null;
-            this.cboManualMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Update;
+            this.cboManualMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode11.ShowIcon = true;
             this.cboManualMode11.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode11.Sorted = false;
@@ -609,7 +609,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode11.SelectedIndex = -1;
             this.cboTargetMode11.SelectedItem = null;
             this.cboTargetMode11.SelectedValue = null;
-            this.cboTargetMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Update;
+            this.cboTargetMode11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode11.ShowIcon = true;
             this.cboTargetMode11.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode11.Sorted = false;

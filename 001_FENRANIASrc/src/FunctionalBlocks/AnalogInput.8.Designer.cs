@@ -30,7 +30,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit88.RegisterStatusText = false;
             this.dtgLabelTextUnit88.RegisterStatusUnit = false;
             this.dtgLabelTextUnit88.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit88.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.R;
+            this.dtgLabelTextUnit88.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit88.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit88.ShowIcon = true;
             this.dtgLabelTextUnit88.Size = new System.Drawing.Size(372, 20);
@@ -96,7 +96,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboOutChannel.SelectedIndex = -1;
             this.cboOutChannel.SelectedItem = null;
             this.cboOutChannel.SelectedValue = null;
-            this.cboOutChannel.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboOutChannel.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboOutChannel.ShowIcon = true;
             this.cboOutChannel.Size = new System.Drawing.Size(425, 21);
             this.cboOutChannel.Sorted = false;
@@ -161,7 +161,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit22.SelectedIndex = -1;
             this.dtgLblCmbUnit22.SelectedItem = null;
             this.dtgLblCmbUnit22.SelectedValue = null;
-            this.dtgLblCmbUnit22.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.dtgLblCmbUnit22.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit22.ShowIcon = true;
             this.dtgLblCmbUnit22.Size = new System.Drawing.Size(425, 21);
             this.dtgLblCmbUnit22.Sorted = false;
@@ -211,7 +211,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit89.RegisterStatusText = false;
             this.dtgLabelTextUnit89.RegisterStatusUnit = false;
             this.dtgLabelTextUnit89.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit89.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.R;
+            this.dtgLabelTextUnit89.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit89.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit89.ShowIcon = true;
             this.dtgLabelTextUnit89.Size = new System.Drawing.Size(372, 20);
@@ -265,7 +265,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit90.RegisterStatusText = false;
             this.dtgLabelTextUnit90.RegisterStatusUnit = false;
             this.dtgLabelTextUnit90.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit90.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.R;
+            this.dtgLabelTextUnit90.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit90.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit90.ShowIcon = true;
             this.dtgLabelTextUnit90.Size = new System.Drawing.Size(372, 20);
@@ -321,7 +321,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit23.SelectedIndex = -1;
             this.dtgLblCmbUnit23.SelectedItem = null;
             this.dtgLblCmbUnit23.SelectedValue = null;
-            this.dtgLblCmbUnit23.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.dtgLblCmbUnit23.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit23.ShowIcon = true;
             this.dtgLblCmbUnit23.Size = new System.Drawing.Size(426, 21);
             this.dtgLblCmbUnit23.Sorted = false;
@@ -383,7 +383,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboInChannel.SelectedIndex = -1;
             this.cboInChannel.SelectedItem = null;
             this.cboInChannel.SelectedValue = null;
-            this.cboInChannel.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboInChannel.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboInChannel.ShowIcon = true;
             this.cboInChannel.Size = new System.Drawing.Size(363, 21);
             this.cboInChannel.Sorted = false;
@@ -435,7 +435,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboSelectFuncBlock.SelectedIndex = -1;
             this.cboSelectFuncBlock.SelectedItem = null;
             this.cboSelectFuncBlock.SelectedValue = null;
-            this.cboSelectFuncBlock.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboSelectFuncBlock.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboSelectFuncBlock.ShowIcon = false;
             this.cboSelectFuncBlock.Size = new System.Drawing.Size(363, 21);
             this.cboSelectFuncBlock.Sorted = false;
@@ -527,7 +527,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode2.SelectedIndex = -1;
             this.cboActualMode2.SelectedItem = null;
             this.cboActualMode2.SelectedValue = null;
-            this.cboActualMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboActualMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode2.ShowIcon = true;
             this.cboActualMode2.Size = new System.Drawing.Size(363, 21);
             this.cboActualMode2.Sorted = false;
@@ -579,7 +579,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode2.SelectedIndex = -1;
             this.cboManualMode2.SelectedItem = null;
             this.cboManualMode2.SelectedValue = null;
-            this.cboManualMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboManualMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode2.ShowIcon = true;
             this.cboManualMode2.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode2.Sorted = false;
@@ -631,7 +631,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode2.SelectedIndex = -1;
             this.cboTargetMode2.SelectedItem = null;
             this.cboTargetMode2.SelectedValue = null;
-            this.cboTargetMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.R;
+            this.cboTargetMode2.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode2.ShowIcon = true;
             this.cboTargetMode2.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode2.Sorted = false;

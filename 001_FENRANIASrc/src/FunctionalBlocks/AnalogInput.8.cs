@@ -22,7 +22,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit67.RegisterStatusText = false;
             this.dtgLabelTextUnit67.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit67)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit67)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit67)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit67)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit67)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit67)).Size = new System.Drawing.Size(373, 20);
@@ -75,7 +75,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).SetIcon = ComboParameterIcon.Blank;
+            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).ShowIcon = true;
             ((Control)(this.dtgLblCmbUnit17)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit17)).Sorted = false;
@@ -130,7 +130,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit68.RegisterStatusText = false;
             this.dtgLabelTextUnit68.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit68)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit68)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit68)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit68)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit68)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit68)).Size = new System.Drawing.Size(333, 20);
@@ -181,7 +181,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit69.RegisterStatusText = false;
             this.dtgLabelTextUnit69.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit69)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit69)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit69)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit69)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit69)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit69)).Size = new System.Drawing.Size(333, 20);
@@ -234,7 +234,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).SetIcon = ComboParameterIcon.Blank;
+            ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).ShowIcon = true;
             ((Control)(this.dtgLblCmbUnit18)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.dtgLblCmbUnit18)).Sorted = false;
@@ -281,7 +281,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit70.RegisterStatusText = false;
             this.dtgLabelTextUnit70.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit70)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit70)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit70)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit70)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit70)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit70)).Size = new System.Drawing.Size(331, 20);
@@ -332,7 +332,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit71.RegisterStatusText = false;
             this.dtgLabelTextUnit71.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit71)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit71)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit71)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit71)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit71)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit71)).Size = new System.Drawing.Size(333, 20);
@@ -383,7 +383,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit72.RegisterStatusText = false;
             this.dtgLabelTextUnit72.RegisterStatusUnit = false;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit72)).ScrollBars = ScrollBars.None;
-            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit72)).SetIcon = ParameterIcon.Blank;
+            ((DTGIntermediateTextBox)(this.dtgLabelTextUnit72)).SetIcon = ParameterIcon.None;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit72)).SetPrecision = 2;
             ((DTGIntermediateTextBox)(this.dtgLabelTextUnit72)).ShowIcon = true;
             ((Control)(this.dtgLabelTextUnit72)).Size = new System.Drawing.Size(333, 20);
@@ -460,7 +460,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.cboActualMode5)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.cboActualMode5)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.cboActualMode5)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.cboActualMode5)).SetIcon = ComboParameterIcon.Blank;
+            ((DTGIntermediateComboBox)(this.cboActualMode5)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.cboActualMode5)).ShowIcon = true;
             ((Control)(this.cboActualMode5)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.cboActualMode5)).Sorted = false;
@@ -509,7 +509,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.cboManualMode5)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.cboManualMode5)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.cboManualMode5)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.cboManualMode5)).SetIcon = ComboParameterIcon.Blank;
+            ((DTGIntermediateComboBox)(this.cboManualMode5)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.cboManualMode5)).ShowIcon = true;
             ((Control)(this.cboManualMode5)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.cboManualMode5)).Sorted = false;
@@ -558,7 +558,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             ((DTGIntermediateComboBox)(this.cboTargetMode5)).SelectedIndex = -1;
             ((DTGIntermediateComboBox)(this.cboTargetMode5)).SelectedItem = null;
             ((DTGIntermediateComboBox)(this.cboTargetMode5)).SelectedValue = null;
-            ((DTGIntermediateComboBox)(this.cboTargetMode5)).SetIcon = ComboParameterIcon.Blank;
+            ((DTGIntermediateComboBox)(this.cboTargetMode5)).SetIcon = ComboParameterIcon.None;
             ((DTGIntermediateComboBox)(this.cboTargetMode5)).ShowIcon = true;
             ((Control)(this.cboTargetMode5)).Size = new System.Drawing.Size(363, 21);
             ((DTGIntermediateComboBox)(this.cboTargetMode5)).Sorted = false;

@@ -39,7 +39,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit8.RegisterStatusText = false;
 			this.dtgLabelTextUnit8.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit8.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit8.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit8.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit8.SetPrecision = 2;
 			this.dtgLabelTextUnit8.ShowIcon = true;
 			this.dtgLabelTextUnit8.Size = new System.Drawing.Size(333, 20);
@@ -93,7 +93,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit9.RegisterStatusText = false;
 			this.dtgLabelTextUnit9.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit9.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit9.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit9.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit9.SetPrecision = 2;
 			this.dtgLabelTextUnit9.ShowIcon = true;
 			this.dtgLabelTextUnit9.Size = new System.Drawing.Size(333, 20);
@@ -149,7 +149,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLblCmbUnit3.SelectedIndex = -1;
 			this.dtgLblCmbUnit3.SelectedItem = null;
 			this.dtgLblCmbUnit3.SelectedValue = null;
-			this.dtgLblCmbUnit3.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NoSetIcon;
+			this.dtgLblCmbUnit3.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			this.dtgLblCmbUnit3.ShowIcon = true;
 			this.dtgLblCmbUnit3.Size = new System.Drawing.Size(363, 21);
 			this.dtgLblCmbUnit3.Sorted = false;
@@ -199,7 +199,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit10.RegisterStatusText = false;
 			this.dtgLabelTextUnit10.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit10.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit10.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit10.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit10.SetPrecision = 2;
 			this.dtgLabelTextUnit10.ShowIcon = true;
 			this.dtgLabelTextUnit10.Size = new System.Drawing.Size(331, 20);
@@ -253,7 +253,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit11.RegisterStatusText = false;
 			this.dtgLabelTextUnit11.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit11.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit11.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit11.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit11.SetPrecision = 2;
 			this.dtgLabelTextUnit11.ShowIcon = true;
 			this.dtgLabelTextUnit11.Size = new System.Drawing.Size(333, 20);
@@ -307,7 +307,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit12.RegisterStatusText = false;
 			this.dtgLabelTextUnit12.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit12.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit12.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit12.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit12.SetPrecision = 2;
 			this.dtgLabelTextUnit12.ShowIcon = true;
 			this.dtgLabelTextUnit12.Size = new System.Drawing.Size(333, 20);
@@ -394,7 +394,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.cboActualMode9.SelectedIndex = -1;
 			this.cboActualMode9.SelectedItem = null;
 			this.cboActualMode9.SelectedValue = null;
-			this.cboActualMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NoSetIcon;
+			this.cboActualMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			this.cboActualMode9.ShowIcon = true;
 			this.cboActualMode9.Size = new System.Drawing.Size(363, 21);
 			this.cboActualMode9.Sorted = false;
@@ -446,7 +446,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.cboManualMode9.SelectedIndex = -1;
 			this.cboManualMode9.SelectedItem = null;
 			this.cboManualMode9.SelectedValue = null;
-			this.cboManualMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NoSetIcon;
+			this.cboManualMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			this.cboManualMode9.ShowIcon = true;
 			this.cboManualMode9.Size = new System.Drawing.Size(363, 21);
 			this.cboManualMode9.Sorted = false;
@@ -498,7 +498,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.cboTargetMode9.SelectedIndex = -1;
 			this.cboTargetMode9.SelectedItem = null;
 			this.cboTargetMode9.SelectedValue = null;
-			this.cboTargetMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NoSetIcon;
+			this.cboTargetMode9.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
 			this.cboTargetMode9.ShowIcon = true;
 			this.cboTargetMode9.Size = new System.Drawing.Size(363, 21);
 			this.cboTargetMode9.Sorted = false;
@@ -564,7 +564,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit104.RegisterStatusText = false;
 			this.dtgLabelTextUnit104.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit104.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit104.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit104.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit104.SetPrecision = 2;
 			this.dtgLabelTextUnit104.ShowIcon = true;
 			this.dtgLabelTextUnit104.Size = new System.Drawing.Size(372, 20);
@@ -618,7 +618,7 @@ namespace FENRANIA.Src.FunctionalBlocks
 			this.dtgLabelTextUnit105.RegisterStatusText = false;
 			this.dtgLabelTextUnit105.RegisterStatusUnit = false;
 			this.dtgLabelTextUnit105.ScrollBars = System.Windows.Forms.ScrollBars.None;
-			this.dtgLabelTextUnit105.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoSetIcon;
+			this.dtgLabelTextUnit105.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
 			this.dtgLabelTextUnit105.SetPrecision = 2;
 			this.dtgLabelTextUnit105.ShowIcon = true;
 			this.dtgLabelTextUnit105.Size = new System.Drawing.Size(372, 20);

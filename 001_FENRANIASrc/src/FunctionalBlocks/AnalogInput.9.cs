@@ -27,7 +27,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit134.RegisterStatusText = false;
             this.dtgLabelTextUnit134.RegisterStatusUnit = false;
             this.dtgLabelTextUnit134.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit134.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit134.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit134.SetPrecision = 2;
             this.dtgLabelTextUnit134.ShowIcon = true;
             this.dtgLabelTextUnit134.Size = new System.Drawing.Size(371, 20);
@@ -81,7 +81,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit64.SelectedIndex = -1;
             this.dtgLblCmbUnit64.SelectedItem = null;
             this.dtgLblCmbUnit64.SelectedValue = null;
-            this.dtgLblCmbUnit64.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.DS_ICON_DEVICE;
+            this.dtgLblCmbUnit64.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit64.ShowIcon = true;
             this.dtgLblCmbUnit64.Size = new System.Drawing.Size(365, 21);
             this.dtgLblCmbUnit64.Sorted = false;
@@ -141,7 +141,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit37.RegisterStatusText = false;
             this.dtgLabelTextUnit37.RegisterStatusUnit = false;
             this.dtgLabelTextUnit37.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit37.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit37.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit37.SetPrecision = 2;
             this.dtgLabelTextUnit37.ShowIcon = true;
             this.dtgLabelTextUnit37.Size = new System.Drawing.Size(371, 20);
@@ -193,7 +193,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit38.RegisterStatusText = false;
             this.dtgLabelTextUnit38.RegisterStatusUnit = false;
             this.dtgLabelTextUnit38.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit38.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit38.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit38.SetPrecision = 2;
             this.dtgLabelTextUnit38.ShowIcon = true;
             this.dtgLabelTextUnit38.Size = new System.Drawing.Size(371, 20);
@@ -245,7 +245,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit39.RegisterStatusText = false;
             this.dtgLabelTextUnit39.RegisterStatusUnit = false;
             this.dtgLabelTextUnit39.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit39.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit39.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit39.SetPrecision = 2;
             this.dtgLabelTextUnit39.ShowIcon = true;
             this.dtgLabelTextUnit39.Size = new System.Drawing.Size(371, 20);
@@ -297,7 +297,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit40.RegisterStatusText = false;
             this.dtgLabelTextUnit40.RegisterStatusUnit = false;
             this.dtgLabelTextUnit40.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit40.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit40.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit40.SetPrecision = 2;
             this.dtgLabelTextUnit40.ShowIcon = true;
             this.dtgLabelTextUnit40.Size = new System.Drawing.Size(371, 20);
@@ -349,7 +349,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit41.RegisterStatusText = false;
             this.dtgLabelTextUnit41.RegisterStatusUnit = false;
             this.dtgLabelTextUnit41.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit41.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit41.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit41.SetPrecision = 2;
             this.dtgLabelTextUnit41.ShowIcon = true;
             this.dtgLabelTextUnit41.Size = new System.Drawing.Size(371, 20);
@@ -414,7 +414,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit10.SelectedIndex = -1;
             this.dtgLblCmbUnit10.SelectedItem = null;
             this.dtgLblCmbUnit10.SelectedValue = null;
-            this.dtgLblCmbUnit10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.DS_ICON_DEVICE;
+            this.dtgLblCmbUnit10.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit10.ShowIcon = true;
             this.dtgLblCmbUnit10.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit10.Sorted = false;
@@ -462,7 +462,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit42.RegisterStatusText = false;
             this.dtgLabelTextUnit42.RegisterStatusUnit = false;
             this.dtgLabelTextUnit42.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit42.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit42.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit42.SetPrecision = 2;
             this.dtgLabelTextUnit42.ShowIcon = true;
             this.dtgLabelTextUnit42.Size = new System.Drawing.Size(372, 20);
@@ -514,7 +514,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit43.RegisterStatusText = false;
             this.dtgLabelTextUnit43.RegisterStatusUnit = false;
             this.dtgLabelTextUnit43.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit43.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.DS_ICON_DEVICE;
+            this.dtgLabelTextUnit43.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit43.SetPrecision = 2;
             this.dtgLabelTextUnit43.ShowIcon = true;
             this.dtgLabelTextUnit43.Size = new System.Drawing.Size(371, 20);
@@ -568,7 +568,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLblCmbUnit11.SelectedIndex = -1;
             this.dtgLblCmbUnit11.SelectedItem = null;
             this.dtgLblCmbUnit11.SelectedValue = null;
-            this.dtgLblCmbUnit11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.DS_ICON_DEVICE;
+            this.dtgLblCmbUnit11.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.dtgLblCmbUnit11.ShowIcon = true;
             this.dtgLblCmbUnit11.Size = new System.Drawing.Size(363, 21);
             this.dtgLblCmbUnit11.Sorted = false;

@@ -530,7 +530,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode1.SelectedIndex = -1;
             this.cboActualMode1.SelectedItem = null;
             this.cboActualMode1.SelectedValue = null;
-            this.cboActualMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.ReadOnly;
+            this.cboActualMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboActualMode1.ShowIcon = true;
             this.cboActualMode1.Size = new System.Drawing.Size(331, 21);
             this.cboActualMode1.Sorted = false;
@@ -582,7 +582,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode1.SelectedIndex = -1;
             this.cboManualMode1.SelectedItem = null;
             this.cboManualMode1.SelectedValue = null;
-            this.cboManualMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.ReadOnly;
+            this.cboManualMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboManualMode1.ShowIcon = true;
             this.cboManualMode1.Size = new System.Drawing.Size(363, 21);
             this.cboManualMode1.Sorted = false;
@@ -634,7 +634,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode1.SelectedIndex = -1;
             this.cboTargetMode1.SelectedItem = null;
             this.cboTargetMode1.SelectedValue = null;
-            this.cboTargetMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.ReadOnly;
+            this.cboTargetMode1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboTargetMode1.ShowIcon = true;
             this.cboTargetMode1.Size = new System.Drawing.Size(363, 21);
             this.cboTargetMode1.Sorted = false;
@@ -695,7 +695,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgLabelTextUnit128.RegisterStatusText = false;
             this.dtgLabelTextUnit128.RegisterStatusUnit = false;
             this.dtgLabelTextUnit128.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.dtgLabelTextUnit128.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ReadOnly;
+            this.dtgLabelTextUnit128.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.dtgLabelTextUnit128.SetPrecision = ((short)(2));
             this.dtgLabelTextUnit128.ShowIcon = true;
             this.dtgLabelTextUnit128.Size = new System.Drawing.Size(367, 20);

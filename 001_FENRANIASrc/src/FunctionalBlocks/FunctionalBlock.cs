@@ -1636,7 +1636,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.dtgStatusBar1.ConnectionState = DRAVEVIO.DTM500.Library.ConnectionState.Unknown;
             this.dtgStatusBar1.CustomSequenceRegiser = false;
             this.dtgStatusBar1.DataSetSource = DRAVEVIO.DTM500.Library.DataSource.UNKNOWN;
-            this.dtgStatusBar1.DeviceDiagnosisStatus = DRAVEVIO.DTM500.Library.DeviceDiagnosisStatus.Normal;
+            this.dtgStatusBar1.DeviceDiagnosisStatus = DRAVEVIO.DTM500.Library.DeviceDiagnosisStatus.Good;
             this.dtgStatusBar1.DirectMode = false;
             this.dtgStatusBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dtgStatusBar1.InstanceDataSet = DRAVEVIO.DTM500.Library.InstanceDataSet.DIRECT_ACCESS_MODE;

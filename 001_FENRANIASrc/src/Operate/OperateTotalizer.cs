@@ -681,7 +681,7 @@ namespace FENRANIA.Src.Operate
             txtTotBatchCurrentCount.RegisterStatusText = false;
             txtTotBatchCurrentCount.RegisterStatusUnit = false;
             txtTotBatchCurrentCount.ScrollBars = ScrollBars.None;
-            txtTotBatchCurrentCount.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotBatchCurrentCount.SetIcon = ParameterIcon.None;
             txtTotBatchCurrentCount.SetPrecision = 2;
             txtTotBatchCurrentCount.ShowIcon = true;
             txtTotBatchCurrentCount.Size = new Size(342, 20);
@@ -735,7 +735,7 @@ namespace FENRANIA.Src.Operate
             txtCurrentBatchCounts.RegisterStatusText = false;
             txtCurrentBatchCounts.RegisterStatusUnit = false;
             txtCurrentBatchCounts.ScrollBars = ScrollBars.None;
-            txtCurrentBatchCounts.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtCurrentBatchCounts.SetIcon = ParameterIcon.None;
             txtCurrentBatchCounts.SetPrecision = 2;
             txtCurrentBatchCounts.ShowIcon = true;
             txtCurrentBatchCounts.Size = new Size(342, 20);
@@ -789,7 +789,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvSumTref.RegisterStatusText = false;
             txtTotalQvSumTref.RegisterStatusUnit = false;
             txtTotalQvSumTref.ScrollBars = ScrollBars.None;
-            txtTotalQvSumTref.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvSumTref.SetIcon = ParameterIcon.None;
             txtTotalQvSumTref.SetPrecision = 2;
             txtTotalQvSumTref.ShowIcon = true;
             txtTotalQvSumTref.Size = new Size(342, 20);
@@ -843,7 +843,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQvSum.RegisterStatusText = false;
             txtTotalNetQvSum.RegisterStatusUnit = false;
             txtTotalNetQvSum.ScrollBars = ScrollBars.None;
-            txtTotalNetQvSum.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQvSum.SetIcon = ParameterIcon.None;
             txtTotalNetQvSum.SetPrecision = 2;
             txtTotalNetQvSum.ShowIcon = true;
             txtTotalNetQvSum.Size = new Size(342, 20);
@@ -897,7 +897,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQmSum.RegisterStatusText = false;
             txtTotalNetQmSum.RegisterStatusUnit = false;
             txtTotalNetQmSum.ScrollBars = ScrollBars.None;
-            txtTotalNetQmSum.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQmSum.SetIcon = ParameterIcon.None;
             txtTotalNetQmSum.SetPrecision = 2;
             txtTotalNetQmSum.ShowIcon = true;
             txtTotalNetQmSum.Size = new Size(322, 20);
@@ -951,7 +951,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvSum.RegisterStatusText = false;
             txtTotalQvSum.RegisterStatusUnit = false;
             txtTotalQvSum.ScrollBars = ScrollBars.None;
-            txtTotalQvSum.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvSum.SetIcon = ParameterIcon.None;
             txtTotalQvSum.SetPrecision = 2;
             txtTotalQvSum.ShowIcon = true;
             txtTotalQvSum.Size = new Size(322, 20);
@@ -1005,7 +1005,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQmSum.RegisterStatusText = false;
             txtTotalQmSum.RegisterStatusUnit = false;
             txtTotalQmSum.ScrollBars = ScrollBars.None;
-            txtTotalQmSum.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQmSum.SetIcon = ParameterIcon.None;
             txtTotalQmSum.SetPrecision = 2;
             txtTotalQmSum.ShowIcon = true;
             txtTotalQmSum.Size = new Size(322, 20);
@@ -1059,7 +1059,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvDiffTref.RegisterStatusText = false;
             txtTotalQvDiffTref.RegisterStatusUnit = false;
             txtTotalQvDiffTref.ScrollBars = ScrollBars.None;
-            txtTotalQvDiffTref.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvDiffTref.SetIcon = ParameterIcon.None;
             txtTotalQvDiffTref.SetPrecision = 2;
             txtTotalQvDiffTref.ShowIcon = true;
             txtTotalQvDiffTref.Size = new Size(342, 20);
@@ -1113,7 +1113,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvRevTref.RegisterStatusText = false;
             txtTotalQvRevTref.RegisterStatusUnit = false;
             txtTotalQvRevTref.ScrollBars = ScrollBars.None;
-            txtTotalQvRevTref.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvRevTref.SetIcon = ParameterIcon.None;
             txtTotalQvRevTref.SetPrecision = 2;
             txtTotalQvRevTref.ShowIcon = true;
             txtTotalQvRevTref.Size = new Size(342, 20);
@@ -1167,7 +1167,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvFwdTref.RegisterStatusText = false;
             txtTotalQvFwdTref.RegisterStatusUnit = false;
             txtTotalQvFwdTref.ScrollBars = ScrollBars.None;
-            txtTotalQvFwdTref.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvFwdTref.SetIcon = ParameterIcon.None;
             txtTotalQvFwdTref.SetPrecision = 2;
             txtTotalQvFwdTref.ShowIcon = true;
             txtTotalQvFwdTref.Size = new Size(342, 20);
@@ -1221,7 +1221,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQvDiff.RegisterStatusText = false;
             txtTotalNetQvDiff.RegisterStatusUnit = false;
             txtTotalNetQvDiff.ScrollBars = ScrollBars.None;
-            txtTotalNetQvDiff.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQvDiff.SetIcon = ParameterIcon.None;
             txtTotalNetQvDiff.SetPrecision = 2;
             txtTotalNetQvDiff.ShowIcon = true;
             txtTotalNetQvDiff.Size = new Size(342, 20);
@@ -1275,7 +1275,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQvRev.RegisterStatusText = false;
             txtTotalNetQvRev.RegisterStatusUnit = false;
             txtTotalNetQvRev.ScrollBars = ScrollBars.None;
-            txtTotalNetQvRev.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQvRev.SetIcon = ParameterIcon.None;
             txtTotalNetQvRev.SetPrecision = 2;
             txtTotalNetQvRev.ShowIcon = true;
             txtTotalNetQvRev.Size = new Size(342, 20);
@@ -1329,7 +1329,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQvFwd.RegisterStatusText = false;
             txtTotalNetQvFwd.RegisterStatusUnit = false;
             txtTotalNetQvFwd.ScrollBars = ScrollBars.None;
-            txtTotalNetQvFwd.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQvFwd.SetIcon = ParameterIcon.None;
             txtTotalNetQvFwd.SetPrecision = 2;
             txtTotalNetQvFwd.ShowIcon = true;
             txtTotalNetQvFwd.Size = new Size(342, 20);
@@ -1383,7 +1383,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQmDiff.RegisterStatusText = false;
             txtTotalNetQmDiff.RegisterStatusUnit = false;
             txtTotalNetQmDiff.ScrollBars = ScrollBars.None;
-            txtTotalNetQmDiff.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQmDiff.SetIcon = ParameterIcon.None;
             txtTotalNetQmDiff.SetPrecision = 2;
             txtTotalNetQmDiff.ShowIcon = true;
             txtTotalNetQmDiff.Size = new Size(322, 20);
@@ -1437,7 +1437,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQmRev.RegisterStatusText = false;
             txtTotalNetQmRev.RegisterStatusUnit = false;
             txtTotalNetQmRev.ScrollBars = ScrollBars.None;
-            txtTotalNetQmRev.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQmRev.SetIcon = ParameterIcon.None;
             txtTotalNetQmRev.SetPrecision = 2;
             txtTotalNetQmRev.ShowIcon = true;
             txtTotalNetQmRev.Size = new Size(322, 20);
@@ -1491,7 +1491,7 @@ namespace FENRANIA.Src.Operate
             txtTotalNetQmFWD.RegisterStatusText = false;
             txtTotalNetQmFWD.RegisterStatusUnit = false;
             txtTotalNetQmFWD.ScrollBars = ScrollBars.None;
-            txtTotalNetQmFWD.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalNetQmFWD.SetIcon = ParameterIcon.None;
             txtTotalNetQmFWD.SetPrecision = 2;
             txtTotalNetQmFWD.ShowIcon = true;
             txtTotalNetQmFWD.Size = new Size(322, 20);
@@ -1545,7 +1545,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQVDiff.RegisterStatusText = false;
             txtTotalQVDiff.RegisterStatusUnit = false;
             txtTotalQVDiff.ScrollBars = ScrollBars.None;
-            txtTotalQVDiff.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQVDiff.SetIcon = ParameterIcon.None;
             txtTotalQVDiff.SetPrecision = 2;
             txtTotalQVDiff.ShowIcon = true;
             txtTotalQVDiff.Size = new Size(322, 20);
@@ -1599,7 +1599,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQVRev.RegisterStatusText = false;
             txtTotalQVRev.RegisterStatusUnit = false;
             txtTotalQVRev.ScrollBars = ScrollBars.None;
-            txtTotalQVRev.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQVRev.SetIcon = ParameterIcon.None;
             txtTotalQVRev.SetPrecision = 2;
             txtTotalQVRev.ShowIcon = true;
             txtTotalQVRev.Size = new Size(322, 20);
@@ -1653,7 +1653,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQvFwd.RegisterStatusText = false;
             txtTotalQvFwd.RegisterStatusUnit = false;
             txtTotalQvFwd.ScrollBars = ScrollBars.None;
-            txtTotalQvFwd.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQvFwd.SetIcon = ParameterIcon.None;
             txtTotalQvFwd.SetPrecision = 2;
             txtTotalQvFwd.ShowIcon = true;
             txtTotalQvFwd.Size = new Size(322, 20);
@@ -1707,7 +1707,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQmDiff.RegisterStatusText = false;
             txtTotalQmDiff.RegisterStatusUnit = false;
             txtTotalQmDiff.ScrollBars = ScrollBars.None;
-            txtTotalQmDiff.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQmDiff.SetIcon = ParameterIcon.None;
             txtTotalQmDiff.SetPrecision = 2;
             txtTotalQmDiff.ShowIcon = true;
             txtTotalQmDiff.Size = new Size(322, 20);
@@ -1761,7 +1761,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQmRev.RegisterStatusText = false;
             txtTotalQmRev.RegisterStatusUnit = false;
             txtTotalQmRev.ScrollBars = ScrollBars.None;
-            txtTotalQmRev.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQmRev.SetIcon = ParameterIcon.None;
             txtTotalQmRev.SetPrecision = 2;
             txtTotalQmRev.ShowIcon = true;
             txtTotalQmRev.Size = new Size(322, 20);
@@ -1815,7 +1815,7 @@ namespace FENRANIA.Src.Operate
             txtTotalQmFwd.RegisterStatusText = false;
             txtTotalQmFwd.RegisterStatusUnit = false;
             txtTotalQmFwd.ScrollBars = ScrollBars.None;
-            txtTotalQmFwd.SetIcon = ParameterIcon.Monitor_Orange_23_png;
+            txtTotalQmFwd.SetIcon = ParameterIcon.None;
             txtTotalQmFwd.SetPrecision = 2;
             txtTotalQmFwd.ShowIcon = true;
             txtTotalQmFwd.Size = new Size(322, 20);

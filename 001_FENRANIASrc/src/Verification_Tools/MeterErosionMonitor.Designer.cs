@@ -103,7 +103,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.cboCurrentControlType.SelectedIndex = -1;
             this.cboCurrentControlType.SelectedItem = null;
             this.cboCurrentControlType.SelectedValue = null;
-            this.cboCurrentControlType.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Preset;
+            this.cboCurrentControlType.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboCurrentControlType.ShowIcon = true;
             this.cboCurrentControlType.Size = new System.Drawing.Size(575, 21);
             this.cboCurrentControlType.Sorted = false;
@@ -155,7 +155,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.cboMeterErosionMonitor.SelectedIndex = -1;
             this.cboMeterErosionMonitor.SelectedItem = null;
             this.cboMeterErosionMonitor.SelectedValue = null;
-            this.cboMeterErosionMonitor.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Preset;
+            this.cboMeterErosionMonitor.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboMeterErosionMonitor.ShowIcon = true;
             this.cboMeterErosionMonitor.Size = new System.Drawing.Size(400, 21);
             this.cboMeterErosionMonitor.Sorted = false;
@@ -261,7 +261,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtCalibrationTimeLeft.RegisterStatusText = false;
             txtCalibrationTimeLeft.RegisterStatusUnit = false;
             this.txtCalibrationTimeLeft.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCalibrationTimeLeft.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtCalibrationTimeLeft.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtCalibrationTimeLeft.SetPrecision = 2;
             this.txtCalibrationTimeLeft.ShowIcon = true;
             this.txtCalibrationTimeLeft.Size = new System.Drawing.Size(269, 20);
@@ -316,7 +316,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtCalibrationStartTime.RegisterStatusText = false;
             txtCalibrationStartTime.RegisterStatusUnit = false;
             this.txtCalibrationStartTime.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCalibrationStartTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtCalibrationStartTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtCalibrationStartTime.SetPrecision = 2;
             this.txtCalibrationStartTime.ShowIcon = true;
             this.txtCalibrationStartTime.Size = new System.Drawing.Size(269, 20);
@@ -372,7 +372,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.cboStatusCalibration.SelectedIndex = -1;
             this.cboStatusCalibration.SelectedItem = null;
             this.cboStatusCalibration.SelectedValue = null;
-            this.cboStatusCalibration.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Preset;
+            this.cboStatusCalibration.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.None;
             this.cboStatusCalibration.ShowIcon = true;
             this.cboStatusCalibration.Size = new System.Drawing.Size(400, 21);
             this.cboStatusCalibration.Sorted = false;
@@ -432,7 +432,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtCalibrationTime.RegisterStatusText = false;
             txtCalibrationTime.RegisterStatusUnit = false;
             this.txtCalibrationTime.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCalibrationTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtCalibrationTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtCalibrationTime.SetPrecision = 3;
             this.txtCalibrationTime.ShowIcon = true;
             this.txtCalibrationTime.Size = new System.Drawing.Size(357, 20);
@@ -497,7 +497,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtDriverCurrentMaxTime.RegisterStatusText = false;
             txtDriverCurrentMaxTime.RegisterStatusUnit = false;
             this.txtDriverCurrentMaxTime.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDriverCurrentMaxTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtDriverCurrentMaxTime.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtDriverCurrentMaxTime.SetPrecision = 2;
             this.txtDriverCurrentMaxTime.ShowIcon = true;
             this.txtDriverCurrentMaxTime.Size = new System.Drawing.Size(357, 20);
@@ -551,7 +551,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtDriverCurrentMaxLevel.RegisterStatusText = false;
             txtDriverCurrentMaxLevel.RegisterStatusUnit = false;
             this.txtDriverCurrentMaxLevel.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDriverCurrentMaxLevel.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtDriverCurrentMaxLevel.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtDriverCurrentMaxLevel.SetPrecision = 2;
             this.txtDriverCurrentMaxLevel.ShowIcon = true;
             this.txtDriverCurrentMaxLevel.Size = new System.Drawing.Size(357, 20);
@@ -616,7 +616,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtToleranceLevel.RegisterStatusText = false;
             txtToleranceLevel.RegisterStatusUnit = false;
             this.txtToleranceLevel.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtToleranceLevel.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtToleranceLevel.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtToleranceLevel.SetPrecision = 2;
             this.txtToleranceLevel.ShowIcon = false;
             this.txtToleranceLevel.Size = new System.Drawing.Size(357, 20);
@@ -670,7 +670,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtBaselineLastPeriod.RegisterStatusText = false;
             txtBaselineLastPeriod.RegisterStatusUnit = false;
             this.txtBaselineLastPeriod.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtBaselineLastPeriod.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtBaselineLastPeriod.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtBaselineLastPeriod.SetPrecision = 2;
             this.txtBaselineLastPeriod.ShowIcon = false;
             this.txtBaselineLastPeriod.Size = new System.Drawing.Size(357, 20);
@@ -724,7 +724,7 @@ namespace FENRANIA.Src.Verification_Tools
             txtBaselineAutocalibrated.RegisterStatusText = false;
             txtBaselineAutocalibrated.RegisterStatusUnit = false;
             this.txtBaselineAutocalibrated.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtBaselineAutocalibrated.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.ListParam;
+            this.txtBaselineAutocalibrated.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
             this.txtBaselineAutocalibrated.SetPrecision = 2;
             this.txtBaselineAutocalibrated.ShowIcon = false;
             this.txtBaselineAutocalibrated.Size = new System.Drawing.Size(357, 20);

@@ -363,7 +363,7 @@ namespace FENRANIA.Src.Verification_Tools
             // This switches the status combo from the preset icon set in the designer to the
             // list-parameter icon.
             cboStatusCalibration.ShowIcon = true;
-            cboStatusCalibration.SetIcon = ComboParameterIcon.ListParam;
+            cboStatusCalibration.SetIcon = ComboParameterIcon.None;
         }
 
         private void UpdateMeterErosionGraphValues()

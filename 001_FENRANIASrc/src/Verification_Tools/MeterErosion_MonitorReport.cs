@@ -484,11 +484,11 @@ namespace FENRANIA.Src.Verification_Tools
             // sets it to 0. A negative or NaN value leaves the item unchanged.
             if (Math.Abs(driverCurrentMaxAlarm - 0) < double.Epsilon)
             {
-                DTMHelper.PutItemValue("MeterErosionMonitor", 1);
+                DTMHelper.PutItemValue("MeterErosionMonitor", 1, DataType.UInt);
             }
             else if (driverCurrentMaxAlarm > 0)
             {
-                DTMHelper.PutItemValue("MeterErosionMonitor", 0);
+                DTMHelper.PutItemValue("MeterErosionMonitor", 0, DataType.UInt);
             }
         }
         /// <summary>

@@ -371,7 +371,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.dtgLabelTextUnit1.RegisterStatusText = false;
             this.dtgLabelTextUnit1.RegisterStatusUnit = false;
             this.dtgLabelTextUnit1.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit1.SetIcon = ParameterIcon.NoIcon;
+            this.dtgLabelTextUnit1.SetIcon = ParameterIcon.None;
             this.dtgLabelTextUnit1.SetPrecision = 2;
             this.dtgLabelTextUnit1.ShowIcon = false;
             this.dtgLabelTextUnit1.Size = new Size(257, 20);
@@ -426,7 +426,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.dtgLabelTextUnit8.RegisterStatusText = false;
             this.dtgLabelTextUnit8.RegisterStatusUnit = false;
             this.dtgLabelTextUnit8.ScrollBars = ScrollBars.None;
-            this.dtgLabelTextUnit8.SetIcon = ParameterIcon.NoIcon;
+            this.dtgLabelTextUnit8.SetIcon = ParameterIcon.None;
             this.dtgLabelTextUnit8.SetPrecision = 2;
             this.dtgLabelTextUnit8.ShowIcon = false;
             this.dtgLabelTextUnit8.Size = new Size(257, 20);

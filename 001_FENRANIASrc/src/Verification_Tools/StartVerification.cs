@@ -253,7 +253,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.cboVerificationFeature.SelectedIndex = -1;
             this.cboVerificationFeature.SelectedItem = null;
             this.cboVerificationFeature.SelectedValue = null;
-            this.cboVerificationFeature.SetIcon = ComboParameterIcon.Write;
+            this.cboVerificationFeature.SetIcon = ComboParameterIcon.None;
             this.cboVerificationFeature.ShowIcon = true;
             this.cboVerificationFeature.Size = new Size(406, 21);
             this.cboVerificationFeature.Sorted = false;

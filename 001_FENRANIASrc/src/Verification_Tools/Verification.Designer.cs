@@ -595,7 +595,7 @@ namespace FENRANIA.Src.Verification_Tools
             this.dtgStatusBar1.ConnectionState = DRAVEVIO.DTM500.Library.ConnectionState.Disconnected;
             this.dtgStatusBar1.CustomSequenceRegiser = false;
             this.dtgStatusBar1.DataSetSource = DRAVEVIO.DTM500.Library.DataSource.Database;
-            this.dtgStatusBar1.DeviceDiagnosisStatus = DRAVEVIO.DTM500.Library.DeviceDiagnosisStatus.Ok;
+            this.dtgStatusBar1.DeviceDiagnosisStatus = DRAVEVIO.DTM500.Library.DeviceDiagnosisStatus.Good;
             this.dtgStatusBar1.DirectMode = false;
             this.dtgStatusBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dtgStatusBar1.InstanceDataSet = DRAVEVIO.DTM500.Library.InstanceDataSet.Unknown;

@@ -1,0 +1,431 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    ///    ;;Head of a view: menu bar, tool bar and the device identification, each of which can be
+    ///    shown or hidden<br/>
+    /// </summary>
+    public class DTGHeaderBar : UserControl
+    {
+        private readonly ToolStrip toolBar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly Panel identification = new Panel { Dock = DockStyle.Top, Height = 40 };
+        private readonly ToolTip toolTip = new ToolTip();
+        private readonly Label lblTag, lblTagValue, lblDesc, lblDescValue;
+        private readonly ToolStripButton btnNew, btnLoadFromDatabase, btnSaveToDatabase, btnFromDevice, btnToDevice,
+            btnDataBase, btnDevice, btnNavigation, btnIdentification, btnAdjustSetValue, btnCalibration, btnDevReset,
+            btnDiagnosis, btnObserve, btnOptions, btnSimulation, btnTrend;
+        private readonly ToolStripSeparator sepFirst, sepSecond;
+        private bool blnMenu = true, blnTool = true, blnIdent = true;
+
+        public DTGHeaderBar()
+        {
+            HeaderBarMenuStrip = new MenuStrip { Dock = DockStyle.Top };
+            ToolStripMenuItem file = AddMenu(null, "File"), view = AddMenu(null, "View"), help = AddMenu(null, "Help");
+            NewToolStripMenuItem = AddMenu(file, "New");
+            LoadFromDatabaseToolStripMenuItem = AddMenu(file, "Load from database");
+            SaveToDatabaseToolStripMenuItem = AddMenu(file, "Save to database");
+            ImpFileToolStripMenuItem = AddMenu(file, "Import file");
+            ExpFileToolStripMenuItem = AddMenu(file, "Export file");
+            PrintToolStripMenuItem = AddMenu(file, "Print");
+            CloseToolStripMenuItem = AddMenu(file, "Close");
+            ToolBarToolStripMenuItem = AddMenu(view, "Tool bar");
+            NavigationToolStripMenuItem = AddMenu(view, "Navigation");
+            IdentficationToolStripMenuItem = AddMenu(view, "Identification");
+            ViewSettingToolStripMenuItem = AddMenu(view, "View settings");
+            UsToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "User settings");
+            UsDftStngToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "Use default settings");
+            UsCrtnStngAllToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "Use current settings for all");
+            HelpDTMToolStripMenuItem = AddMenu(help, "Help");
+            AboutToolStripMenuItem = AddMenu(help, "About");
+            foreach (ToolStripMenuItem item in new[] { ToolBarToolStripMenuItem, NavigationToolStripMenuItem, IdentficationToolStripMenuItem })
+                item.CheckOnClick = item.Checked = true;
+
+            btnNew = AddButton("New");
+            btnLoadFromDatabase = AddButton("Load");
+            btnSaveToDatabase = AddButton("Save");
+            toolBar.Items.Add(sepFirst = new ToolStripSeparator());
+            btnFromDevice = AddButton("From device");
+            btnToDevice = AddButton("To device");
+            toolBar.Items.Add(sepSecond = new ToolStripSeparator());
+            btnDataBase = AddButton("Database");
+            btnDevice = AddButton("Device");
+            btnNavigation = AddButton("Navigation");
+            btnIdentification = AddButton("Identification");
+            btnNavigation.CheckOnClick = btnIdentification.CheckOnClick = true;
+            btnAdjustSetValue = AddButton("Adjust");
+            btnCalibration = AddButton("Calibration");
+            btnDevReset = AddButton("Reset");
+            btnDiagnosis = AddButton("Diagnosis");
+            btnObserve = AddButton("Observe");
+            btnOptions = AddButton("Easy setup");
+            btnSimulation = AddButton("Simulation");
+            btnTrend = AddButton("Trend");
+            toolBar.Items.Add(HeaderBarToolStripSeparator4 = new ToolStripSeparator());
+            HeaderBarToolStripPrintButton = AddButton("Print");
+            HeaderBarToolStripHelpButton = AddButton("Help");
+
+            btnDataBase.Click += (s, e) => Raise(DataBaseButtonClick, e);
+            btnDevice.Click += (s, e) => Raise(DeviceButtonClick, e);
+            btnFromDevice.Click += (s, e) => Raise(FromDeviceClick, e);
+            btnToDevice.Click += (s, e) => Raise(ToDeviceButtonClick, e);
+            btnNavigation.Click += (s, e) => Raise(HideNavClick, e);
+            btnIdentification.Click += (s, e) => Raise(HideIdentificationClick, e);
+            HeaderBarToolStripPrintButton.Click += (s, e) => Raise(PrintButtonClick, e);
+            HeaderBarToolStripHelpButton.Click += (s, e) => Raise(HelpButtonClick, e);
+
+            lblTag = AddLabel("Tag:", 4, 4);
+            lblTagValue = AddLabel("", 90, 4);
+            lblDesc = AddLabel("Descriptor:", 4, 22);
+            lblDescValue = AddLabel("", 90, 22);
+            Controls.Add(identification);
+            Controls.Add(toolBar);
+            Controls.Add(HeaderBarMenuStrip);
+            Size = new Size(600, 90);
+        }
+
+        private ToolStripMenuItem AddMenu(ToolStripMenuItem parent, string text)
+        {
+            var item = new ToolStripMenuItem(text);
+            if (parent == null)
+                HeaderBarMenuStrip.Items.Add(item);
+            else
+                parent.DropDownItems.Add(item);
+            return item;
+        }
+
+        private ToolStripButton AddButton(string text)
+        {
+            var button = new ToolStripButton(text);
+            toolBar.Items.Add(button);
+            return button;
+        }
+
+        private Label AddLabel(string text, int left, int top)
+        {
+            var label = new Label { Text = text, AutoSize = true, Location = new Point(left, top) };
+            identification.Controls.Add(label);
+            return label;
+        }
+
+        /// <summary>
+        ///    ;;Raised with this control as sender <br/>
+        /// </summary>
+        public event EventHandler DataBaseButtonClick, DeviceButtonClick, FromDeviceClick, ToDeviceButtonClick,
+            HideNavClick, HideIdentificationClick, PrintButtonClick, HelpButtonClick;
+
+        private void Raise(EventHandler handler, EventArgs e)
+        {
+            if (handler != null)
+                handler(this, e);
+        }
+
+        /// <summary>
+        ///    ;;Shows the menu bar, tool bar and identification as given <br/>
+        /// </summary>
+        private void ShowParts(bool menu, bool tool, bool ident)
+        {
+            HeaderBarMenuStrip.Visible = blnMenu = menu;
+            toolBar.Visible = blnTool = tool;
+            identification.Visible = blnIdent = ident;
+        }
+
+        #region Menu and tool bar items
+
+        public MenuStrip HeaderBarMenuStrip { get; private set; }
+        public ToolStripMenuItem NewToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem LoadFromDatabaseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem SaveToDatabaseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ImpFileToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ExpFileToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem PrintToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem CloseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ToolBarToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem NavigationToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem IdentficationToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ViewSettingToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsDftStngToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsCrtnStngAllToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem HelpDTMToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem AboutToolStripMenuItem { get; private set; }
+        public ToolStripButton HeaderBarToolStripPrintButton { get; private set; }
+        public ToolStripButton HeaderBarToolStripHelpButton { get; private set; }
+        public ToolStripSeparator HeaderBarToolStripSeparator4 { get; private set; }
+
+        #endregion
+
+        #region Layout
+
+        [Category("DTM")]
+        public bool ShowOnlyMenuBar
+        {
+            get { return blnMenu && !blnTool && !blnIdent; }
+            set { ShowParts(true, !value, !value); }
+        }
+
+        [Category("DTM")]
+        public bool ShowOnlyToolBar
+        {
+            get { return !blnMenu && blnTool && !blnIdent; }
+            set { ShowParts(!value, true, !value); }
+        }
+
+        [Category("DTM")]
+        public bool ShowMenuAndTool
+        {
+            get { return blnMenu && blnTool && !blnIdent; }
+            set { ShowParts(true, true, !value); }
+        }
+
+        [Category("DTM")]
+        public bool ShowMenuAndIdent
+        {
+            get { return blnMenu && !blnTool && blnIdent; }
+            set { ShowParts(true, !value, true); }
+        }
+
+        #endregion
+
+        #region Check states
+
+        [Category("DTM")]
+        public bool CheckDataBase { get { return btnDataBase.Checked; } set { btnDataBase.Checked = value; } }
+
+        [Category("DTM")]
+        public bool CheckDevice { get { return btnDevice.Checked; } set { btnDevice.Checked = value; } }
+
+        [Category("DTM")]
+        public bool CheckFromDevice { get { return btnFromDevice.Checked; } set { btnFromDevice.Checked = value; } }
+
+        [Category("DTM")]
+        public bool CheckToDevice { get { return btnToDevice.Checked; } set { btnToDevice.Checked = value; } }
+
+        [Category("DTM")]
+        public bool CheckNavigationButton { get { return btnNavigation.Checked; } set { btnNavigation.Checked = value; } }
+
+        [Category("DTM")]
+        public bool CheckIdentificationButton { get { return btnIdentification.Checked; } set { btnIdentification.Checked = value; } }
+
+        #endregion
+
+        #region Enabled
+
+        [Category("DTM")]
+        public bool EnableButtonNew { get { return btnNew.Enabled; } set { btnNew.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonLoadFromDatabase { get { return btnLoadFromDatabase.Enabled; } set { btnLoadFromDatabase.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonSaveToDatabase { get { return btnSaveToDatabase.Enabled; } set { btnSaveToDatabase.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableFromDeviceButton { get { return btnFromDevice.Enabled; } set { btnFromDevice.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableToDeviceButton { get { return btnToDevice.Enabled; } set { btnToDevice.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonDataBase { get { return btnDataBase.Enabled; } set { btnDataBase.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonDevice { get { return btnDevice.Enabled; } set { btnDevice.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableNavigationButton { get { return btnNavigation.Enabled; } set { btnNavigation.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableIdentificationButton { get { return btnIdentification.Enabled; } set { btnIdentification.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonAdjustSetValue { get { return btnAdjustSetValue.Enabled; } set { btnAdjustSetValue.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonCalibration { get { return btnCalibration.Enabled; } set { btnCalibration.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonDevReset { get { return btnDevReset.Enabled; } set { btnDevReset.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonDiagnosis { get { return btnDiagnosis.Enabled; } set { btnDiagnosis.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonObserve { get { return btnObserve.Enabled; } set { btnObserve.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonOptions { get { return btnOptions.Enabled; } set { btnOptions.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonSimulation { get { return btnSimulation.Enabled; } set { btnSimulation.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableButtonTrend { get { return btnTrend.Enabled; } set { btnTrend.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableSepratorFirst { get { return sepFirst.Enabled; } set { sepFirst.Enabled = value; } }
+
+        [Category("DTM")]
+        public bool EnableSepratorSecond { get { return sepSecond.Enabled; } set { sepSecond.Enabled = value; } }
+
+        /// <summary>
+        ///    ;;Enables the menu entries that change the data set: new, load, save, import and export <br/>
+        /// </summary>
+        [Category("DTM")]
+        public bool EnableEditMenus
+        {
+            get { return NewToolStripMenuItem.Enabled; }
+            set
+            {
+                foreach (ToolStripMenuItem item in new[] { NewToolStripMenuItem, LoadFromDatabaseToolStripMenuItem, SaveToDatabaseToolStripMenuItem, ImpFileToolStripMenuItem, ExpFileToolStripMenuItem })
+                    item.Enabled = value;
+            }
+        }
+
+        #endregion
+
+        #region Visible
+
+        [Category("DTM")]
+        public bool VisibleButtonNew { get { return btnNew.Available; } set { btnNew.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonLoadFromDatabase { get { return btnLoadFromDatabase.Available; } set { btnLoadFromDatabase.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonSaveToDatabase { get { return btnSaveToDatabase.Available; } set { btnSaveToDatabase.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonFromDevice { get { return btnFromDevice.Available; } set { btnFromDevice.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonToDevice { get { return btnToDevice.Available; } set { btnToDevice.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonDataBase { get { return btnDataBase.Available; } set { btnDataBase.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonDevice { get { return btnDevice.Available; } set { btnDevice.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonAdjustSetValue { get { return btnAdjustSetValue.Available; } set { btnAdjustSetValue.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonCalibration { get { return btnCalibration.Available; } set { btnCalibration.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonDevReset { get { return btnDevReset.Available; } set { btnDevReset.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonDiagnosis { get { return btnDiagnosis.Available; } set { btnDiagnosis.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonObserve { get { return btnObserve.Available; } set { btnObserve.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonOptions { get { return btnOptions.Available; } set { btnOptions.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonSimulation { get { return btnSimulation.Available; } set { btnSimulation.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleButtonTrend { get { return btnTrend.Available; } set { btnTrend.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleSepratorFirst { get { return sepFirst.Available; } set { sepFirst.Available = value; } }
+
+        [Category("DTM")]
+        public bool VisibleSepratorSecond { get { return sepSecond.Available; } set { sepSecond.Available = value; } }
+
+        #endregion
+
+        #region Tool tips
+
+        [Category("DTM")]
+        public string ToolTipNew { get { return btnNew.ToolTipText; } set { btnNew.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipLoadFromDatabase { get { return btnLoadFromDatabase.ToolTipText; } set { btnLoadFromDatabase.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipSaveToDatabase { get { return btnSaveToDatabase.ToolTipText; } set { btnSaveToDatabase.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipFromDevice { get { return btnFromDevice.ToolTipText; } set { btnFromDevice.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipToDevice { get { return btnToDevice.ToolTipText; } set { btnToDevice.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextDataBase { get { return btnDataBase.ToolTipText; } set { btnDataBase.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextDevice { get { return btnDevice.ToolTipText; } set { btnDevice.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipHideNavigation { get { return btnNavigation.ToolTipText; } set { btnNavigation.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipHideIdentification { get { return btnIdentification.ToolTipText; } set { btnIdentification.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextAdjustSetVal { get { return btnAdjustSetValue.ToolTipText; } set { btnAdjustSetValue.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextCalibration { get { return btnCalibration.ToolTipText; } set { btnCalibration.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextDeviceReset { get { return btnDevReset.ToolTipText; } set { btnDevReset.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextDiagnosis { get { return btnDiagnosis.ToolTipText; } set { btnDiagnosis.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextObserve { get { return btnObserve.ToolTipText; } set { btnObserve.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextOptionButton { get { return btnOptions.ToolTipText; } set { btnOptions.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextSimulation { get { return btnSimulation.ToolTipText; } set { btnSimulation.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextTrend { get { return btnTrend.ToolTipText; } set { btnTrend.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipPrintButton { get { return HeaderBarToolStripPrintButton.ToolTipText; } set { HeaderBarToolStripPrintButton.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipHelpButton { get { return HeaderBarToolStripHelpButton.ToolTipText; } set { HeaderBarToolStripHelpButton.ToolTipText = value; } }
+
+        [Category("DTM")]
+        public string ToolTipTextTag { get { return toolTip.GetToolTip(lblTag); } set { toolTip.SetToolTip(lblTag, value); } }
+
+        [Category("DTM")]
+        public string ToolTipTextTagValue { get { return toolTip.GetToolTip(lblTagValue); } set { toolTip.SetToolTip(lblTagValue, value); } }
+
+        [Category("DTM")]
+        public string ToolTipTextDesc { get { return toolTip.GetToolTip(lblDesc); } set { toolTip.SetToolTip(lblDesc, value); } }
+
+        [Category("DTM")]
+        public string ToolTipTextDescValue { get { return toolTip.GetToolTip(lblDescValue); } set { toolTip.SetToolTip(lblDescValue, value); } }
+
+        [Category("DTM")]
+        public string ToolTipTextDeviceValue { get; set; }
+
+        [Category("DTM")]
+        public string ToolTipTextDeviceDataSet { get; set; }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                toolTip.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,152 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>
+    ///    ;;Connection of the DTM to the device as the status bar shows it<br/>
+    /// </summary>
+    public enum ConnectionState
+    {
+        Unknown,
+        Disconnected
+    }
+
+    /// <summary>
+    ///    ;;Where the shown data set comes from<br/>
+    /// </summary>
+    public enum DataSource
+    {
+        UNKNOWN,
+        Database
+    }
+
+    public enum DeviceDiagnosisStatus
+    {
+        Good
+    }
+
+    /// <summary>
+    ///    ;;Which data set the view works on<br/>
+    /// </summary>
+    public enum InstanceDataSet
+    {
+        Unknown,
+        DIRECT_ACCESS_MODE
+    }
+
+    /// <summary>
+    ///    ;;Status bar of a view: connection state, data source, diagnosis status, data set and
+    ///    user role, with a progress bar shown while communication is in progress<br/>
+    /// </summary>
+    public class DTGStatusBar : UserControl
+    {
+        private readonly StatusStrip statusStrip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
+        private readonly ToolStripStatusLabel lblConnection = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel lblDataSource = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel lblDiagnosis = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel lblDataSet = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel lblUserRole = new ToolStripStatusLabel { Spring = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
+        private readonly ToolStripProgressBar progressBar = new ToolStripProgressBar { Available = false };
+
+        private ConnectionState enmConnection;
+        private DataSource enmDataSource;
+        private DeviceDiagnosisStatus enmDiagnosis;
+        private InstanceDataSet enmDataSet;
+
+        public DTGStatusBar()
+        {
+            statusStrip.Items.AddRange(new ToolStripItem[] { lblConnection, lblDataSource, lblDiagnosis, lblDataSet, progressBar, lblUserRole });
+            Controls.Add(statusStrip);
+            ConnectionState = ConnectionState.Unknown;
+            DataSetSource = DataSource.UNKNOWN;
+            DeviceDiagnosisStatus = DeviceDiagnosisStatus.Good;
+            InstanceDataSet = InstanceDataSet.Unknown;
+            Height = 24;
+        }
+
+        [Category("DTM")]
+        public ConnectionState ConnectionState
+        {
+            get { return enmConnection; }
+            set { enmConnection = value; lblConnection.Text = value.ToString(); }
+        }
+
+        [Category("DTM")]
+        public DataSource DataSetSource
+        {
+            get { return enmDataSource; }
+            set { enmDataSource = value; lblDataSource.Text = value.ToString(); }
+        }
+
+        [Category("DTM")]
+        public DeviceDiagnosisStatus DeviceDiagnosisStatus
+        {
+            get { return enmDiagnosis; }
+            set { enmDiagnosis = value; lblDiagnosis.Text = value.ToString(); }
+        }
+
+        [Category("DTM")]
+        public InstanceDataSet InstanceDataSet
+        {
+            get { return enmDataSet; }
+            set { enmDataSet = value; lblDataSet.Text = value.ToString(); }
+        }
+
+        [Category("DTM")]
+        public string UserRole
+        {
+            get { return lblUserRole.Text; }
+            set { lblUserRole.Text = value; }
+        }
+
+        /// <summary>
+        ///    ;;Shows the progress bar <br/>
+        /// </summary>
+        [Category("DTM")]
+        public bool CommunicationInProgress
+        {
+            get { return progressBar.Available; }
+            set { progressBar.Available = value; }
+        }
+
+        [Category("DTM")]
+        public int ProgressBarMinimum
+        {
+            get { return progressBar.Minimum; }
+            set { progressBar.Minimum = value; }
+        }
+
+        [Category("DTM")]
+        public int ProgressBarMaximum
+        {
+            get { return progressBar.Maximum; }
+            set { progressBar.Maximum = value; }
+        }
+
+        [Category("DTM")]
+        public int ProgressBarValue
+        {
+            get { return progressBar.Value; }
+            set { progressBar.Value = value; }
+        }
+
+        [Category("DTM")]
+        public bool CommunicationActive { get; set; }
+
+        [Category("DTM")]
+        public bool IsCommunicationSet { get; set; }
+
+        [Category("DTM")]
+        public bool ChangeDirectOnDevice { get; set; }
+
+        [Category("DTM")]
+        public bool DirectMode { get; set; }
+
+        [Category("DTM")]
+        public bool CustomSequenceRegiser { get; set; }
+
+        [Category("DTM")]
+        public string[] SequenceObjects { get; set; }
+    }
+}
