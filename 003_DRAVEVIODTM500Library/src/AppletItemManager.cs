@@ -79,6 +79,9 @@ namespace DRAVEVIO.DTM500.Library
             AppletItem item;
             if (!itemsByName.TryGetValue(name, out item))
             {
+                // The choice masks of the combo boxes hold octets, whoever names them first.
+                if (name.StartsWith(DTGLblCmbUnit.OBJECT_LIMIT, StringComparison.Ordinal))
+                    kind = ItemKind.Octets;
                 item = Add(new AppletItem { Name = name, Kind = kind, Value = AppletItem.Default(kind), DeviceValue = AppletItem.Default(kind) });
             }
             return item;

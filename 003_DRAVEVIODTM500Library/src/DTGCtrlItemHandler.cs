@@ -45,13 +45,13 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Registers at the named item (made of the given kind where the catalogue does not hold
-        /// it); a cycle time above 0 reads it cyclically. The item's handle, or 0 for an empty name.
+        /// Registers at the named item; a cycle time above 0 reads it cyclically. The item's
+        /// handle, or 0 for an empty name.
         /// </summary>
-        internal int Register(string itemName, bool shadow, int cycleTime, ItemKind kind = ItemKind.Float)
+        internal int Register(string itemName, bool shadow, int cycleTime)
         {
             int handle = 0;
-            if (Manager.Item(itemName, kind) != null)
+            if (!string.IsNullOrEmpty(itemName))
                 Manager.fncRegisterViewAtAppletItem(itemName, shadow, Manager.ViewHandle(this), ref handle, cycleTime, 0);
             return handle;
         }

@@ -23,7 +23,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>
         ///    ;;Prefix of the item whose octets (one per choice, in order) mark the offered choices with 1 <br/>
         /// </summary>
-        private const string OBJECT_LIMIT = "&&ObjectLimit&&";
+        internal const string OBJECT_LIMIT = "&&ObjectLimit&&";
 
         private ItemBinding objBinding;
         private int intComboHandle, intUnitHandle, intLimitHandle;
@@ -86,7 +86,7 @@ namespace DRAVEVIO.DTM500.Library
             objBinding = new ItemBinding(manager, resource, ItemChanged);
             intComboHandle = objBinding.Register(ObjectNameCombo, false, CycleTimeCombo);
             if (intComboHandle != 0)
-                intLimitHandle = objBinding.Register(OBJECT_LIMIT + ObjectNameCombo, false, 0, ItemKind.Octets);
+                intLimitHandle = objBinding.Register(OBJECT_LIMIT + ObjectNameCombo, false, 0);
             intUnitHandle = objBinding.Register(ObjectNameUnit, false, 0);
             RegisterStatusCombo = intComboHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
