@@ -92,6 +92,27 @@ namespace DRAVEVIO.DTM500.Library
             return item == null ? (double?)null : Convert.ToDouble(item.Value, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// Puts the user's value into the item and tells the resource's audit trail of the change.
+        /// </summary>
+        internal void Put(int handle, object value)
+        {
+            AppletItem item = Manager.Item(handle);
+            string from = item.Text(false);
+            Manager.Put(handle, value, false, (int)Qualifier.VALUECHANGED);
+            if (Resource != null)
+                Resource.PerformAuditTrailVariableEvent(item.Name, from, item.Text(false));
+        }
+
+        /// <summary>
+        /// Tells the resource whether the control of that item holds an edit.
+        /// </summary>
+        internal void Edited(string itemName, DataState state)
+        {
+            if (Resource != null)
+                Resource.UpdateParameterDataState(itemName, state);
+        }
+
         internal void UnRegister()
         {
             Manager.fncUnRegisterView(this);

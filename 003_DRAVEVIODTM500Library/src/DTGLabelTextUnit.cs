@@ -149,8 +149,7 @@ namespace DRAVEVIO.DTM500.Library
             if (blnShowing || intTextHandle == 0)
                 return;
             SetState(Valid(txtBox.Text) ? DataState.Modified : DataState.Invalid);
-            if (objBinding.Resource != null)
-                objBinding.Resource.UpdateParameterDataState(ObjectNameText, enmState);
+            objBinding.Edited(ObjectNameText, enmState);
         }
 
         private bool Valid(string text)
@@ -181,12 +180,8 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (enmState != DataState.Modified)
                 return;
-            AppletItem item = objBinding.Item(intTextHandle);
-            string from = item.Text(false);
             enmState = DataState.Confirmed;
-            objBinding.Manager.Put(intTextHandle, txtBox.Text, false, (int)Qualifier.VALUECHANGED);
-            if (objBinding.Resource != null)
-                objBinding.Resource.PerformAuditTrailVariableEvent(item.Name, from, item.Text(false));
+            objBinding.Put(intTextHandle, txtBox.Text);
             ShowValue();
         }
 

@@ -158,8 +158,7 @@ namespace DRAVEVIO.DTM500.Library
                 return;
             object value = objBinding.Item(intComboHandle).Value;
             SetState(AppletItem.Same((double)((Choice)cboBox.SelectedItem).Value, value) ? DataState.Confirmed : DataState.Modified);
-            if (objBinding.Resource != null)
-                objBinding.Resource.UpdateParameterDataState(ObjectNameCombo, enmState);
+            objBinding.Edited(ObjectNameCombo, enmState);
         }
 
         DataState IBoundControl.State
@@ -174,12 +173,8 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (enmState != DataState.Modified)
                 return;
-            AppletItem item = objBinding.Item(intComboHandle);
-            string from = item.Text(false);
             enmState = DataState.Confirmed;
-            objBinding.Manager.Put(intComboHandle, (double)((Choice)cboBox.SelectedItem).Value, false, (int)Qualifier.VALUECHANGED);
-            if (objBinding.Resource != null)
-                objBinding.Resource.PerformAuditTrailVariableEvent(item.Name, from, item.Text(false));
+            objBinding.Put(intComboHandle, (double)((Choice)cboBox.SelectedItem).Value);
             ShowChoices();
         }
 
