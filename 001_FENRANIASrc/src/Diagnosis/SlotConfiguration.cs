@@ -149,23 +149,23 @@ namespace FENRANIA.Src.Diagnosis
                         objSlotConfigurator.Enabled = false;
                     }
 
-                    // The device value is truncated to int. A value matching no NamurAction leaves
+                    // The device value is truncated to int. A value matching no classification leaves
                     // all five radio states as they were.
                     switch ((int)dblVal)
                     {
-                        case (int)NamurAction.FailureMsg:
+                        case (int)Enum_NamurClassification.Failure:
                             objSlotConfigurator.DiagRB1ChkState = true;
                             break;
-                        case (int)NamurAction.FunctionCheckMsg:
+                        case (int)Enum_NamurClassification.FunctionCheck:
                             objSlotConfigurator.DiagRB2ChkState = true;
                             break;
-                        case (int)NamurAction.InSpecMsg:
+                        case (int)Enum_NamurClassification.OffSpecificatioin:
                             objSlotConfigurator.DiagRB3ChkState = true;
                             break;
-                        case (int)NamurAction.MaintenanceMsg:
+                        case (int)Enum_NamurClassification.Maintenance:
                             objSlotConfigurator.DiagRB4ChkState = true;
                             break;
-                        case (int)NamurAction.NoMsgGiven:
+                        case (int)Enum_NamurClassification.None:
                             objSlotConfigurator.DiagRB5ChkState = true;
                             break;
                     }
