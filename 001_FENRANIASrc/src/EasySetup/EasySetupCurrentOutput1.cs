@@ -259,14 +259,14 @@ namespace FENRANIA.Src.EasySetup
         System.Drawing.Icon IResource.GetIconFromResource(string resourceId)
         {
             if (_objAlwaysView != null)
-                return _objAlwaysView.LoadResIcon(resourceId);
+                return (System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId);
 
             return null;
         }
         System.Drawing.Image IResource.GetImageFromResource(string resourceId)
         {
             if (_objAlwaysView != null)
-                return _objAlwaysView.LoadResImage(resourceId);
+                return (System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId);
 
             return null;
         }

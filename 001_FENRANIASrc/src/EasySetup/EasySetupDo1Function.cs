@@ -214,7 +214,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 return null;
             }
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 return null;
             }
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
         void IResource.IsLaunchedFromEasySetUp()
@@ -240,10 +240,11 @@ namespace FENRANIA.Src.EasySetup
 
         void IResource.NextClickedinEasySetup(ref int nextControlIndex, ref bool IsLastControl, ref bool isError)
         {
-            // The next page depends only on the stored mode value, read here without regard to
-            // what the combo box shows. A value of 0 gives index 13 and any other value gives 9,
+            // The next page depends on the mode chosen, put into its item first. A value of 0
+            // gives index 13 and any other value gives 9,
             // so a mode of 2 leads to index 9. isError is never assigned, so it keeps whatever the
             // caller passed in.
+            dtgCtrlItemHandler1.CommitDataChanges();
             uint dio1Value = DTMHelper.GetUIntObjectValue("Coordinator_digitalOut1Mode", false);
 
             if (dio1Value == 0)

@@ -300,12 +300,12 @@ namespace FENRANIA.Src.EasySetup
 
         System.Drawing.Icon IResource.GetIconFromResource(string resourceId)
         {
-            return _objAlwaysView == null ? null : _objAlwaysView.LoadResIcon(resourceId);
+            return _objAlwaysView == null ? null : (System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         System.Drawing.Image IResource.GetImageFromResource(string resourceId)
         {
-            return _objAlwaysView == null ? null : _objAlwaysView.LoadResImage(resourceId);
+            return _objAlwaysView == null ? null : (System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
 
@@ -317,7 +317,7 @@ namespace FENRANIA.Src.EasySetup
 
         void IResource.NextClickedinEasySetup(ref int nextControlIndex, ref bool IsLastControl, ref bool isError)
         {
-
+            dtgCtrlItemHandler1.CommitDataChanges();
             // Reads the DO2 mode the user has just chosen; this value alone decides which wizard
             // page comes next.
             var valve1mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO2_Mode", false);

@@ -354,7 +354,7 @@ namespace FENRANIA.Src.EasySetup
         Icon IResource.GetIconFromResource(string resourceId)
         {
             if (_objAlwaysView == null) return null;
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace FENRANIA.Src.EasySetup
         Image DRAVEVIO.DTM500.Library.IResource.GetImageFromResource(string resourceId)
         {
             if (_objAlwaysView == null) return null;
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace FENRANIA.Src.EasySetup
         //TPDtm-5101, Fix done to Ignore IsLastControl
         void IResource.NextClickedinEasySetup(ref int nextControlIndex,ref bool IsLastControl,ref bool isError)
         {
-
+            dtgCtrlItemHandler1.CommitDataChanges();
             var uiDO3mode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO3_Mode", false);
 
             // Mode value 1 sends the wizard to page index 16; any other value, including a mode

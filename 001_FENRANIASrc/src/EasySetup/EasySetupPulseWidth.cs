@@ -282,13 +282,13 @@ namespace FENRANIA.Src.EasySetup
         System.Drawing.Icon IResource.GetIconFromResource(string resourceId)
         {
             if (_objAlwaysView == null) return null;
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         System.Drawing.Image IResource.GetImageFromResource(string resourceId)
         {
             if (_objAlwaysView == null) return null;
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
         //EasySetupWindow is calling instance for this methdod

@@ -266,24 +266,24 @@ namespace FENRANIA.Src.EasySetup
                 
                 // The three items registered through the applet manager all share intViewAppItem.
                 // Each call overwrites the handle that the previous call returned.
-                if ((_objAppManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref intViewAppItem, 0, 0)) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCoordinator_outputMappingPulseDO1");
                     blnValue = false;
                 }
 
-                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_MassTotalizer");
                     blnValue = false;
                 }
-                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != ViewResult.OK)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref intViewAppItem, 0, 0)) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_VolumeTotalizer");
                     blnValue = false;
                 }
                 //Dummy object forced added since base engineer is not providing to invoke the function
-                if ((_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intViewAppItem, 100, 0)) != ViewResult.OK)
+                if ((_objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref intViewAppItem, 100, 0)) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     blnValue = false;

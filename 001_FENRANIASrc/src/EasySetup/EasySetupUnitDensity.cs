@@ -352,7 +352,7 @@ namespace FENRANIA.Src.EasySetup
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace FENRANIA.Src.EasySetup
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
 

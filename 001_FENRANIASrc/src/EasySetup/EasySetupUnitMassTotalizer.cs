@@ -350,7 +350,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         Icon IResource.GetIconFromResource(string resourceId)
         {
-            if (_objAlwaysView == null) return (null); else return (_objAlwaysView.LoadResIcon(resourceId));
+            if (_objAlwaysView == null) return (null); else return ((Icon)_objAlwaysView.LoadResIcon(resourceId));
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         Image IResource.GetImageFromResource(string resourceId)
         {
-            if (_objAlwaysView == null) return (null); else return (_objAlwaysView.LoadResImage(resourceId));
+            if (_objAlwaysView == null) return (null); else return ((Image)_objAlwaysView.LoadResImage(resourceId));
         }
 
         /// <summary>

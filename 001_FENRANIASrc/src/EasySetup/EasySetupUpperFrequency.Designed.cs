@@ -212,9 +212,9 @@ namespace FENRANIA.Src.EasySetup
 				// the class is renamed or moved.
 				GeneralCodes startformReturn = _objAppItemManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUpperFrequency");
 
-				// Only GC_OK is accepted, compared by enum name; every other general code fails
+				// Only OK is accepted, compared by enum name; every other general code fails
 				// Init.
-				if (String.Compare(startformReturn.ToString(), "GC_OK") != 0)
+				if (String.Compare(startformReturn.ToString(), "OK") != 0)
 				{
 				    return false;
 				}
@@ -316,7 +316,7 @@ namespace FENRANIA.Src.EasySetup
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
 		/// <summary>
@@ -329,7 +329,7 @@ namespace FENRANIA.Src.EasySetup
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
 		/// <summary>
