@@ -1359,6 +1359,10 @@ namespace DORMEVIA.Src
                     bRegisterStatus = false;
                 }
 
+                // The frame's language and user level hold from the start, as the connect state above.
+                this.UpdateCountryCode(this._objDtgItems.GetItemCurrentValue("&&private&&CountryCode"));
+                this._objUserLevel = (SV4USER)Convert.ToInt32(this._objDtgItems.GetItemCurrentValue("&&private&&UserLevel"), this._objCurrentCulture);
+
                 if (bRegisterStatus)
                 {
                     iRetCode = ViewResult.OK;

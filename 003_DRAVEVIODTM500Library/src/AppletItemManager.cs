@@ -306,9 +306,9 @@ namespace DRAVEVIO.DTM500.Library
             if (ViewHandle(view) == 0)
             {
                 views[++lastViewHandle] = view;
-                // The print view is not started through fncStartFormbyRef; it learns its manager here.
-                if (view is DTMPrintView)
-                    view.SetAppletItemManagRef(lastViewHandle, this);
+                // The print view and a view's pages are not started through fncStartFormbyRef; they start here.
+                if (view is DTMPrintView || view is System.Windows.Forms.Control && ((System.Windows.Forms.Control)view).Parent != null)
+                    Start(view);
             }
             return GeneralCodes.OK;
         }
@@ -330,10 +330,24 @@ namespace DRAVEVIO.DTM500.Library
             if (view == null || view.GetType().FullName != typeName)
                 return GeneralCodes.OtherError;
             fncRegisterView(view);
-            if (view.SetAppletItemManagRef(ViewHandle(view), this) == ViewResult.Error)
+            if (Start(view) == ViewResult.Error)
                 return GeneralCodes.OtherError;
             view.Show();
             return GeneralCodes.OK;
+        }
+
+        /// <summary>
+        /// Hands the view its manager, then tells it the values of the items it registered at.
+        /// </summary>
+        private ViewResult Start(IView view)
+        {
+            int handle = ViewHandle(view);
+            ViewResult result = view.SetAppletItemManagRef(handle, this);
+            if (result != ViewResult.Error)
+                foreach (AppletItem item in items.ToArray())
+                    foreach (Registration registration in item.Registrations.Where(r => r.ViewHandle == handle).ToArray())
+                        view.NotifyChanged(item.Handle, registration.Shadow, (int)Qualifier.VALUECHANGED, registration.UserLong);
+            return result;
         }
 
         public GeneralCodes fncRegisterViewAtAppletItem(string itemName, bool shadow, int viewHandle, ref int itemHandle, int cycleTime, int userLong)

@@ -227,9 +227,16 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Sequences and data sets
 
+        /// <summary>
+        /// Starts the sequence. An unregistered sequence is refused, and asking for its item
+        /// registers it again, so that the next start finds it.
+        /// </summary>
         public GeneralCodes StartSequence(string sequenceName)
         {
-            return manager.StartSequence(sequenceName);
+            GeneralCodes code = manager.StartSequence(sequenceName);
+            if (code == GeneralCodes.E_SEQUENCE_NOT_FOUND)
+                manager.SequenceItem(sequenceName);
+            return code;
         }
 
         public GeneralCodes ForceSequence(string sequenceName)

@@ -431,6 +431,11 @@ namespace FENRANIA.Src.FunctionalBlocks
             //No Implementation required, only virtual overridden on this object
         }
 
+        bool IResource.IsLaunchedfromMDI
+        {
+            set { }
+        }
+
         void IResource.NextClickedinEasySetup(ref int NextControlIndex, ref bool IsLastControl, ref bool IsError)
         {
             //No Implementation required, only virtual overridden on this object

@@ -432,6 +432,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             if (_connectState == ConnectState.Online)
             {
                 dtgHeaderBar1.EnableButtonDevice = true;
+                dtgHeaderBar1.EnableFromDeviceButton = true;
                 dtgHeaderBar1.EnableToDeviceButton = (!_blnFdtLocked);
             }
             // The lock leaves a single button, relabelled Close, which still raises the Cancel
@@ -1143,6 +1144,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 // edits unconfirmed and the view stays open.
                                 if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-2)<double.Epsilon)
                                 {
+                                        dtgCtrlItemHandler1.CommitDataChanges();
                                         var retCode = _svItems.StartSequence(sequenceName);
                                         // Same single retry as the header-bar download. The retry
                                         // always names "FunctionalBlocks_Download", whatever

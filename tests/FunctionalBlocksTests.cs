@@ -1,0 +1,123 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using FENRANIA.Src;
+using Xunit;
+
+namespace FlowmeterDtm.Tests
+{
+    /// <summary>
+    /// The Functional Blocks function as the DTM opens it on the device stand-in.
+    /// </summary>
+    public sealed class FunctionalBlocksTests : IDisposable
+    {
+        private readonly Harness h = new Harness();
+
+        private readonly Form form = new Form();
+
+        private Control view;
+
+        private Control Open()
+        {
+            view = (Control)h.Dtm.InvokeFunctionRequest("1", "Functional Blocks");
+            form.Controls.Add(view);
+            form.Show();
+            return view;
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)view.Controls.Find(name, true).Single();
+        }
+
+        private ToolStripButton HeaderButton(string text)
+        {
+            return Find<DTGHeaderBar>("dtgHeaderBar1").Controls.OfType<ToolStrip>()
+                .SelectMany(s => s.Items.OfType<ToolStripButton>()).Single(b => b.Text == text);
+        }
+
+        private bool CloseOnly()
+        {
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            return !buttons.ShowButton1 && buttons.ShowButton2 && !buttons.ShowButton3 && buttons.Button2Text == "Close";
+        }
+
+        [Fact]
+        public void EachChosenBlockShowsItsGroupAlone()
+        {
+            Assert.Contains("Functional Blocks", h.Dtm.GetFunctions());
+            Open();
+            string[] groups = ("AnalogInput1 AnalogInput2 AnalogInput3 AnalogInput4 AnalogInput5 AnalogInput6 AnalogInput7 AnalogInput8 AnalogOutput1 "
+                + "AnalogOutput2 DiscreteInput1 DigitalOutput1 DigitalOutput2 DigitalOutput3 TotalizerBlock1 TotalizerBlock2 TotalizerBlock3").Split(' ');
+            for (int block = 1; block <= groups.Length; block++)
+            {
+                h.Put("ANALOGINPUTS", (double)block);
+                Assert.Equal(new[] { groups[block - 1] }, groups.Where(g => Find<Control>("grp" + g).Visible));
+            }
+        }
+
+        [Fact]
+        public void ApplyCommitsTheEditAndDownloadsItStartingTheSequenceAgainAfterItWasUnregistered()
+        {
+            Open();
+            DTMHelper.ObjAlwaysView = h.AlwaysView;
+            DTMHelper.AbortSequenceForRecord(new DTGSequenceManager(new DTGSVItems(h.Manager, 0)), "FunctionalBlocks_Download");
+            Find<DTGLabelTextUnit>("txtFilterTimeConst").Text = "2.5";
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
+            h.Idle();
+            Assert.Equal(2.5, h.Device["PV_FTIME1"]);
+        }
+
+        [Fact]
+        public void FromDeviceUploadsOnlyWhileConnected()
+        {
+            Open();
+            h.Device["PV_FTIME1"] = 3.5;
+            h.Dtm.Disconnect();
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Equal(0.0, h.Value("PV_FTIME1"));
+
+            h.Dtm.Connect();
+            h.Idle();
+            Assert.True(HeaderButton("From device").Enabled);
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Equal(3.5, h.Value("PV_FTIME1"));
+        }
+
+        [Fact]
+        public void TheChosenBlocksActualModeIsReadCyclically()
+        {
+            Open();
+            h.Put("ANALOGINPUTS", 3.0);
+            h.Device["AI3.MODE_BLK.Actual_TEMP"] = 16.0;
+            var mode = Find<DTGLblCmbUnit>("cboActualMode3");
+            Harness.Pump(() => mode.Text == "Manual");
+            Assert.False(Find<DTGLblCmbUnit>("cboActualMode1").RegisterStatusCombo);
+        }
+
+        [Fact]
+        public void AnObserverOrALockLeavesOnlyClose()
+        {
+            h.Put("&&private&&UserLevel", (double)SV4USER.Observer);
+            Open();
+            Assert.True(CloseOnly());
+
+            h.Put("&&private&&UserLevel", (double)SV4USER.SV4_USER_ADMIN);
+            h.Put("&&private_Fdt&&Locked", true);
+            Assert.True(CloseOnly());
+            h.Put("&&private_Fdt&&Locked", false);
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            Assert.True(buttons.ShowButton1 && buttons.ShowButton3);
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            h.Dispose();
+        }
+    }
+}
