@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using FENRANIA.Src;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace FlowmeterDtm.Tests
+{
+    /// <summary>
+    /// The Parameterize function as the DTM opens it on the device stand-in.
+    /// </summary>
+    public sealed class ParameterizeTests : IDisposable
+    {
+        private static readonly string[] Pages = ("grpOverview grpOverviewForEnhanced deviceInfo_Sensor1 deviceInfo_Transmitter1 deviceSetup_Sensor1 "
+            + "deviceSetup_Transmitter1 current_Output1 display1 digital_Output1 digital_Input1 totalizer1 adjustSetValue1 diagnostics1 modbus1").Split(' ');
+
+        private readonly Harness h = new Harness();
+
+        private readonly Form form = new Form();
+
+        private Control view;
+
+        private Control Open()
+        {
+            if (view != null)
+            {
+                ((Jigfdt.Fdt100.IDtmActiveXControl)view).PrepareToRelease();
+                form.Controls.Remove(view);
+            }
+            view = (Control)h.Dtm.InvokeFunctionRequest("1", "Parameterize");
+            form.Controls.Add(view);
+            form.Show();
+            return view;
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)view.Controls.Find(name, true).Single();
+        }
+
+        private string Shown()
+        {
+            return string.Join(" ", Pages.Where(p => Find<Control>(p).Visible));
+        }
+
+        private DTGHeaderBar Header
+        {
+            get { return Find<DTGHeaderBar>("dtgHeaderBar1"); }
+        }
+
+        private ToolStripButton HeaderButton(string text)
+        {
+            return Header.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripButton>()).Single(b => b.Text == text);
+        }
+
+        private void Button(int number)
+        {
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            string text = (string)typeof(DTGButtonControl).GetProperty("Button" + number + "Text").GetValue(buttons, null);
+            buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+        }
+
+        private void Click(RadTreeNode node)
+        {
+            var tree = Find<RadTreeView>("radTreeView1");
+            var handler = (Delegate)typeof(RadTreeView).GetField("NodeMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+            handler.DynamicInvoke(tree, new RadTreeViewMouseEventArgs(node));
+        }
+
+        private RadTreeNode Node(string path)
+        {
+            RadTreeNode node = Find<RadTreeView>("radTreeView1").Nodes[0];
+            foreach (string text in path.Split('\\'))
+                node = node.Nodes.Cast<RadTreeNode>().Single(n => n.Text == text);
+            return node;
+        }
+
+        private static IEnumerable<RadTreeNode> All(RadTreeNode node)
+        {
+            foreach (RadTreeNode child in node.Nodes)
+            {
+                yield return child;
+                foreach (RadTreeNode grandChild in All(child))
+                    yield return grandChild;
+            }
+        }
+
+        private bool CloseOnly()
+        {
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            return !buttons.ShowButton1 && buttons.ShowButton2 && !buttons.ShowButton3 && buttons.Button2Text == "Close";
+        }
+
+        [Fact]
+        public void OpeningBuildsTheTreeAndShowsTheEnhancedOrForTransmitterType4TheBasicOverview()
+        {
+            Assert.Contains("Parameterize", h.Dtm.GetFunctions());
+            Open();
+            RadTreeNode root = Find<RadTreeView>("radTreeView1").Nodes[0];
+            Assert.Equal("Parameterize", root.Text);
+            Assert.Equal("Overview Device Info Device Setup Current Output Display Digital Output Digital Input Totalizer System Zero Diagnostics",
+                string.Join(" ", root.Nodes.Cast<RadTreeNode>().Select(n => n.Text)));
+            Assert.Equal("grpOverviewForEnhanced", Shown());
+            Assert.Equal("Parameterize - Overview - Online", Find<Label>("lblCaption").Text);
+            Assert.False(Node("Digital Input").Visible);
+
+            h.Put("PhysicalBlockFEB_transmType", 4.0);
+            Open();
+            Assert.Equal("grpOverview", Shown());
+            Assert.Equal(new[] { "Current Output", "Display", "Digital Input" },
+                Find<RadTreeView>("radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().Where(n => !n.Visible).Select(n => n.Text));
+        }
+
+        [Fact]
+        public void EachTreeNodeShowsItsPage()
+        {
+            h.Put("PhysicalBlock_optioncardSlot1", 2.0);
+            Open();
+            var pages = new Dictionary<string, string>
+            {
+                { "Overview", "grpOverviewForEnhanced" }, { "Device Info", "deviceInfo_Sensor1" }, { "Device Info\\Sensor", "deviceInfo_Sensor1" },
+                { "Device Info\\Transmitter", "deviceInfo_Transmitter1" }, { "Device Setup", "deviceSetup_Sensor1" },
+                { "Device Setup\\Sensor", "deviceSetup_Sensor1" }, { "Device Setup\\Transmitter", "deviceSetup_Transmitter1" },
+                { "Current Output", "current_Output1" }, { "Display", "display1" }, { "Digital Output", "digital_Output1" },
+                { "Digital Input", "digital_Input1" }, { "Totalizer", "totalizer1" }, { "System Zero", "adjustSetValue1" }, { "Diagnostics", "diagnostics1" }
+            };
+            RadTreeNode root = Find<RadTreeView>("radTreeView1").Nodes[0];
+            Assert.Equal("Digital Input 1", Node("Digital Input").Nodes[0].Text);
+            Click(Node("Totalizer"));
+            foreach (RadTreeNode node in All(root))
+            {
+                string path = node.FullPath.Substring(root.Text.Length + 1);
+                Click(node);
+                Assert.Equal(pages.ContainsKey(path) ? pages[path] : pages[path.Split('\\')[0]], Shown());
+                Assert.True(view.Visible);
+            }
+            Assert.Equal("Parameterize - Diagnostics - Online", Find<Label>("lblCaption").Text);
+        }
+
+        [Fact]
+        public void TheTransmitterPageWritesTheMassFlowUnitAndNarrowsTheConcentrationUnitsByTheMatrix()
+        {
+            Open();
+            h.Put("FrontendCalcs_MassFlowValuesUnits", 73.0);
+            Assert.Equal("kg/s", h.Value("CustomUnit_Qm"));
+            h.Put("FrontendCalcs_MassFlowCustomUnitsStrg", "bag/h");
+            h.Put("FrontendCalcs_MassFlowValuesUnits", 1521.0);
+            Assert.Equal("bag/h", h.Value("CustomUnit_Qm"));
+
+            h.Put("DensiMassCalc_matrixSelection", 3.0);
+            Assert.Equal(new[] { 0, 0, 1, 0, 0 }, h.Value("&&ObjectLimit&&DensiMassCalc_concUnitSelection"));
+            Assert.Single(Find<DTGLblCmbUnit>("cboUnitConcentration").Controls.OfType<ComboBox>().Single().Items);
+            h.Put("DensiMassCalc_matrixSelection", 5.0);
+            Assert.Equal(new[] { 1, 1, 0, 1, 0 }, h.Value("&&ObjectLimit&&DensiMassCalc_concUnitSelection"));
+        }
+
+        [Fact]
+        public void TheDigitalOutputPageNarrowsTheModesOfOutput2AndShowsOutput3ByTheOptionCards()
+        {
+            Open();
+            Click(Node("Digital Output"));
+            h.Put("Coordinator_digitalOut1Mode", 1.0);
+            Assert.Equal(new[] { 1, 1, 0, 0, 0 }, h.Value("&&ObjectLimit&&DigitalOutput_DO2_Mode"));
+            Assert.Equal(2, Find<DTGLblCmbUnit>("cboDO2Mode").Controls.OfType<ComboBox>().Single().Items.Count);
+            h.Put("Coordinator_digitalOut1Mode", 2.0);
+            Assert.Equal(new[] { 1, 1, 1, 1, 1 }, h.Value("&&ObjectLimit&&DigitalOutput_DO2_Mode"));
+
+            Assert.False(Find<GroupBox>("grpDigOut3").Visible);
+            h.Put("PhysicalBlock_optioncardSlot2", 3.0);
+            Assert.True(Find<GroupBox>("grpDigOut3").Visible);
+            Assert.Equal("Digital Output 3 (option card 2)", Find<GroupBox>("grpDigOut3").Text);
+        }
+
+        [Fact]
+        public void TheDataSourceButtonsLoadFromTheDatabaseOrTheDevice()
+        {
+            Open();
+            h.Put("FrontendCalcs_QmMax1", 1000.0);
+            new DTGSVItems(h.Manager, 0).SaveToDatabase(string.Empty);
+            h.Put("FrontendCalcs_QmMax1", 2000.0);
+            Header.VisibleButtonDataBase = Header.VisibleButtonDevice = true;
+            using (new MessageBoxAnswer("OK"))
+            {
+                HeaderButton("Database").PerformClick();
+                Assert.Equal(1000.0, h.Value("FrontendCalcs_QmMax1"));
+                Assert.Equal(1.0, h.Value("&&private&&CurrentSource"));
+                HeaderButton("Device").PerformClick();
+            }
+            Assert.Equal(18000.0, h.Value("FrontendCalcs_QmMax1"));
+            Assert.Equal(2.0, h.Value("&&private&&CurrentSource"));
+        }
+
+        [Fact]
+        public void ToDeviceDownloadsAndWithoutTheSequenceDownloadsAllValues()
+        {
+            Open();
+            h.Put("FrontendCalcs_QmMax1", 1234.0);
+            HeaderButton("To device").PerformClick();
+            h.Idle();
+            Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
+
+            DTMHelper.ObjAlwaysView = h.AlwaysView;
+            DTMHelper.AbortSequenceForRecord(new DTGSequenceManager(new DTGSVItems(h.Manager, 0)), "Parameterize_Download");
+            h.Put("damping", 4.0);
+            HeaderButton("To device").PerformClick();
+            h.Idle();
+            Assert.Equal(4.0, h.Device["damping"]);
+        }
+
+        [Fact]
+        public void FromDeviceUploadsOnlyWhileConnected()
+        {
+            Open();
+            h.Device["FrontendCalcs_QmMax1"] = 5000.0;
+            h.Dtm.Disconnect();
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Equal(18000.0, h.Value("FrontendCalcs_QmMax1"));
+
+            h.Dtm.Connect();
+            h.Idle();
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Equal(5000.0, h.Value("FrontendCalcs_QmMax1"));
+        }
+
+        [Fact]
+        public void OkCommitsTheEditAndOnYesDownloadsIt()
+        {
+            Open();
+            Click(Node("Device Setup\\Sensor"));
+            Find<DTGLabelTextUnit>("txtQmMax").Text = "1234";
+            using (var answer = new MessageBoxAnswer("Yes"))
+            {
+                Button(1);
+                h.Idle();
+                Assert.Single(answer.Texts);
+            }
+            Assert.Equal(1234.0, h.Value("FrontendCalcs_QmMax1"));
+            Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
+            Assert.Equal(new[] { "1" }, h.Closed);
+        }
+
+        [Fact]
+        public void AnObserverOrALockLeavesOnlyClose()
+        {
+            h.Put("&&private&&UserLevel", (double)SV4USER.Observer);
+            Open();
+            Assert.True(CloseOnly());
+            Assert.False(HeaderButton("Print").Enabled);
+
+            h.Put("&&private&&UserLevel", (double)SV4USER.SV4_USER_ADMIN);
+            h.Put("&&private_Fdt&&Locked", true);
+            Assert.True(CloseOnly());
+            h.Put("&&private_Fdt&&Locked", false);
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            Assert.True(buttons.ShowButton1 && buttons.ShowButton3);
+        }
+
+        [Fact]
+        public void PrintShowsThePreview()
+        {
+            Open();
+            HeaderButton("Print").PerformClick();
+            Assert.Single(Application.OpenForms.OfType<PrintPreviewDialog>());
+            Application.OpenForms.OfType<PrintPreviewDialog>().Single().Close();
+        }
+
+        [Fact]
+        public void HelpOpensTheTopicOfThePageShown()
+        {
+            Open();
+            Click(Node("Device Setup\\Transmitter"));
+            HeaderButton("Help").PerformClick();
+            Form help = Application.OpenForms.Cast<Form>().Single(f => f.Text.StartsWith("Help - "));
+            Assert.Equal("Help - Device setup transmitter", help.Text);
+            help.Close();
+        }
+
+        [Fact]
+        public void AboutAsksTheFrameToOpenTheAboutView()
+        {
+            Open();
+            Header.AboutToolStripMenuItem.PerformClick();
+            Assert.Equal(new[] { "About" }, h.Opened);
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            h.Dispose();
+        }
+    }
+}
