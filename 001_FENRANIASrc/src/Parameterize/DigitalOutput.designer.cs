@@ -292,9 +292,9 @@ namespace FENRANIA.Src.Parameterize
             // 
             // lblUnitForPulses
             // 
-            this.lblUnitForPulses.Location = new System.Drawing.Point(340, 75);
+            this.lblUnitForPulses.Location = new System.Drawing.Point(472, 75);
             this.lblUnitForPulses.Name = "lblUnitForPulses";
-            this.lblUnitForPulses.Size = new System.Drawing.Size(120, 20);
+            this.lblUnitForPulses.Size = new System.Drawing.Size(50, 20);
             this.lblUnitForPulses.TabIndex = 7;
             this.lblUnitForPulses.Text = "";
             // 
@@ -314,9 +314,9 @@ namespace FENRANIA.Src.Parameterize
             // 
             // lblUnitForMin
             // 
-            this.lblUnitForMin.Location = new System.Drawing.Point(340, 101);
+            this.lblUnitForMin.Location = new System.Drawing.Point(472, 101);
             this.lblUnitForMin.Name = "lblUnitForMin";
-            this.lblUnitForMin.Size = new System.Drawing.Size(120, 20);
+            this.lblUnitForMin.Size = new System.Drawing.Size(50, 20);
             this.lblUnitForMin.TabIndex = 9;
             this.lblUnitForMin.Text = "";
             // 
@@ -336,9 +336,9 @@ namespace FENRANIA.Src.Parameterize
             // 
             // lblUnitForMax
             // 
-            this.lblUnitForMax.Location = new System.Drawing.Point(340, 127);
+            this.lblUnitForMax.Location = new System.Drawing.Point(472, 127);
             this.lblUnitForMax.Name = "lblUnitForMax";
-            this.lblUnitForMax.Size = new System.Drawing.Size(120, 20);
+            this.lblUnitForMax.Size = new System.Drawing.Size(50, 20);
             this.lblUnitForMax.TabIndex = 11;
             this.lblUnitForMax.Text = "";
             // 
