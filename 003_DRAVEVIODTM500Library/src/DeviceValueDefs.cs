@@ -1,7 +1,6 @@
+// Values of the device's unit, density mode, concentration matrix and on/off items.
 namespace DRAVEVIO.DTM500.Library
 {
-    // Values of the device's unit, density mode, concentration matrix and on/off items.
-
     /// <summary>
     /// Values of "DensiMassCalc_matrixSelection".
     /// </summary>
