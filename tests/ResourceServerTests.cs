@@ -18,7 +18,7 @@ namespace FlowmeterDtm.Tests
             // A key the German file lacks falls back to the neutral file.
             Assert.Equal("Command: ", server.GetStringFromFile("RECMGR_COMMAND", FILE));
             Assert.Equal("NO_SUCH_KEY", server.GetStringFromFile("NO_SUCH_KEY", FILE));
-            Assert.Equal("DTGBUTTONCONTROL_CLOSE", server.GetString("DTGBUTTONCONTROL_CLOSE"));
+            Assert.Equal("Apply", server.GetString("DTGBUTTONCONTROL_APPLY"));
         }
     }
 }

@@ -6,12 +6,13 @@ namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
     ///    ;;Row of four buttons at the right edge (as OK, Cancel, Apply, Close); hidden buttons
-    ///    leave no gap<br/>
+    ///    leave no gap; a text that is a key of the library's strings shows that string<br/>
     /// </summary>
     public class DTGButtonControl : UserControl
     {
         private readonly Button[] buttons = new Button[4];
         private readonly bool[] shown = { true, true, true, true };
+        private static readonly IResourceServer resources = new ResourceServer();
 
         public DTGButtonControl()
         {
@@ -59,16 +60,16 @@ namespace DRAVEVIO.DTM500.Library
         public bool ShowButton4 { get { return shown[3]; } set { ShowButton(3, value); } }
 
         [Category("DTM")]
-        public string Button1Text { get { return buttons[0].Text; } set { buttons[0].Text = value; } }
+        public string Button1Text { get { return buttons[0].Text; } set { buttons[0].Text = resources.GetString(value); } }
 
         [Category("DTM")]
-        public string Button2Text { get { return buttons[1].Text; } set { buttons[1].Text = value; } }
+        public string Button2Text { get { return buttons[1].Text; } set { buttons[1].Text = resources.GetString(value); } }
 
         [Category("DTM")]
-        public string Button3Text { get { return buttons[2].Text; } set { buttons[2].Text = value; } }
+        public string Button3Text { get { return buttons[2].Text; } set { buttons[2].Text = resources.GetString(value); } }
 
         [Category("DTM")]
-        public string Button4Text { get { return buttons[3].Text; } set { buttons[3].Text = value; } }
+        public string Button4Text { get { return buttons[3].Text; } set { buttons[3].Text = resources.GetString(value); } }
 
         [Category("DTM")]
         public bool Button1Enabled { get { return buttons[0].Enabled; } set { buttons[0].Enabled = value; } }
