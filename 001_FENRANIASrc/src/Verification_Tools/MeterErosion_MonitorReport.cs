@@ -243,7 +243,7 @@ namespace FENRANIA.Src.Verification_Tools
                                                                    lViewHandle,
                                                                    ref lAppletItemHandle,
                                                                    0,
-                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.OK)
+                                                                   0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentMaxAlarm");
@@ -255,7 +255,7 @@ namespace FENRANIA.Src.Verification_Tools
                                                                    lViewHandle,
                                                                    ref lAppletItemHandle,
                                                                    0,
-                                                                   0) != DRAVEVIO.DTM500.Library.ViewResult.OK)
+                                                                   0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentControlType");
@@ -266,7 +266,7 @@ namespace FENRANIA.Src.Verification_Tools
                 if (
                     _objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle,
                                                                    ref lAppletItemHandle, 0, 0) !=
-                    DRAVEVIO.DTM500.Library.ViewResult.OK)
+                    GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning,
                                                  "Failed to Register SVD Object dummyobjectforregistration");
@@ -349,15 +349,15 @@ namespace FENRANIA.Src.Verification_Tools
             // items this page watches.
             diagnosis_Overview_VerificationTools1.RegisterCyclicobjects();
             int lApppletItemhandle = -1;
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", true, viewHandle, ref lApppletItemhandle, 0, 10) != GeneralCodes.OK)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrationState");
             }
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true, viewHandle, ref lApppletItemhandle, 0, 10) != GeneralCodes.OK)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalibrated");
             }
-            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true, viewHandle, ref lApppletItemhandle, 0, 10) != DRAVEVIO.DTM500.Library.ViewResult.OK)
+            if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true, viewHandle, ref lApppletItemhandle, 0, 10) != GeneralCodes.OK)
             {
                 _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Warning, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineCalculated");
             }
