@@ -418,12 +418,15 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Puts the values of the database file into the data set.
+        /// Puts the values of the database file into the data set; with nothing saved yet, the data
+        /// set keeps its values.
         /// </summary>
         internal GeneralCodes LoadFromDatabase()
         {
-            if (string.IsNullOrEmpty(DatabaseFile) || !File.Exists(DatabaseFile))
+            if (string.IsNullOrEmpty(DatabaseFile))
                 return GeneralCodes.OtherError;
+            if (!File.Exists(DatabaseFile))
+                return GeneralCodes.OK;
             foreach (string[] fields in AppletItem.DataFile(DatabaseFile))
             {
                 AppletItem item;

@@ -17,6 +17,7 @@ namespace FENRANIA.Src.Diagnosis
 
         private readonly GroupBox grpOverview = new GroupBox { Text = "Diagnosis Overview", Dock = DockStyle.Fill };
         private readonly ListBox lstConditions = new ListBox { Dock = DockStyle.Fill };
+        private readonly Timer tmrEvaluate = new Timer { Interval = 1000 };
         private IAlwaysView _objAlwaysView;
         private IAppletItemManager _objAppItemManager;
         private int _viewHandle;
@@ -29,6 +30,7 @@ namespace FENRANIA.Src.Diagnosis
         {
             grpOverview.Controls.Add(lstConditions);
             Controls.Add(grpOverview);
+            tmrEvaluate.Tick += (sender, e) => UpdateHealthTextAndStatusBar();
         }
 
         /// <summary>Raised after each evaluation of the device's diagnosis conditions.</summary>
@@ -63,13 +65,17 @@ namespace FENRANIA.Src.Diagnosis
             return _activeTexts.ToArray();
         }
 
-        /// <summary>Reads the device's diagnosis status every second.</summary>
+        /// <summary>
+        /// Reads the device's diagnosis status every second, and evaluates it every second so that
+        /// the time since the threshold was exceeded goes on.
+        /// </summary>
         public void RegisterCyclicobjects()
         {
             if (_cyclicRegistered || _objAppItemManager == null)
                 return;
             int handle = -1;
             _cyclicRegistered = _objAppItemManager.fncRegisterViewAtAppletItem("additionalStatus", true, _viewHandle, ref handle, 10, 0) == GeneralCodes.OK;
+            tmrEvaluate.Start();
         }
 
         /// <summary>
@@ -87,7 +93,7 @@ namespace FENRANIA.Src.Diagnosis
             {
                 if ((status[condition / 8] & (1 << (condition % 8))) == 0)
                     continue;
-                var classification = (Enum_NamurClassification)DTMHelper.GetUIntObjectValue("NamurConfiguration" + condition, true);
+                var classification = (Enum_NamurClassification)DTMHelper.GetUIntObjectValue("NamurConfiguration" + condition, false);
                 if (classification == Enum_NamurClassification.Failure)
                     FailureAlarmCount++;
                 else if (classification == Enum_NamurClassification.OffSpecificatioin)
@@ -148,6 +154,13 @@ namespace FENRANIA.Src.Diagnosis
         public ViewResult Destroy()
         {
             return ViewResult.OK;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                tmrEvaluate.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -184,6 +184,7 @@ namespace FENRANIA.Src.Verification_Tools
                             UpdateAutoCalibrationStatus();
                         break;
                     case "PrimaryCalcs_SxDriverCurrentBaseLineCalibrated":
+                    case "PrimaryCalcs_SxDriverCurrentBaseLineCalculated":
                         SetGraph();
                         break;
                 }

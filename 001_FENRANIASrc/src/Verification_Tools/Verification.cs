@@ -684,6 +684,7 @@ namespace FENRANIA.Src.Verification_Tools
                 DTMHelper.ObjAlwaysView = this._objAlwaysView;
                 DTMHelper.ObjSvItems = this._objSvItems;
                 DTMHelper.ObjDlg = this._objDlg;
+                DTMHelper.AppletItemManager = this._objAppletItemManager;
 
                 this.dtgCtrlItemHandler1.Register(this._objAppletItemManager, this);
 
@@ -1116,9 +1117,9 @@ namespace FENRANIA.Src.Verification_Tools
         {
             try
             {
+                this.dtgCtrlItemHandler1.CommitDataChanges();
                 // Save data in database
                 this._objSvItems.SaveToDatabase("");
-                this.dtgCtrlItemHandler1.CommitDataChanges();
                 this._objSvItems.CloseActivex(this._strInvokeID);
             }
             catch (Exception)
