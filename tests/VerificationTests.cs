@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using FENRANIA.Src;
 using FENRANIA.Src.Verification_Tools;
-using Jigfdt.Fdt100;
 using Telerik.WinControls.UI;
 using Xunit;
 
