@@ -10,37 +10,10 @@ namespace FlowmeterDtm.Tests
     /// <summary>
     /// The Functional Blocks function as the DTM opens it on the device stand-in.
     /// </summary>
-    public sealed class FunctionalBlocksTests : IDisposable
+    public sealed class FunctionalBlocksTests : FunctionTests
     {
-        private readonly Harness h = new Harness();
-
-        private readonly Form form = new Form();
-
-        private Control view;
-
-        private Control Open()
+        public FunctionalBlocksTests() : base("Functional Blocks")
         {
-            view = (Control)h.Dtm.InvokeFunctionRequest("1", "Functional Blocks");
-            form.Controls.Add(view);
-            form.Show();
-            return view;
-        }
-
-        private T Find<T>(string name) where T : Control
-        {
-            return (T)view.Controls.Find(name, true).Single();
-        }
-
-        private ToolStripButton HeaderButton(string text)
-        {
-            return Find<DTGHeaderBar>("dtgHeaderBar1").Controls.OfType<ToolStrip>()
-                .SelectMany(s => s.Items.OfType<ToolStripButton>()).Single(b => b.Text == text);
-        }
-
-        private bool CloseOnly()
-        {
-            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
-            return !buttons.ShowButton1 && buttons.ShowButton2 && !buttons.ShowButton3 && buttons.Button2Text == "Close";
         }
 
         [Fact]
@@ -112,12 +85,6 @@ namespace FlowmeterDtm.Tests
             h.Put("&&private_Fdt&&Locked", false);
             var buttons = Find<DTGButtonControl>("dtgButtonControl1");
             Assert.True(buttons.ShowButton1 && buttons.ShowButton3);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-            h.Dispose();
         }
     }
 }

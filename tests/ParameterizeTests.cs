@@ -13,34 +13,14 @@ namespace FlowmeterDtm.Tests
     /// <summary>
     /// The Parameterize function as the DTM opens it on the device stand-in.
     /// </summary>
-    public sealed class ParameterizeTests : IDisposable
+    public sealed class ParameterizeTests : FunctionTests
     {
+        public ParameterizeTests() : base("Parameterize")
+        {
+        }
+
         private static readonly string[] Pages = ("grpOverview grpOverviewForEnhanced deviceInfo_Sensor1 deviceInfo_Transmitter1 deviceSetup_Sensor1 "
             + "deviceSetup_Transmitter1 current_Output1 display1 digital_Output1 digital_Input1 totalizer1 adjustSetValue1 diagnostics1 modbus1").Split(' ');
-
-        private readonly Harness h = new Harness();
-
-        private readonly Form form = new Form();
-
-        private Control view;
-
-        private Control Open()
-        {
-            if (view != null)
-            {
-                ((Jigfdt.Fdt100.IDtmActiveXControl)view).PrepareToRelease();
-                form.Controls.Remove(view);
-            }
-            view = (Control)h.Dtm.InvokeFunctionRequest("1", "Parameterize");
-            form.Controls.Add(view);
-            form.Show();
-            return view;
-        }
-
-        private T Find<T>(string name) where T : Control
-        {
-            return (T)view.Controls.Find(name, true).Single();
-        }
 
         private string Shown()
         {
@@ -50,11 +30,6 @@ namespace FlowmeterDtm.Tests
         private DTGHeaderBar Header
         {
             get { return Find<DTGHeaderBar>("dtgHeaderBar1"); }
-        }
-
-        private ToolStripButton HeaderButton(string text)
-        {
-            return Header.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripButton>()).Single(b => b.Text == text);
         }
 
         private void Button(int number)
@@ -87,12 +62,6 @@ namespace FlowmeterDtm.Tests
                 foreach (RadTreeNode grandChild in All(child))
                     yield return grandChild;
             }
-        }
-
-        private bool CloseOnly()
-        {
-            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
-            return !buttons.ShowButton1 && buttons.ShowButton2 && !buttons.ShowButton3 && buttons.Button2Text == "Close";
         }
 
         [Fact]
@@ -287,12 +256,6 @@ namespace FlowmeterDtm.Tests
             Open();
             Header.AboutToolStripMenuItem.PerformClick();
             Assert.Equal(new[] { "About" }, h.Opened);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-            h.Dispose();
         }
     }
 }

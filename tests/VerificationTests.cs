@@ -15,26 +15,10 @@ namespace FlowmeterDtm.Tests
     /// <summary>
     /// The Verification function as the DTM opens it on the device stand-in.
     /// </summary>
-    public sealed class VerificationTests : IDisposable
+    public sealed class VerificationTests : FunctionTests
     {
-        private readonly Harness h = new Harness();
-
-        private readonly Form form = new Form { Size = new System.Drawing.Size(900, 800) };
-
-        private Control view;
-
-        private Control Open()
+        public VerificationTests() : base("Verification")
         {
-            view = (Control)h.Dtm.InvokeFunctionRequest("1", "Verification");
-            form.Controls.Add(view);
-            form.Show();
-            h.Idle();
-            return view;
-        }
-
-        private T Find<T>(string name) where T : Control
-        {
-            return (T)view.Controls.Find(name, true).Single();
         }
 
         private RadTreeNode[] Pages
@@ -194,12 +178,6 @@ namespace FlowmeterDtm.Tests
             Assert.True(header.SaveToDatabaseToolStripMenuItem.Enabled && header.EnableButtonDevice && header.EnableToDeviceButton);
             h.Put("&&private_Fdt&&Locked", true);
             Assert.False(header.SaveToDatabaseToolStripMenuItem.Enabled || header.EnableButtonDevice || header.EnableToDeviceButton);
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-            h.Dispose();
         }
     }
 }
