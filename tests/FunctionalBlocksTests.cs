@@ -31,6 +31,17 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void ChoosingABlockShowsItAtOnceAndWritesNothingToTheDevice()
+        {
+            Open();
+            h.Put("PV_FTIME1", 2.5);
+            Find<DTGLblCmbUnit>("cboSelectFuncBlock").Controls.OfType<ComboBox>().Single().SelectedIndex = 2;
+            Assert.True(Find<Control>("grpAnalogInput3").Visible);
+            Assert.False(Find<Control>("grpAnalogInput1").Visible);
+            Assert.Equal(0.0, h.Device["PV_FTIME1"]);
+        }
+
+        [Fact]
         public void ApplyCommitsTheEditAndDownloadsItStartingTheSequenceAgainAfterItWasUnregistered()
         {
             Open();

@@ -257,5 +257,32 @@ namespace FlowmeterDtm.Tests
             Header.AboutToolStripMenuItem.PerformClick();
             Assert.Equal(new[] { "About" }, h.Opened);
         }
+
+        [Fact]
+        public void TheHeaderShowsTheTagAndDescriptorReadAtConnectAndFollowsThem()
+        {
+            Open();
+            Func<string[]> shown = () => Header.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Select(c => c.Text).ToArray();
+            Assert.Equal(new[] { "Tag:", "FT-101", "Descriptor:", "MAIN LINE FLOW" }, shown());
+            h.Put("&&private_PM&&TagName", "FT-202");
+            Assert.Equal("FT-202", shown()[1]);
+        }
+
+        [Fact]
+        public void TheStatusBarFollowsTheConnectionTheDataSourceAndTheUserLevel()
+        {
+            Open();
+            var status = Find<DTGStatusBar>("dtgStatusBar1");
+            Assert.Equal(ConnectionState.Connected, status.ConnectionState);
+            Assert.Equal(DataSource.Device, status.DataSetSource);
+            Assert.Equal("Administrator", status.UserRole);
+
+            h.Dtm.Disconnect();
+            h.Put("&&private&&CurrentSource", 1.0);
+            h.Put("&&private&&UserLevel", (double)SV4USER.SV4_USER_SERVICE);
+            Assert.Equal(ConnectionState.Disconnected, status.ConnectionState);
+            Assert.Equal(DataSource.Database, status.DataSetSource);
+            Assert.Equal("Maintenance", status.UserRole);
+        }
     }
 }

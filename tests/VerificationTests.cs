@@ -139,6 +139,17 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void TheReportPagesTrendTakesThePlotSizeItIsGiven()
+        {
+            Open();
+            Show("Report");
+            DTGXYPlot plot = MeterErosion_MonitorReport.dtgxyPlot1;
+            Assert.Equal(50 + 720 + 20, plot.Width);
+            Assert.InRange(plot.Height, 390 + 50, 390 + 150);
+            Assert.InRange(plot.Bottom, 0, plot.Parent.Height);
+        }
+
+        [Fact]
         public void EachReportButtonWritesItsReportWithTheStatusShown()
         {
             h.Device["PrimaryCalcs_SxDriverCurrentControlType"] = 0.0;

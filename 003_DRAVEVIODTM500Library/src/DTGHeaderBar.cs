@@ -7,9 +7,10 @@ namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
     ///    ;;Head of a view: menu bar, tool bar and the device identification, each of which can be
-    ///    shown or hidden<br/>
+    ///    shown or hidden. Registered by the view's item handler, the identification shows the
+    ///    DTM's tag and descriptor and follows their changes<br/>
     /// </summary>
-    public class DTGHeaderBar : UserControl
+    public class DTGHeaderBar : UserControl, IBoundControl
     {
         private readonly ToolStrip toolBar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         private readonly Panel identification = new Panel { Dock = DockStyle.Top, Height = 40 };
@@ -418,6 +419,52 @@ namespace DRAVEVIO.DTM500.Library
 
         [Category("DTM")]
         public string ToolTipTextDeviceDataSet { get; set; }
+
+        #endregion
+
+        #region Identification
+
+        private const string TAG_NAME = "&&private_PM&&TagName", DESCRIPTOR = "&&private_PM&&Descriptor";
+        private ItemBinding objIdentBinding;
+        private int intTagHandle, intDescHandle;
+
+        void IBoundControl.Register(IAppletItemManager manager, IResource resource)
+        {
+            ((IBoundControl)this).UnRegister();
+            objIdentBinding = new ItemBinding(manager, resource, IdentificationChanged);
+            intTagHandle = objIdentBinding.Register(TAG_NAME, false, 0);
+            intDescHandle = objIdentBinding.Register(DESCRIPTOR, false, 0);
+            IdentificationChanged(intTagHandle);
+            IdentificationChanged(intDescHandle);
+        }
+
+        void IBoundControl.UnRegister()
+        {
+            if (objIdentBinding != null)
+                objIdentBinding.UnRegister();
+            objIdentBinding = null;
+            intTagHandle = intDescHandle = 0;
+        }
+
+        private void IdentificationChanged(int itemHandle)
+        {
+            Label label = itemHandle == intTagHandle ? lblTagValue : itemHandle == intDescHandle ? lblDescValue : null;
+            if (label != null)
+                label.Text = objIdentBinding.Item(itemHandle).Text(false);
+        }
+
+        DataState IBoundControl.State
+        {
+            get { return DataState.Confirmed; }
+        }
+
+        void IBoundControl.Commit()
+        {
+        }
+
+        void IBoundControl.Discard()
+        {
+        }
 
         #endregion
 

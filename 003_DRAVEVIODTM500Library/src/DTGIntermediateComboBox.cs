@@ -143,10 +143,17 @@ namespace DRAVEVIO.DTM500.Library
             set { cboBox.IntegralHeight = value; }
         }
 
+        /// <summary>
+        ///    ;;Height of an owner-drawn item; a normally drawn list keeps its font's height <br/>
+        /// </summary>
         public int ItemHeight
         {
             get { return cboBox.ItemHeight; }
-            set { cboBox.ItemHeight = value; }
+            set
+            {
+                if (cboBox.DrawMode != DrawMode.Normal)
+                    cboBox.ItemHeight = value;
+            }
         }
 
         public int MaxDropDownItems

@@ -16,7 +16,8 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>
     ///    ;;Combo box bound to an enumerated applet item: offers the item's choices (those that
     ///    the item "&amp;&amp;ObjectLimit&amp;&amp;" + name lets through, where it is set) and
-    ///    keeps the user's choice until it is committed into the item or discarded<br/>
+    ///    keeps the user's choice of a device parameter until it is committed into the item or
+    ///    discarded<br/>
     /// </summary>
     public class DTGLblCmbUnit : DTGIntermediateComboBox, IBoundControl
     {
@@ -156,9 +157,13 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (blnShowing || intComboHandle == 0 || cboBox.SelectedItem == null)
                 return;
-            object value = objBinding.Item(intComboHandle).Value;
-            SetState(AppletItem.Same((double)((Choice)cboBox.SelectedItem).Value, value) ? DataState.Confirmed : DataState.Modified);
-            objBinding.Edited(ObjectNameCombo, enmState);
+            AppletItem item = objBinding.Item(intComboHandle);
+            SetState(AppletItem.Same((double)((Choice)cboBox.SelectedItem).Value, item.Value) ? DataState.Confirmed : DataState.Modified);
+            // An item that the DTM keeps has nothing to download: the choice goes into it at once.
+            if (!item.OnDevice)
+                ((IBoundControl)this).Commit();
+            else
+                objBinding.Edited(ObjectNameCombo, enmState);
         }
 
         DataState IBoundControl.State

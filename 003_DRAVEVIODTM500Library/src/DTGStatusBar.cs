@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
@@ -9,16 +11,18 @@ namespace DRAVEVIO.DTM500.Library
     public enum ConnectionState
     {
         Unknown,
-        Disconnected
+        Disconnected,
+        Connected
     }
 
     /// <summary>
-    ///    ;;Where the shown data set comes from<br/>
+    ///    ;;Where the shown data set comes from, as "&amp;&amp;private&amp;&amp;CurrentSource" holds it<br/>
     /// </summary>
     public enum DataSource
     {
-        UNKNOWN,
-        Database
+        UNKNOWN = 0,
+        Database = 1,
+        Device = 2
     }
 
     public enum DeviceDiagnosisStatus
@@ -37,10 +41,14 @@ namespace DRAVEVIO.DTM500.Library
 
     /// <summary>
     ///    ;;Status bar of a view: connection state, data source, diagnosis status, data set and
-    ///    user role, with a progress bar shown while communication is in progress<br/>
+    ///    user role, with a progress bar shown while communication is in progress. Registered
+    ///    by the view's item handler, it follows the connection, the data source and the user
+    ///    level of the DTM<br/>
     /// </summary>
-    public class DTGStatusBar : UserControl
+    public class DTGStatusBar : UserControl, IBoundControl
     {
+        private const string CONNECT = "&&private&&Connect", CURRENT_SOURCE = "&&private&&CurrentSource", USER_LEVEL = "&&private&&UserLevel";
+
         private readonly StatusStrip statusStrip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
         private readonly ToolStripStatusLabel lblConnection = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel lblDataSource = new ToolStripStatusLabel();
@@ -53,6 +61,8 @@ namespace DRAVEVIO.DTM500.Library
         private DataSource enmDataSource;
         private DeviceDiagnosisStatus enmDiagnosis;
         private InstanceDataSet enmDataSet;
+        private ItemBinding objBinding;
+        private int intConnectHandle, intSourceHandle, intUserLevelHandle;
 
         public DTGStatusBar()
         {
@@ -148,5 +158,52 @@ namespace DRAVEVIO.DTM500.Library
 
         [Category("DTM")]
         public string[] SequenceObjects { get; set; }
+
+        void IBoundControl.Register(IAppletItemManager manager, IResource resource)
+        {
+            ((IBoundControl)this).UnRegister();
+            objBinding = new ItemBinding(manager, resource, ItemChanged);
+            intConnectHandle = objBinding.Register(CONNECT, false, 0);
+            intSourceHandle = objBinding.Register(CURRENT_SOURCE, false, 0);
+            intUserLevelHandle = objBinding.Register(USER_LEVEL, false, 0);
+            foreach (int handle in new[] { intConnectHandle, intSourceHandle, intUserLevelHandle })
+                ItemChanged(handle);
+        }
+
+        void IBoundControl.UnRegister()
+        {
+            if (objBinding != null)
+                objBinding.UnRegister();
+            objBinding = null;
+            intConnectHandle = intSourceHandle = intUserLevelHandle = 0;
+        }
+
+        /// <summary>
+        ///    ;;Shows the state that the changed item holds; the user role is the text of the user level <br/>
+        /// </summary>
+        private void ItemChanged(int itemHandle)
+        {
+            AppletItem item = objBinding.Item(itemHandle);
+            int value = Convert.ToInt32(item.Value, CultureInfo.InvariantCulture);
+            if (itemHandle == intConnectHandle)
+                ConnectionState = value == (int)ConnectState.Online ? ConnectionState.Connected : ConnectionState.Disconnected;
+            else if (itemHandle == intSourceHandle)
+                DataSetSource = (DataSource)value;
+            else if (itemHandle == intUserLevelHandle)
+                UserRole = item.Text(false);
+        }
+
+        DataState IBoundControl.State
+        {
+            get { return DataState.Confirmed; }
+        }
+
+        void IBoundControl.Commit()
+        {
+        }
+
+        void IBoundControl.Discard()
+        {
+        }
     }
 }

@@ -168,7 +168,32 @@ namespace DRAVEVIO.DTM500.Library
         public void SetPlotSize(int width, int height)
         {
             plotSize = new Size(width, height);
+            if (Parent != null)
+                Parent.PerformLayout(this, "Bounds");
             Invalidate();
+        }
+
+        /// <summary>
+        ///    ;;The plot area that SetPlotSize gives with room for the title, legend and scales
+        ///    around it; the layout's size while none is given <br/>
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (plotSize.Width <= 0 || plotSize.Height <= 0)
+                return Size;
+            Rectangle area = Area();
+            return new Size(area.Right + 20, area.Bottom + MARGIN);
+        }
+
+        /// <summary>
+        ///    ;;The plot area: below the title and the legend where they are drawn <br/>
+        /// </summary>
+        private Rectangle Area()
+        {
+            int top = 4 + (VisibleChartTitle && !string.IsNullOrEmpty(ChartName) ? Font.Height + 6 : 0) + (VisibleLegend && curves.Count > 0 ? Font.Height + 6 : 0);
+            return new Rectangle(MARGIN, top + Font.Height / 2,
+                plotSize.Width > 0 ? plotSize.Width : Math.Max(1, Width - MARGIN - 20),
+                plotSize.Height > 0 ? plotSize.Height : Math.Max(1, Height - top - MARGIN));
         }
 
         public void ShowOrHideXAxisLabel(bool show)
@@ -200,9 +225,7 @@ namespace DRAVEVIO.DTM500.Library
                 }
                 top += Font.Height + 6;
             }
-            var area = new Rectangle(MARGIN, top + Font.Height / 2,
-                plotSize.Width > 0 ? plotSize.Width : Math.Max(1, Width - MARGIN - 20),
-                plotSize.Height > 0 ? plotSize.Height : Math.Max(1, Height - top - MARGIN));
+            Rectangle area = Area();
             using (var brush = new SolidBrush(areaColor))
                 g.FillRectangle(brush, area);
             if (xAxes.Count > 0)
