@@ -6,12 +6,14 @@ namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
     ///    ;;Row of four buttons at the right edge (as OK, Cancel, Apply, Close); hidden buttons
-    ///    leave no gap; a text that is a key of the library's strings shows that string<br/>
+    ///    leave no gap; a text that is a key of the library's strings shows that string, in the
+    ///    culture of the moment<br/>
     /// </summary>
     public class DTGButtonControl : UserControl
     {
         private readonly Button[] buttons = new Button[4];
         private readonly bool[] shown = { true, true, true, true };
+        private readonly string[] texts = { "Button1", "Button2", "Button3", "Button4" };
         private static readonly IResourceServer resources = new ResourceServer();
 
         public DTGButtonControl()
@@ -19,7 +21,7 @@ namespace DRAVEVIO.DTM500.Library
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
             for (int i = buttons.Length - 1; i >= 0; i--)
             {
-                buttons[i] = new Button { Text = "Button" + (i + 1) };
+                buttons[i] = new Button { Text = texts[i], AutoSize = true };
                 panel.Controls.Add(buttons[i]);
             }
             buttons[0].Click += (s, e) => Raise(Button1Click, e);
@@ -28,6 +30,29 @@ namespace DRAVEVIO.DTM500.Library
             buttons[3].Click += (s, e) => Raise(Button4Click, e);
             Controls.Add(panel);
             Size = new System.Drawing.Size(340, 30);
+            ResourceServer.CultureChanged += OnCultureChanged;
+        }
+
+        private void OnCultureChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < buttons.Length; i++)
+                SetText(i, texts[i]);
+        }
+
+        /// <summary>
+        ///    ;;Keeps the text as given, and shows it as the library's string where it is a key <br/>
+        /// </summary>
+        private void SetText(int index, string value)
+        {
+            texts[index] = value;
+            buttons[index].Text = resources.GetString(value);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ResourceServer.CultureChanged -= OnCultureChanged;
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -60,16 +85,16 @@ namespace DRAVEVIO.DTM500.Library
         public bool ShowButton4 { get { return shown[3]; } set { ShowButton(3, value); } }
 
         [Category("DTM")]
-        public string Button1Text { get { return buttons[0].Text; } set { buttons[0].Text = resources.GetString(value); } }
+        public string Button1Text { get { return buttons[0].Text; } set { SetText(0, value); } }
 
         [Category("DTM")]
-        public string Button2Text { get { return buttons[1].Text; } set { buttons[1].Text = resources.GetString(value); } }
+        public string Button2Text { get { return buttons[1].Text; } set { SetText(1, value); } }
 
         [Category("DTM")]
-        public string Button3Text { get { return buttons[2].Text; } set { buttons[2].Text = resources.GetString(value); } }
+        public string Button3Text { get { return buttons[2].Text; } set { SetText(2, value); } }
 
         [Category("DTM")]
-        public string Button4Text { get { return buttons[3].Text; } set { buttons[3].Text = resources.GetString(value); } }
+        public string Button4Text { get { return buttons[3].Text; } set { SetText(3, value); } }
 
         [Category("DTM")]
         public bool Button1Enabled { get { return buttons[0].Enabled; } set { buttons[0].Enabled = value; } }

@@ -11,7 +11,7 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>
     /// Reads strings from the .resx files in the Resources folder beside the library: the file
     /// "name.culture.resx" first, then "name.language.resx", then "name.resx". Icons and images
-    /// are blank placeholders.
+    /// are blank placeholders. The culture is the frame's, one for all the servers.
     /// </summary>
     public class ResourceServer : IResourceServer
     {
@@ -25,7 +25,12 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         private static readonly Dictionary<string, Dictionary<string, string>> files = new Dictionary<string, Dictionary<string, string>>();
 
-        private CultureInfo culture = new CultureInfo("en-US");
+        private static CultureInfo culture = new CultureInfo("en-US");
+
+        /// <summary>
+        /// Raised when a server is given another culture, so that the controls show their texts in it.
+        /// </summary>
+        public static event EventHandler CultureChanged;
 
         public string GetString(string resourceId)
         {
@@ -62,12 +67,22 @@ namespace DRAVEVIO.DTM500.Library
 
         public void SetCulture(string cultureName)
         {
-            culture = new CultureInfo(cultureName);
+            SetCulture(new CultureInfo(cultureName));
         }
 
         public void SetCulture(int cultureId)
         {
-            culture = new CultureInfo(cultureId);
+            SetCulture(new CultureInfo(cultureId));
+        }
+
+        private void SetCulture(CultureInfo value)
+        {
+            if (value.Equals(culture))
+                return;
+            culture = value;
+            EventHandler handler = CultureChanged;
+            if (handler != null)
+                handler(this, EventArgs.Empty);
         }
 
         /// <summary>

@@ -443,7 +443,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 dtgButtonControl1.ShowButton2 = true;
                 dtgButtonControl1.ShowButton3 = false;
                 dtgButtonControl1.ShowButton4 = false;
-                dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
             }
             else
             {
@@ -451,6 +451,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 dtgButtonControl1.ShowButton2 = true;
                 dtgButtonControl1.ShowButton3 = true;
                 dtgButtonControl1.ShowButton4 = false;
+                dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CANCEL";
             }
             // The role is applied after the lock and overrides it. A view-only user loses print,
             // save and device actions whatever the lock state. A plain user keeps the device
@@ -468,7 +469,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     dtgButtonControl1.ShowButton2 = true;
                     dtgButtonControl1.ShowButton3 = false;
                     dtgButtonControl1.ShowButton4 = false;
-                    dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                    dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
                     break;
                 case SV4USER.User:
                     dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = false;
@@ -478,7 +479,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     dtgButtonControl1.ShowButton2 = true;
                     dtgButtonControl1.ShowButton3 = false;
                     dtgButtonControl1.ShowButton4 = false;
-                    dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                    dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
                     break;
             }
         }

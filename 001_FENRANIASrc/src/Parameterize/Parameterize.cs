@@ -272,7 +272,7 @@ namespace FENRANIA.Src.Parameterize
                 dtgButtonControl1.ShowButton2 = true;
                 dtgButtonControl1.ShowButton3 = false;
                 dtgButtonControl1.ShowButton4 = false;
-                dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
 
 
             }
@@ -283,6 +283,7 @@ namespace FENRANIA.Src.Parameterize
                 dtgButtonControl1.ShowButton2 = true;
                 dtgButtonControl1.ShowButton3 = true;
                 dtgButtonControl1.ShowButton4 = false;
+                dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CANCEL";
 
 
             }
@@ -305,7 +306,7 @@ namespace FENRANIA.Src.Parameterize
                     dtgButtonControl1.ShowButton2 = true;
                     dtgButtonControl1.ShowButton3 = false;
                     dtgButtonControl1.ShowButton4 = false;
-                    dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                    dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
                     break;
 
                 // Users keep the device button but cannot download to the device or save to the
@@ -318,7 +319,7 @@ namespace FENRANIA.Src.Parameterize
                     dtgButtonControl1.ShowButton2 = true;
                     dtgButtonControl1.ShowButton3 = false;
                     dtgButtonControl1.ShowButton4 = false;
-                    dtgButtonControl1.Button2Text = _objAlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE");
+                    dtgButtonControl1.Button2Text = "DTGBUTTONCONTROL_CLOSE";
                     break;
 
 
