@@ -112,35 +112,29 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void ACountryCodeChangeReachesARegisteredView()
+        public void UploadIsRefusedOffline()
         {
-            using (var h = new Harness())
+            using (var h = new Harness(false))
             {
-                int changes = 0;
-                h.AlwaysView.OnCultureChanged += (s, e) => changes++;
-                h.Put("&&private&&CountryCode", 1031);
-                Assert.Equal(1, changes);
-                Assert.Equal("de-DE", h.AlwaysView.CurrentFrameCulture.Name);
-                Assert.Equal("Schließen", h.AlwaysView.LoadResString("DTGBUTTONCONTROL_CLOSE"));
+                bool called = false;
+                Assert.False(h.Dtm.Upload(done => called = true));
+                h.Idle();
+                Assert.False(called);
             }
         }
 
         [Fact]
-        public void UserLevelAndLockChangesRaiseTheirEvents()
+        public void AnAbortBeforeTheUploadsFirstRecordStopsItAndBothAreCalledBack()
         {
             using (var h = new Harness())
             {
-                var lockStates = new List<int>();
-                int levels = 0;
-                h.AlwaysView.UserLevelUpdate += (s, e) => levels++;
-                h.AlwaysView.FDTLockStatus += (s, e) => lockStates.Add(e.Status);
-                h.Put("&&private&&UserLevel", (double)SV4USER.Observer);
-                Assert.Equal(1, levels);
-                Assert.Equal(SV4USER.Observer, h.AlwaysView.UserLevel);
-                h.Put("&&private_Fdt&&Locked", true);
-                h.Put("&&private_Fdt&&Locked", false);
-                Assert.Equal(new List<int> { (int)FdtLockStatus.Lock, (int)FdtLockStatus.UnLock }, lockStates);
-                Assert.True(h.AlwaysView.GetFDTLockStatus == false);
+                h.Device["TAG"] = "FT-202";
+                var calls = new List<string>();
+                Assert.True(h.Dtm.Upload(done => calls.Add("upload " + done)));
+                Assert.True(h.Dtm.Abort(done => calls.Add("abort " + done)));
+                h.Idle();
+                Assert.Equal(new List<string> { "upload False", "abort True" }, calls);
+                Assert.Equal("FT-101", h.Value("TAG"));
             }
         }
 

@@ -215,19 +215,33 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void AnObserverOrALockLeavesOnlyClose()
+        public void TheFramesObserverLevelOrLockLeavesOnlyClose()
         {
-            h.Put("&&private&&UserLevel", (double)SV4USER.Observer);
             Open();
+            Assert.True(h.Dtm.SetUserLevel((int)SV4USER.Observer));
             Assert.True(CloseOnly());
             Assert.False(HeaderButton("Print").Enabled);
 
-            h.Put("&&private&&UserLevel", (double)SV4USER.SV4_USER_ADMIN);
-            h.Put("&&private_Fdt&&Locked", true);
+            h.Dtm.SetUserLevel((int)SV4USER.SV4_USER_ADMIN);
+            Assert.True(h.Dtm.SetLocked(true));
             Assert.True(CloseOnly());
-            h.Put("&&private_Fdt&&Locked", false);
+            h.Dtm.SetLocked(false);
             var buttons = Find<DTGButtonControl>("dtgButtonControl1");
             Assert.True(buttons.ShowButton1 && buttons.ShowButton3);
+            Assert.Equal("Cancel", buttons.Button2Text);
+        }
+
+        [Fact]
+        public void TheFramesLanguageTurnsTheButtonsGermanAndAnObserverSeesSchliessen()
+        {
+            Open();
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            Assert.True(h.Dtm.SetLanguage(1031));
+            Assert.Equal(new[] { "OK", "Abbrechen", "Übernehmen" }, new[] { buttons.Button1Text, buttons.Button2Text, buttons.Button3Text });
+            h.Dtm.SetUserLevel((int)SV4USER.Observer);
+            Assert.Equal("Schließen", buttons.Button2Text);
+            h.Dtm.SetUserLevel((int)SV4USER.SV4_USER_ADMIN);
+            Assert.Equal("Abbrechen", buttons.Button2Text);
         }
 
         [Fact]

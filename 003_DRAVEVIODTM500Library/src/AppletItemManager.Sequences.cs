@@ -313,7 +313,9 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// An action of a view on a sequence: Go lets a waiting run go on, Abort stops it,
-        /// Unregister makes the sequence unknown until it is registered again.
+        /// Unregister makes the sequence unknown until it is registered again. A view aborts the
+        /// sequence it last saw run; where that one is not under way, the abort stops the runs
+        /// asked for and not yet started.
         /// </summary>
         internal GeneralCodes SequenceAction(string name, Sequence action)
         {
@@ -334,12 +336,29 @@ namespace DRAVEVIO.DTM500.Library
                         if (run.Step != Step.Executing)
                             Post(() => Finish(run));
                     }
+                    else
+                        AbortWaitingRuns();
                     break;
                 case Sequence.Unregister:
                     sequence.Unregistered = true;
                     break;
             }
             return GeneralCodes.OK;
+        }
+
+        /// <summary>
+        /// Drops the runs asked for and not yet started, and tells their views of the abort.
+        /// </summary>
+        private void AbortWaitingRuns()
+        {
+            List<SequenceRun> dropped = waitingRuns.ToList();
+            waitingRuns.Clear();
+            foreach (SequenceRun run in dropped)
+            {
+                run.Sequence.StateItem.Value = (double)Sequence.Abort;
+                Notify(run.Sequence.StateItem, (int)Qualifier.VALUECHANGED, null);
+                debugger.DTGTraceMessage(COMPONENT_NAME, Severity.Info, "Sequence " + run.Sequence.Name + " aborted before it started");
+            }
         }
 
         /// <summary>

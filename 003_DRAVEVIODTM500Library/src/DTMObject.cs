@@ -164,6 +164,9 @@ namespace DRAVEVIO.DTM500.Library
 
         private IFdtContainer container;
 
+        /// <summary>The completion of the upload or download under way.</summary>
+        private Action<bool> transferCompleted;
+
         public DTMObject()
         {
             string dataFolder = Path.Combine(Dlg.GetInstance.GetInstallationRoot, "Data");
@@ -248,9 +251,30 @@ namespace DRAVEVIO.DTM500.Library
 
         private void PutConnectState(ConnectState state)
         {
-            int handle;
-            manager.GetItemHandle("&&private&&Connect", out handle);
-            manager.fncPutUIntValue(handle, (double)state);
+            PutItem("&&private&&Connect", (double)state);
+        }
+
+        /// <summary>
+        /// Puts an item that the frame sets; the views registered at it are told.
+        /// </summary>
+        private bool PutItem(string name, object value)
+        {
+            return new DTGSVItems(manager, manager.ViewHandle(this)).PutItemValue(name, value) == GeneralCodes.OK;
+        }
+
+        public bool SetLanguage(int languageId)
+        {
+            return PutItem("&&private&&CountryCode", (double)languageId);
+        }
+
+        public bool SetUserLevel(int userLevel)
+        {
+            return PutItem("&&private&&UserLevel", (double)userLevel);
+        }
+
+        public bool SetLocked(bool locked)
+        {
+            return PutItem("&&private_Fdt&&Locked", locked);
         }
 
         public bool Upload(Action<bool> completed)
@@ -268,13 +292,27 @@ namespace DRAVEVIO.DTM500.Library
             return Do(OnlineParameterizeRequest.AbortAction, completed);
         }
 
+        /// <summary>
+        /// Passes the request on to the always view; an upload or download is refused while the
+        /// DTM is offline. The always view calls back only the latest request, so an abort calls
+        /// back the upload or download under way itself, as not completed.
+        /// </summary>
         private bool Do(OnlineParameterizeRequest request, Action<bool> completed)
         {
-            if (alwaysView == null)
+            bool abort = request == OnlineParameterizeRequest.AbortAction;
+            if (alwaysView == null || (!abort && !manager.Connected))
                 return false;
-            UploadDownloadCompletionCallBack callBack = null;
-            if (completed != null)
-                callBack = done => completed(done);
+            Action<bool> transfer = transferCompleted;
+            transferCompleted = abort ? null : completed;
+            UploadDownloadCompletionCallBack callBack = done =>
+            {
+                if (abort && transfer != null)
+                    transfer(false);
+                if (!abort && transferCompleted == completed)
+                    transferCompleted = null;
+                if (completed != null)
+                    completed(done);
+            };
             return ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, callBack, null) == GeneralCodes.OK;
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for the FDT frame application: it does the host's part and no more. It creates the DTM
-// on the device stand-in, connects and disconnects, asks for upload, download and abort, and
-// opens each function of the DTM in a window.
+// on the device stand-in, connects and disconnects, asks for upload, download and abort, sets the
+// language, the user level and the lock, and opens each function of the DTM in a window.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -35,7 +35,7 @@ namespace FlowmeterFrame
         public FrameForm()
         {
             Text = "Flowmeter DTM";
-            Size = new Size(360, 320);
+            Size = new Size(440, 340);
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             device = new FlowmeterDevice.FlowmeterDevice(Path.Combine(folder, Path.Combine("Data", "Items.txt")), Path.Combine(folder, "Device.txt"));
             dtm = new DTMObject();
@@ -45,14 +45,26 @@ namespace FlowmeterFrame
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 64 };
             AddButton(buttons, "Connect", () => Report(dtm.Connect(), "Online"));
             AddButton(buttons, "Disconnect", () => Report(dtm.Disconnect(), "Offline"));
-            AddButton(buttons, "Upload", () => Report(dtm.Upload(done => Report(done, "Upload finished")), "Uploading"));
-            AddButton(buttons, "Download", () => Report(dtm.Download(done => Report(done, "Download finished")), "Downloading"));
+            AddButton(buttons, "Upload", () => Transfer("Upload", dtm.Upload));
+            AddButton(buttons, "Download", () => Transfer("Download", dtm.Download));
             AddButton(buttons, "Abort", () => dtm.Abort(done => Report(done, "Aborted")));
             AddButton(buttons, "Open", () => Open(functionList.SelectedItem as string));
+
+            var choices = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
+            var language = AddChoice(choices, "English", "German");
+            language.SelectedIndexChanged += delegate { Report(dtm.SetLanguage(language.SelectedIndex == 0 ? 1033 : 1031), language.Text); };
+            // The user levels of the DTM's catalogue, by their value.
+            var userLevel = AddChoice(choices, "Observer", "Operator", "Maintenance", "Administrator");
+            userLevel.SelectedIndex = 3;
+            userLevel.SelectedIndexChanged += delegate { Report(dtm.SetUserLevel(userLevel.SelectedIndex), userLevel.Text); };
+            var locked = new CheckBox { Text = "Lock", AutoSize = true };
+            locked.CheckedChanged += delegate { Report(dtm.SetLocked(locked.Checked), locked.Checked ? "Locked" : "Unlocked"); };
+            choices.Controls.Add(locked);
 
             functionList.Items.AddRange(dtm.GetFunctions());
             functionList.DoubleClick += delegate { Open(functionList.SelectedItem as string); };
             Controls.Add(functionList);
+            Controls.Add(choices);
             Controls.Add(buttons);
             Controls.Add(status);
         }
@@ -62,6 +74,25 @@ namespace FlowmeterFrame
             var button = new Button { Text = text, AutoSize = true };
             button.Click += delegate { click(); };
             panel.Controls.Add(button);
+        }
+
+        private static ComboBox AddChoice(Control panel, params string[] items)
+        {
+            var choice = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 110 };
+            choice.Items.AddRange(items);
+            choice.SelectedIndex = 0;
+            panel.Controls.Add(choice);
+            return choice;
+        }
+
+        /// <summary>
+        /// Asks for an upload or download; the line shows it under way, then how it ended.
+        /// </summary>
+        private void Transfer(string name, Func<Action<bool>, bool> start)
+        {
+            status.Text = name + "ing";
+            if (!start(done => status.Text = name + (done ? " finished" : " failed")))
+                status.Text = name + " failed";
         }
 
         private void Report(bool done, string text)

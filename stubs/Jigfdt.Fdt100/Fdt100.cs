@@ -46,6 +46,21 @@ namespace Jigfdt.Fdt100
         /// </summary>
         bool Abort(System.Action<bool> completed);
 
+        /// <summary>
+        /// Sets the language of the plug-in's texts, by its language id (1033 English, 1031 German).
+        /// </summary>
+        bool SetLanguage(int languageId);
+
+        /// <summary>
+        /// Sets the level of the user who works with the plug-in (0 observer to 3 administrator).
+        /// </summary>
+        bool SetUserLevel(int userLevel);
+
+        /// <summary>
+        /// Locks the plug-in's data set against changes, or unlocks it.
+        /// </summary>
+        bool SetLocked(bool locked);
+
         bool PrepareToRelease();
     }
 
