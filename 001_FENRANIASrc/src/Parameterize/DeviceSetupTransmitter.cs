@@ -353,7 +353,7 @@ namespace FENRANIA.Src.Parameterize
                     this.BeginInvoke((MethodInvoker)(() => UpdateConcUnit()));
                 else
                     UpdateConcUnit();
-                // Reaching this line means no exception occurred. Failure here only reflects
+                // Reaching this line means no exception occurred. Error here only reflects
                 // registration results.
                 return successIRegister == true ? ViewResult.OK : ViewResult.Error;
 

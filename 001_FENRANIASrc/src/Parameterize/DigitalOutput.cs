@@ -159,7 +159,7 @@ namespace FENRANIA.Src.Parameterize
         /// Destroy.	This method is called by the DTM Framework before the object is destroyed
         /// </summary>
         /// <returns>
-        /// Always returns HAND_OK.
+        /// Always returns ViewResult.OK.
         /// </returns>
         public ViewResult Destroy()
         {
@@ -170,7 +170,7 @@ namespace FENRANIA.Src.Parameterize
         /// Hide. This method is called by the DTM Framework to hide the view on the FDT-Frame (Container)
         /// </summary>
         /// <returns >
-        /// Always returns HAND_OK.
+        /// Always returns ViewResult.OK.
         /// </returns>
         public ViewResult Hide()
         {
@@ -188,13 +188,13 @@ namespace FENRANIA.Src.Parameterize
         /// <returns>returns integer value based on the success of execution.</returns>
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            // Both catch blocks return HAND_FAILED, so a fault in a handler run directly on this
+            // Both catch blocks return ViewResult.Error, so a fault in a handler run directly on this
             // thread is logged and reported to the caller. A fault inside a handler queued with
             // BeginInvoke happens later on the UI thread and is not caught here.
             try
             {
                 // NotifyChanged can arrive before SetAppletItemManagRef has stored the manager. It
-                // returns HAND_FAILED then, because the item name cannot be resolved without it.
+                // returns ViewResult.Error then, because the item name cannot be resolved without it.
                 if (this._objAppItemManager == null)
                     return ViewResult.Error;
 
@@ -207,7 +207,7 @@ namespace FENRANIA.Src.Parameterize
 
                 // The names here must match the names registered in SetAppletItemManagRef. A
                 // registered name with no case is ignored, and an unknown name still returns
-                // HAND_OK.
+                // ViewResult.OK.
                 switch (stAppletItemName)
                 {
                     case ("Coordinator_digitalOut1Mode"):
@@ -360,7 +360,7 @@ namespace FENRANIA.Src.Parameterize
                             FrequencyOutputValueChanged();
                         break;
                 }
-                // HAND_OK is returned for any item name, handled or not.
+                // ViewResult.OK is returned for any item name, handled or not.
                 return ViewResult.OK;
             }
             catch (NullReferenceException NullRefExcep)
@@ -397,7 +397,7 @@ namespace FENRANIA.Src.Parameterize
                 // the reference stays set and NotifyChanged can still use it.
                 _objAppItemManager = clsAppletItemManager;
                 // A failed registration does not stop the others. Each failure is logged and
-                // clears this flag, so the method returns HAND_FAILED if even one item could not
+                // clears this flag, so the method returns ViewResult.Error if even one item could not
                 // be registered.
                 bool bRetValue = true;
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
@@ -485,7 +485,7 @@ namespace FENRANIA.Src.Parameterize
                     bRetValue = false;
                 }
 
-                // HAND_OK means every registration returned 0.
+                // ViewResult.OK means every registration returned 0.
                 return bRetValue ? ViewResult.OK : ViewResult.Error;
             }
             catch (NullReferenceException NullRefExcep)
@@ -506,7 +506,7 @@ namespace FENRANIA.Src.Parameterize
         /// Show. This method is called by the DTM Framework to show the view on the FDT-Frame (Container)
         /// </summary>
         /// <returns>
-        /// Always returns HAND_OK.
+        /// Always returns ViewResult.OK.
         /// </returns>
         public ViewResult Show()
         {

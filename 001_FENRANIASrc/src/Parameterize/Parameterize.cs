@@ -506,7 +506,7 @@ namespace FENRANIA.Src.Parameterize
         }
 
         /// <summary>
-        /// Applies frame item changes to the view. An unknown handle returns Failure. Names with no
+        /// Applies frame item changes to the view. An unknown handle returns Error. Names with no
         /// case of their own are sent on to their sequence only when the item is a sequence item.
         /// </summary>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
@@ -1231,7 +1231,7 @@ namespace FENRANIA.Src.Parameterize
             {
 
                 // Branches on the combined state of all registered controls. For Invalid, the
-                // decision is handed to the helper, which may set _blnDontSave. For Querying or
+                // decision is handed to the helper, which may set _blnDontSave. For Confirmed or
                 // any other unmodified state, the GUI closes without saving, except on Apply,
                 // which leaves it open.
                 switch (dtgCtrlItemHandler1.ControlDataModifiedStatus())
