@@ -110,6 +110,29 @@ namespace FlowmeterDtm.Tests
             Assert.Equal("Parameterize - Diagnostics - Online", Find<Label>("lblCaption").Text);
         }
 
+        private IEnumerable<string> Fields(string path)
+        {
+            Click(Node(path));
+            return Find<Control>(Shown()).Controls[0].Controls.OfType<DTGIntermediateControl>().Select(c => c.Text);
+        }
+
+        [Fact]
+        public void ThePagesShowTheDevicesValuesReadAtConnectAndFromDevice()
+        {
+            h.Device["HMI_language"] = 1.0;
+            h.Device["DiagnosisServices_maintenanceTimer"] = 120.0;
+            Open();
+            Assert.Contains("3161042", Fields("Device Info\\Sensor"));
+            Assert.Contains("COOLING WATER RETURN", Fields("Device Info\\Transmitter"));
+
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Contains("15.11", Fields("Current Output"));
+            Assert.Contains("German", Fields("Display"));
+            Assert.Contains("0.0125", Fields("System Zero"));
+            Assert.Contains("120", Fields("Diagnostics"));
+        }
+
         [Fact]
         public void TheTransmitterPageWritesTheMassFlowUnitAndNarrowsTheConcentrationUnitsByTheMatrix()
         {

@@ -1,0 +1,32 @@
+// Layout of a Parameterize page: the group box that holds the page's controls.
+namespace FENRANIA.Src.Parameterize
+{
+    partial class ParameterizePage
+    {
+        private void InitializeComponent()
+        {
+            this.grpPage = new System.Windows.Forms.GroupBox();
+            this.SuspendLayout();
+            // 
+            // grpPage
+            // 
+            this.grpPage.Location = new System.Drawing.Point(18, 18);
+            this.grpPage.Name = "grpPage";
+            this.grpPage.Size = new System.Drawing.Size(600, 120);
+            this.grpPage.TabIndex = 0;
+            this.grpPage.TabStop = false;
+            this.grpPage.Text = _strCaptionId;
+            // 
+            // ParameterizePage
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.grpPage);
+            this.Name = _strCaptionId;
+            this.Size = new System.Drawing.Size(640, 160);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.GroupBox grpPage;
+    }
+}
