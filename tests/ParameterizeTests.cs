@@ -39,6 +39,19 @@ namespace FlowmeterDtm.Tests
             buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
         }
 
+        /// <summary>
+        /// Presses OK and answers the one message box that comes up with the named button.
+        /// </summary>
+        private void OkAnswering(string button)
+        {
+            using (var answer = new MessageBoxAnswer(button))
+            {
+                Button(1);
+                h.Idle();
+                Assert.Single(answer.Texts);
+            }
+        }
+
         private void Click(RadTreeNode node)
         {
             var tree = Find<RadTreeView>("radTreeView1");
@@ -221,17 +234,20 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void OkCommitsTheEditAndOnYesDownloadsIt()
+        public void OkRefusesAnOutOfRangeQmMaxAndCommitsAValidEditAndOnYesDownloadsIt()
         {
             Open();
             Click(Node("Device Setup\\Sensor"));
-            Find<DTGLabelTextUnit>("txtQmMax").Text = "1234";
-            using (var answer = new MessageBoxAnswer("Yes"))
-            {
-                Button(1);
-                h.Idle();
-                Assert.Single(answer.Texts);
-            }
+            var qmMax = Find<DTGLabelTextUnit>("txtQmMax");
+            qmMax.Text = "99999";
+            Assert.Equal(ParameterIcon.Invalid, qmMax.SetIcon);
+            OkAnswering("No");
+            Assert.Equal(18000.0, h.Value("FrontendCalcs_QmMax1"));
+            Assert.Equal(18000.0, h.Device["FrontendCalcs_QmMax1"]);
+            Assert.Empty(h.Closed);
+
+            qmMax.Text = "1234";
+            OkAnswering("Yes");
             Assert.Equal(1234.0, h.Value("FrontendCalcs_QmMax1"));
             Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
             Assert.Equal(new[] { "1" }, h.Closed);

@@ -198,6 +198,8 @@ namespace FENRANIA.Src.Parameterize
             this.txtQmMax.LeftUnit = 330;
             this.txtQmMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtQmMax.Location = new System.Drawing.Point(10, 72);
+            this.txtQmMax.MaxLimt = "FrontendCalcs_MassFlowValuesRangeInUserUnit_max";
+            this.txtQmMax.MinLimt = "FrontendCalcs_MassFlowValuesRangeInUserUnit_min";
             this.txtQmMax.Name = "txtQmMax";
             this.txtQmMax.ObjectNameText = "FrontendCalcs_QmMax1";
             this.txtQmMax.ObjectNameUnit = "CustomUnit_Qm";
@@ -330,6 +332,8 @@ namespace FENRANIA.Src.Parameterize
             this.txtQvMax.LeftUnit = 330;
             this.txtQvMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtQvMax.Location = new System.Drawing.Point(10, 72);
+            this.txtQvMax.MaxLimt = "FrontendCalcs_VolFlowValuesRangeInUserUnit_max";
+            this.txtQvMax.MinLimt = "FrontendCalcs_VolFlowValuesRangeInUserUnit_min";
             this.txtQvMax.Name = "txtQvMax";
             this.txtQvMax.ObjectNameText = "FrontendCalcs_QvMax1";
             this.txtQvMax.ObjectNameUnit = "CustomUnit_Qv";

@@ -284,6 +284,8 @@ namespace FENRANIA.Src.Parameterize
             this.txtPulsesPerUnit.LeftUnit = 330;
             this.txtPulsesPerUnit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPulsesPerUnit.Location = new System.Drawing.Point(10, 72);
+            this.txtPulsesPerUnit.MaxLimt = "DigitalOutput_DO1_PulseFactor_MAX";
+            this.txtPulsesPerUnit.MinLimt = "DigitalOutput_DO1_PulseFactor_MIN";
             this.txtPulsesPerUnit.Name = "txtPulsesPerUnit";
             this.txtPulsesPerUnit.ObjectNameText = "DigitalOutput_DO1_PulseFactor";
             this.txtPulsesPerUnit.Size = new System.Drawing.Size(460, 21);
@@ -350,6 +352,8 @@ namespace FENRANIA.Src.Parameterize
             this.txtPulseWidth.LeftUnit = 330;
             this.txtPulseWidth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPulseWidth.Location = new System.Drawing.Point(10, 150);
+            this.txtPulseWidth.MaxLimt = "DigitalOutput_DO1_PulseWidth_MAX";
+            this.txtPulseWidth.MinLimt = "DigitalOutput_DO1_PulseWidth_MIN";
             this.txtPulseWidth.Name = "txtPulseWidth";
             this.txtPulseWidth.ObjectNameText = "DigitalOutput_DO1_PulseWidth";
             this.txtPulseWidth.Size = new System.Drawing.Size(460, 21);
