@@ -39,6 +39,19 @@ namespace FlowmeterDtm.Tests
             buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
         }
 
+        /// <summary>
+        /// Presses OK and answers the one message box that comes up with the named button.
+        /// </summary>
+        private void OkAnswering(string button)
+        {
+            using (var answer = new MessageBoxAnswer(button))
+            {
+                Button(1);
+                h.Idle();
+                Assert.Single(answer.Texts);
+            }
+        }
+
         private void Click(RadTreeNode node)
         {
             var tree = Find<RadTreeView>("radTreeView1");
@@ -108,6 +121,29 @@ namespace FlowmeterDtm.Tests
                 Assert.True(view.Visible);
             }
             Assert.Equal("Parameterize - Diagnostics - Online", Find<Label>("lblCaption").Text);
+        }
+
+        private IEnumerable<string> Fields(string path)
+        {
+            Click(Node(path));
+            return Find<Control>(Shown()).Controls[0].Controls.OfType<DTGIntermediateControl>().Select(c => c.Text);
+        }
+
+        [Fact]
+        public void ThePagesShowTheDevicesValuesReadAtConnectAndFromDevice()
+        {
+            h.Device["HMI_language"] = 1.0;
+            h.Device["DiagnosisServices_maintenanceTimer"] = 120.0;
+            Open();
+            Assert.Contains("3161042", Fields("Device Info\\Sensor"));
+            Assert.Contains("COOLING WATER RETURN", Fields("Device Info\\Transmitter"));
+
+            HeaderButton("From device").PerformClick();
+            h.Idle();
+            Assert.Contains("15.11", Fields("Current Output"));
+            Assert.Contains("German", Fields("Display"));
+            Assert.Contains("0.0125", Fields("System Zero"));
+            Assert.Contains("120", Fields("Diagnostics"));
         }
 
         [Fact]
@@ -198,17 +234,20 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void OkCommitsTheEditAndOnYesDownloadsIt()
+        public void OkRefusesAnOutOfRangeQmMaxAndCommitsAValidEditAndOnYesDownloadsIt()
         {
             Open();
             Click(Node("Device Setup\\Sensor"));
-            Find<DTGLabelTextUnit>("txtQmMax").Text = "1234";
-            using (var answer = new MessageBoxAnswer("Yes"))
-            {
-                Button(1);
-                h.Idle();
-                Assert.Single(answer.Texts);
-            }
+            var qmMax = Find<DTGLabelTextUnit>("txtQmMax");
+            qmMax.Text = "99999";
+            Assert.Equal(ParameterIcon.Invalid, qmMax.SetIcon);
+            OkAnswering("No");
+            Assert.Equal(18000.0, h.Value("FrontendCalcs_QmMax1"));
+            Assert.Equal(18000.0, h.Device["FrontendCalcs_QmMax1"]);
+            Assert.Empty(h.Closed);
+
+            qmMax.Text = "1234";
+            OkAnswering("Yes");
             Assert.Equal(1234.0, h.Value("FrontendCalcs_QmMax1"));
             Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
             Assert.Equal(new[] { "1" }, h.Closed);
