@@ -144,14 +144,30 @@ namespace FlowmeterDtm.Tests
             });
         }
 
-        [Fact]
-        public void ADigitalOutputSwitchedOffPassesOverItsOutputPages()
+        [Theory]
+        [InlineData("Off", "Do2Function Do3Function", 0.0)]
+        [InlineData("Frequency", "Do1OutputValue UpperFrequency Do2Function", 3.0)]
+        public void TheDigitalOutput1ChoiceLeadsThroughItsPagesAndReachesTheDevice(string choice, string pages, double mode)
         {
             Run("Do1Function", (h, wizard, page) =>
             {
-                Choose(page, "cboDO1Function", "Off");
+                // The output value page, once open, reads the mode from the device every ten seconds.
                 Click(h, wizard, "Next >");
-                Assert.Equal("Do2Function", PageName(wizard));
+                Click(h, wizard, "< Back");
+                Choose(page, "cboDO1Function", choice);
+                Click(h, wizard, "Next >");
+                DateTime end = DateTime.Now.AddSeconds(10.5);
+                Harness.Pump(() => DateTime.Now > end);
+
+                var walked = new List<string>();
+                for (; PageName(wizard) != "SystemZero"; Click(h, wizard, "Next >"))
+                    walked.Add(PageName(wizard));
+                Assert.StartsWith(pages + " ", string.Join(" ", walked));
+                Click(h, wizard, "Next >");
+                Click(h, wizard, "Finish");
+                Harness.Pump(() => h.Closed.Contains("1"));
+                h.Idle();
+                Assert.Equal(mode, h.Device["Coordinator_digitalOut1Mode"]);
             });
         }
 

@@ -386,7 +386,8 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// A cyclic read puts the device's value into both the device and the data set value.
+        /// A cyclic read puts the device's value into the device value, and into the data set value
+        /// unless that holds an edit which the device does not hold yet.
         /// </summary>
         private void ReadCyclic(AppletItem item)
         {
@@ -394,9 +395,11 @@ namespace DRAVEVIO.DTM500.Library
             if (!Connected || Communication == null || !item.OnDevice || Communication.Read(item.Name, out value) != 0)
                 return;
             value = item.Convert(value);
-            if (AppletItem.Same(value, item.Value) && AppletItem.Same(value, item.DeviceValue))
+            bool edited = item.Modified;
+            if (AppletItem.Same(value, item.DeviceValue) && (edited || AppletItem.Same(value, item.Value)))
                 return;
-            item.Value = value;
+            if (!edited)
+                item.Value = value;
             item.DeviceValue = value;
             Notify(item, (int)(Qualifier.VALUECHANGED_CYCLIC | Qualifier.VALUECHANGED_UPLOAD), null);
         }
