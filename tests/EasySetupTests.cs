@@ -172,6 +172,41 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void HelpShowsTheTopicOfThePageShown()
+        {
+            Run("Language", (h, wizard, page) =>
+            {
+                foreach (string topic in new[] { "Display", "Digital output 1" })
+                {
+                    GoTo(h, wizard, topic == "Display" ? "Language" : "Do1Function");
+                    Click(h, wizard, "Help");
+                    Form help = Application.OpenForms.Cast<Form>().Single(f => f.Text.StartsWith("Help - "));
+                    Assert.Equal("Help - " + topic, help.Text);
+                    help.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void AFinishTheDeviceRefusesLeavesTheWizardOpenAndSaysSo()
+        {
+            Run("SystemZero", (h, wizard, page) =>
+            {
+                Click(h, wizard, "Next >");
+                h.Device.WriteProtected = true;
+                using (var answer = new MessageBoxAnswer("Abort"))
+                {
+                    Click(h, wizard, "Finish");
+                    Harness.Pump(() => answer.Texts.Count == 2);
+                    Assert.Equal("The Easy Setup values were not written to the device.", answer.Texts[1]);
+                }
+                h.Idle();
+                Assert.Empty(h.Closed);
+                Assert.True(All(wizard).OfType<Button>().First(b => b.Text == "Finish").Enabled);
+            });
+        }
+
+        [Fact]
         public void AQmMaxOutsideItsRangeKeepsTheWizardOnThePage()
         {
             Run("QmMax", (h, wizard, page) =>

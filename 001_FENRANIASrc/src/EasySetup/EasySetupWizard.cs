@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DORMEVIA.Src;
@@ -43,6 +44,7 @@ namespace FENRANIA.Src.EasySetup
         private readonly Button btnNext = new Button { Text = "Next >" };
         private readonly Button btnFinish = new Button { Text = "Finish", Enabled = false };
         private readonly Button btnCancel = new Button { Text = "Cancel" };
+        private readonly Button btnHelp = new Button { Text = "Help" };
 
         private string strInvokeId, strFunctionCall;
         private IFDTManagerCallback objDtm;
@@ -51,7 +53,7 @@ namespace FENRANIA.Src.EasySetup
         public EasySetupWizard()
         {
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
-            buttons.Controls.AddRange(new Control[] { btnCancel, btnFinish, btnNext, btnBack });
+            buttons.Controls.AddRange(new Control[] { btnCancel, btnFinish, btnNext, btnBack, btnHelp });
             Controls.Add(pnlPage);
             Controls.Add(buttons);
             Size = new Size(788, 746);
@@ -59,6 +61,7 @@ namespace FENRANIA.Src.EasySetup
             btnNext.Click += delegate { Next(); };
             btnFinish.Click += delegate { Finish(); };
             btnCancel.Click += delegate { Close(); };
+            btnHelp.Click += delegate { Help(); };
         }
 
         /// <summary>
@@ -158,7 +161,34 @@ namespace FENRANIA.Src.EasySetup
         {
             btnFinish.Enabled = false;
             btnBack.Enabled = false;
-            ((IUploadDownloadHandlingByDriver)objDtm.FetchStartAlwaysView()).Do(OnlineParameterizeRequest.EasySetupDownload, done => Close(), null);
+            ((IUploadDownloadHandlingByDriver)objDtm.FetchStartAlwaysView()).Do(OnlineParameterizeRequest.EasySetupDownload, Finished, null);
+        }
+
+        /// <summary>
+        /// Closes the wizard after a download that ran to its end; after an aborted one (the device
+        /// refused a value) the wizard says so and stays open for Back or another Finish.
+        /// </summary>
+        private void Finished(bool completed)
+        {
+            object state = new DTGSVItems(objDtm.FetchAppletItemmanager(), 0).GetItemCurrentValue(Constants.SEQUENCE_EASYSETUP_DOWNLOAD);
+            if (completed && Convert.ToInt32(state, CultureInfo.InvariantCulture) != (int)Sequence.Abort)
+            {
+                Close();
+                return;
+            }
+            btnFinish.Enabled = true;
+            btnBack.Enabled = visited.Count > 0;
+            Dlg.GetInstance.DTGErrorMsg("Easy Setup", Severity.Error,
+                ((IAlwaysView)objDtm.FetchStartAlwaysView()).LoadResString("EASYSETUP_DOWNLOAD_FAILED"));
+        }
+
+        /// <summary>
+        /// Shows the help topic of the page shown, as Parameterize shows the topic of its page.
+        /// </summary>
+        private void Help()
+        {
+            new DlgHelp().ShowHelp(pages[intIndex], ((IAlwaysView)objDtm.FetchStartAlwaysView()).GetCountryCode,
+                new DTGSVItems(objDtm.FetchAppletItemmanager(), 0).FetchHelpFileName());
         }
 
         private void Close()
