@@ -107,7 +107,7 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void TheAutomaticCalibrationRunsOnTheDeviceAndThePageFollowsItsState()
+        public void TheAutomaticCalibrationPassesThroughCalibratingToCalibratedOnTheDevice()
         {
             Open();
             Show("Meter Erosion Monitor");
@@ -118,7 +118,13 @@ namespace FlowmeterDtm.Tests
             h.Idle();
             Assert.Equal(1.0, h.Device["PrimaryCalcs_SxDriverCurrentControlType"]);
             var status = Find<DTGLblCmbUnit>("cboStatusCalibration");
-            Harness.Pump(() => status.Text == "Calibrated");
+            var timeLeft = Find<DTGLabelTextUnit>("txtCalibrationTimeLeft");
+            var started = Find<DTGLabelTextUnit>("txtCalibrationStartTime");
+            Harness.Pump(() => status.Text == "Calibrating");
+            Assert.Equal("Processing", Find<Label>("lblDetectionToleranceLevel").Text);
+            string[] shown = { timeLeft.Text, started.Text };
+            Harness.Pump(() => timeLeft.Text != shown[0] && started.Text != shown[1]);
+            Harness.Pump(() => status.Text == "Calibrated" && timeLeft.Text == "000 day :00 hour :00 min :00 sec");
             Assert.Equal("Time since last value update", Find<Label>("lblCalibrationStarted").Text);
             Assert.Equal("Time left for value update", Find<Label>("lblCalibrationTimeLeft").Text);
         }
@@ -143,7 +149,7 @@ namespace FlowmeterDtm.Tests
         {
             h.Device["PrimaryCalcs_SxDriverCurrentControlType"] = 0.0;
             h.Device["additionalStatus"] = new[] { 0x01, 0, 0, 0, 0, 0 };
-            h.Put("NamurConfiguration0", 4.0);
+            h.Device["NamurConfiguration0"] = 4.0;
             Open();
             Show("Report");
             Harness.Pump(() => Find<Label>("lblMeterStatusSummary").Text != "Good");
@@ -168,6 +174,18 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal(windows + 1, Application.OpenForms.Count);
                 Application.OpenForms[windows].Close();
             }
+        }
+
+        [Fact]
+        public void TheCompleteReportShowsTheSensorSerialNumberReadFromTheDevice()
+        {
+            Open();
+            Show("Report");
+            Button button = Find<Control>("generateFullReport1").Controls.Find("button1", true).OfType<Button>().Single();
+            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            Application.OpenForms[Application.OpenForms.Count - 1].Close();
+            string report = File.ReadAllText(Path.Combine(DTMHelper.GetTempFolderPath(), "VerificationReport.html"));
+            Assert.Contains("<td>Sensor serial number</td><td>3161042</td>", report);
         }
 
         [Fact]

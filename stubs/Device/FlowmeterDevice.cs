@@ -21,11 +21,13 @@ namespace FlowmeterDevice
 
         /// <summary>
         /// A procedure the device runs when a parameter is written with a value: it moves a
-        /// progress parameter from 0 to 100 over some seconds, then sets a result parameter.
+        /// progress parameter from 0 to 100 over some seconds (or counts the seconds left down to
+        /// 0), then sets a result parameter, which may hold another value while it runs.
         /// </summary>
         private sealed class Procedure
         {
-            public string Trigger, TriggerValue, Progress, Result, ResultValue;
+            public string Trigger, TriggerValue, Progress, Result, ResultValue, RunningValue;
+            public bool CountsDown;
             public double Seconds;
             public DateTime? Started;
         }
@@ -45,7 +47,8 @@ namespace FlowmeterDevice
             foreach (string[] fields in Lines(seedFile))
             {
                 if (fields[0] == "procedure")
-                    procedures.Add(new Procedure { Trigger = fields[1], TriggerValue = fields[2], Progress = fields[3], Seconds = double.Parse(fields[4], CultureInfo.InvariantCulture), Result = fields[5], ResultValue = fields[6] });
+                    procedures.Add(new Procedure { Trigger = fields[1], TriggerValue = fields[2], Progress = fields[3], Seconds = double.Parse(fields[4], CultureInfo.InvariantCulture), Result = fields[5], ResultValue = fields[6],
+                        RunningValue = fields.Length > 7 && fields[7].Length > 0 ? fields[7] : null, CountsDown = fields.Length > 8 && fields[8] == "left" });
                 else
                     values[fields[0]] = Parse(fields[1], fields[2]);
             }
@@ -76,7 +79,9 @@ namespace FlowmeterDevice
             foreach (Procedure procedure in procedures.Where(p => p.Trigger == parameter && p.TriggerValue == Text(value)))
             {
                 procedure.Started = DateTime.Now;
-                values[procedure.Progress] = 0.0;
+                values[procedure.Progress] = procedure.CountsDown ? procedure.Seconds : 0.0;
+                if (procedure.RunningValue != null)
+                    values[procedure.Result] = ValueOf(procedure.Result, procedure.RunningValue);
             }
             return SUCCESS;
         }
@@ -97,15 +102,22 @@ namespace FlowmeterDevice
         {
             foreach (Procedure procedure in procedures.Where(p => p.Started.HasValue))
             {
-                double percent = Math.Min(100, (DateTime.Now - procedure.Started.Value).TotalSeconds * 100 / procedure.Seconds);
-                values[procedure.Progress] = Math.Floor(percent);
-                if (percent >= 100)
+                double seconds = Math.Min(procedure.Seconds, (DateTime.Now - procedure.Started.Value).TotalSeconds);
+                values[procedure.Progress] = procedure.CountsDown ? Math.Ceiling(procedure.Seconds - seconds) : Math.Floor(seconds * 100 / procedure.Seconds);
+                if (seconds >= procedure.Seconds)
                 {
                     procedure.Started = null;
-                    values[procedure.Result] = values[procedure.Result] is string ? (object)procedure.ResultValue
-                        : double.Parse(procedure.ResultValue, CultureInfo.InvariantCulture);
+                    values[procedure.Result] = ValueOf(procedure.Result, procedure.ResultValue);
                 }
             }
+        }
+
+        /// <summary>
+        /// The text as a value of the parameter's kind.
+        /// </summary>
+        private object ValueOf(string parameter, string text)
+        {
+            return values[parameter] is string ? (object)text : double.Parse(text, CultureInfo.InvariantCulture);
         }
 
         private static string Text(object value)
