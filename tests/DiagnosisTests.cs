@@ -41,16 +41,37 @@ namespace FlowmeterDtm.Tests
                 h.Device["NamurConfiguration4"] = 1.0;
                 h.Device["DiagnosisServices_alarmMasking"] = new[] { 0x04, 0, 0, 0, 0, 0 };
                 Control view = Open(h, "Diagnosis");
-                // Radio buttons left to right: failure, function check, off specification, maintenance, none.
-                var column = new[] { 4, 1, 2, 3, 0 };
-                Assert.Equal(43, All<SlotConfigurator>(view).Count());
-                foreach (SlotConfigurator slot in All<SlotConfigurator>(view))
-                {
-                    bool[] states = { slot.DiagRB1ChkState, slot.DiagRB2ChkState, slot.DiagRB3ChkState, slot.DiagRB4ChkState, slot.DiagRB5ChkState };
-                    Assert.Equal(new[] { h.Device[slot.ObjectName] }, column.Where((c, i) => states[i]).Select(c => (object)(double)c));
-                }
+                AssertSlotsShow(view, name => h.Device[name]);
                 Assert.False(Find<SlotConfigurator>(view, "Slott2").Enabled);
                 Assert.True(Find<SlotConfigurator>(view, "Slott3").Enabled);
+            }
+        }
+
+        [Fact]
+        public void OfflineTheSlotsShowTheDataSetsClassificationWithTheMaskedAndFixedSlotsDisabled()
+        {
+            using (var h = new Harness(connect: false))
+            {
+                h.Put("NamurConfiguration4", 1.0);
+                h.Put("DiagnosisServices_alarmMasking", new[] { 0x22, 0, 0x08, 0, 0, 0 });
+                Control view = Open(h, "Diagnosis");
+                AssertSlotsShow(view, name => h.Value(name));
+                Assert.Equal(new[] { 1, 5, 8, 10, 19, 29 }, new[] { 1, 2, 3, 4, 5, 8, 10, 19, 29 }.Where(n => !Find<SlotConfigurator>(view, "Slott" + n).Enabled));
+            }
+        }
+
+        /// <summary>
+        /// Each slot's radio buttons show the classification that the value gives its item.
+        /// </summary>
+        private static void AssertSlotsShow(Control view, System.Func<string, object> value)
+        {
+            // Radio buttons left to right: failure, function check, off specification, maintenance, none.
+            var column = new[] { 4, 1, 2, 3, 0 };
+            Assert.Equal(43, All<SlotConfigurator>(view).Count());
+            foreach (SlotConfigurator slot in All<SlotConfigurator>(view))
+            {
+                bool[] states = { slot.DiagRB1ChkState, slot.DiagRB2ChkState, slot.DiagRB3ChkState, slot.DiagRB4ChkState, slot.DiagRB5ChkState };
+                Assert.Equal(new[] { value(slot.ObjectName) }, column.Where((c, i) => states[i]).Select(c => (object)(double)c));
             }
         }
 

@@ -1,48 +1,78 @@
-using System.Drawing;
-using System.Windows.Forms;
+#region Namespaces
+
+using System;
 using DORMEVIA.Src;
 using DRAVEVIO.DTM500.Library;
+
+#endregion Namespaces
 
 namespace FENRANIA.Src.Diagnosis
 {
     /// <summary>
     /// The Diagnosis function of the DTM: the NAMUR classification of the diagnosis slots, read
-    /// from the device on opening and written back to it with Apply.
+    /// from the device on opening (offline, the data set's) and written back to it with Apply.
     /// </summary>
-    public class Diagnosis : DtmFunction
+    public partial class Diagnosis : DtmFunction
     {
+        #region Members
+
         /// <summary>
         /// Debug and trace messages of the diagnosis pages.
         /// </summary>
         public static readonly DTGDebuggerHelper objDebugger = DTGDebuggerHelper.GetInstance;
 
-        private readonly SlotConfiguration slotConfiguration = new SlotConfiguration { Dock = DockStyle.Fill, AutoScroll = true };
-        private readonly DTGButtonControl dtgButtonControl1 = new DTGButtonControl { Dock = DockStyle.Bottom, ShowButton1 = false, ShowButton2 = false, ShowButton4 = false, Button3Text = "Apply" };
+        #endregion Members
 
+        #region Constructor
+
+        /// <summary>
+        /// Constructor for Diagnosis
+        /// </summary>
         public Diagnosis()
         {
-            Size = new Size(slotConfiguration.Width, slotConfiguration.Height + dtgButtonControl1.Height);
-            Controls.Add(slotConfiguration);
-            Controls.Add(dtgButtonControl1);
-            // Apply writes the classifications that the slots changed.
-            dtgButtonControl1.Button3Click += (sender, e) => _objAlwaysView.StartSequence(Constants.SEQUENCE_NAMURCONFIGURATION_DOWNLOAD);
+            InitializeComponent();
         }
 
+        #endregion Constructor
+
+        #region Methods
+
+        /// <summary>
+        /// Ends the slots' updates before the function is released.
+        /// </summary>
+        /// <returns>true</returns>
         public override bool PrepareToRelease()
         {
-            slotConfiguration.CleanUp();
+            slotConfiguration1.CleanUp();
             return base.PrepareToRelease();
         }
 
         /// <summary>
-        /// The slots show the diagnosis settings once READ_DIAGSETTINGS has read them.
+        /// Online the slots show the diagnosis settings once READ_DIAGSETTINGS has read them from
+        /// the device; offline they show the data set's at once, as the other functions do.
         /// </summary>
+        /// <param name="lViewHandle">Viewhandle</param>
+        /// <param name="clsAppletItemManager">AppletItemManager Object</param>
+        /// <returns>ViewResult.OK</returns>
         public override ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
-            slotConfiguration.SetAlwaysViewObject(_objAlwaysView);
-            slotConfiguration.RefreshStrings();
-            _objAlwaysView.StartSequence(Constants.SEQUENCE_READ_DIAGSETTINGS);
+            slotConfiguration1.SetAlwaysViewObject(_objAlwaysView);
+            slotConfiguration1.RefreshStrings();
+            if (_objAlwaysView.IsConnected)
+                _objAlwaysView.StartSequence(Constants.SEQUENCE_READ_DIAGSETTINGS);
+            else
+                slotConfiguration1.UpdateNamur();
             return ViewResult.OK;
         }
+
+        /// <summary>
+        /// Apply writes the classifications that the slots changed to the device.
+        /// </summary>
+        private void dtgButtonControl1_Button3Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.StartSequence(Constants.SEQUENCE_NAMURCONFIGURATION_DOWNLOAD);
+        }
+
+        #endregion Methods
     }
 }

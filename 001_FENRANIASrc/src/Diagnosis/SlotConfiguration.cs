@@ -134,7 +134,8 @@ namespace FENRANIA.Src.Diagnosis
                 SlotConfigurator objSlotConfigurator = objCtrl as SlotConfigurator;
                 if (objSlotConfigurator != null)
                 {
-                    DTMHelper.GetItemUIntValue(objSlotConfigurator.ObjectName, true, out dblVal);
+                    // Online the device's classification is shown, offline the data set's.
+                    DTMHelper.GetItemUIntValue(objSlotConfigurator.ObjectName, this.objAlwaysView.IsConnected, out dblVal);
                     // "NamurConfiguration" is 18 characters, so Substring(18) leaves the slot
                     // number, e.g. "NamurConfiguration42" gives 42. An ObjectName without that
                     // prefix and a numeric tail throws here.
@@ -241,11 +242,12 @@ namespace FENRANIA.Src.Diagnosis
         /// <summary>
         /// This method is used to update namur configurations
         /// </summary>
-        private void UpdateNamur()
+        internal void UpdateNamur()
         {
             // The mask must be read before the controls are walked, because each slot's Enabled
-            // state is derived from it.
-            DTMHelper.GetItemOctetsValue(Constants.SVD_DIAGNOSIS_CONFIG_R, true, ref this.intAlarmMasking);
+            // state is derived from it. Like the classifications, it is the device's online and
+            // the data set's offline.
+            DTMHelper.GetItemOctetsValue(Constants.SVD_DIAGNOSIS_CONFIG_R, this.objAlwaysView.IsConnected, ref this.intAlarmMasking);
             foreach (Control newCtrl in this.Controls)
             {
                 this.UpdateNamurConfiguration(newCtrl);
