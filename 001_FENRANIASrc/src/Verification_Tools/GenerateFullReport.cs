@@ -46,14 +46,14 @@ namespace FENRANIA.Src.Verification_Tools
         {
            
             // If this is called before SetAppletItemManagRef has stored _dtgItems, the lookup
-            // throws a NullReferenceException, which is caught below and returned as FAILURE
+            // throws a NullReferenceException, which is caught below and returned as ViewResult.Error
             // rather than reaching the host.
             try
             {
                 //check for null returns otherwise
                 //get the DTGSVItem object using the handle which informs controls about modifications in its registered items.
                  DTGSVItem item = _dtgItems.GetItemByHandle(lAppletItemHandle);
-                 // A handle not known to the registered items is answered with FAILURE, so the
+                 // A handle not known to the registered items is answered with ViewResult.Error, so the
                  // host learns the change was not accepted here.
                  if (item == null)
                      return ViewResult.Error;
@@ -95,8 +95,8 @@ namespace FENRANIA.Src.Verification_Tools
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Fatal, "Failed to retrieve any items using DTGSVItems ");
                     return ViewResult.Error;
                 }
-                // Registration must succeed before SUCCESS is reported; a false result here is
-                // returned to the host as FAILURE without a log entry.
+                // Registration must succeed before ViewResult.OK is reported; a false result here is
+                // returned to the host as ViewResult.Error without a log entry.
                 if (!_dtgItems.RegisterFDTItems())
                         return ViewResult.Error;
 
@@ -131,7 +131,7 @@ namespace FENRANIA.Src.Verification_Tools
         public ViewResult Show()
         {
 
-            // Show, Hide and Destroy hold no state of their own and always report SUCCESS.
+            // Show, Hide and Destroy hold no state of their own and always report ViewResult.OK.
             return ViewResult.OK;
         }
         /*

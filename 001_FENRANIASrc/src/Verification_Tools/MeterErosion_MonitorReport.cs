@@ -263,7 +263,7 @@ namespace FENRANIA.Src.Verification_Tools
                     blnRegistrationSuccess = false;
                 }
                 // Failed registrations only clear the success flag. The remaining setup still
-                // runs, and VIEW_CANCEL is returned only at the end.
+                // runs, and ViewResult.Error is returned only at the end.
                 if (
                     _objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle,
                                                                    ref lAppletItemHandle, 0, 0) !=
@@ -277,7 +277,7 @@ namespace FENRANIA.Src.Verification_Tools
                 diagnosis_Overview_VerificationTools1.UpdateMeterStatusSummary +=
                     diagnosis_Overview_VerificationTools1_UpdateMeterStatusSummary;
                 // This throws if SetAlwaysViewObject has not been called. The catch below then
-                // returns VIEW_CANCEL, and the rest of the setup is skipped.
+                // returns ViewResult.Error, and the rest of the setup is skipped.
                 _objAlwaysView.SetTimeStampCompleted += _objAlwaysView_SetTimeStampCompleted;
 
                 diagnosisHistory1.HideDownloadButtons();
@@ -293,7 +293,7 @@ namespace FENRANIA.Src.Verification_Tools
                 // the calibrated baseline call SetGraph, which depends on those indices.
                 CreateGraph();
                 diagnosisHistory1.SetDiagnosis(diagnosis_Overview_VerificationTools1.GetDiagData, diagnosis_Overview_VerificationTools1.GetCurrentDiagnostics);
-                // The child controls are fully wired even when this returns VIEW_CANCEL.
+                // The child controls are fully wired even when this returns ViewResult.Error.
                 if (!blnRegistrationSuccess) return ViewResult.Error;
             }
             catch (NullReferenceException nre)

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace FENRANIA.Src.Verification_Tools
 {
     /// <summary>
-    /// Report panel hosted as an IView; its lifecycle calls return SV_OK except where item lookup
+    /// Report panel hosted as an IView; its lifecycle calls return ViewResult.OK except where item lookup
     /// or registration fails.
     /// </summary>
     public sealed class MeterPipeCheck_Report : UserControl, IView
@@ -41,7 +41,7 @@ namespace FENRANIA.Src.Verification_Tools
         }
 
         /// <summary>
-        /// Destroy, Hide and Show have no work here and always return SV_OK.
+        /// Destroy, Hide and Show have no work here and always return ViewResult.OK.
         /// </summary>
         public ViewResult Destroy()
         {
@@ -59,7 +59,7 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 // check the Applet ValueGroup handle whether is it belong to me
                 DTGSVItem dtgItem = this._dtgItems.GetItemByHandle(lAppletItemHandle);
-                // A handle unknown to this view's items is reported as SV_PROCESS_ERROR rather
+                // A handle unknown to this view's items is reported as ViewResult.Error rather
                 // than ignored.
                 if (dtgItem == null)
                     return ViewResult.Error;
@@ -97,7 +97,7 @@ namespace FENRANIA.Src.Verification_Tools
                 else
                 {
                     // If item registration fails, the overview is never registered and the view
-                    // reports SV_PROCESS_ERROR.
+                    // reports ViewResult.Error.
                     if (!this._dtgItems.RegisterFDTItems())
                         return ViewResult.Error;
 

@@ -91,7 +91,7 @@ namespace FENRANIA.Src.Verification_Tools
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             // Until SetAppletItemManagRef has run, _dtgItems is null. The lookup then throws
-            // NullReferenceException, which the handler below turns into VIEW_FAILED.
+            // NullReferenceException, which the handler below turns into ViewResult.Error.
             try
             {
                 //If the handle does not exist locally, return immediately with a failure
@@ -144,7 +144,7 @@ namespace FENRANIA.Src.Verification_Tools
                
                 // A failed registration of "ReportDate" does not stop setup. FDT items are still
                 // registered and the date is still written, and only then does the method report
-                // VIEW_FAILED.
+                // ViewResult.Error.
                 if (_dtgItems.Register(DataTypeId.String, "ReportDate", false) == null)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register PhysicalBlock_optioncardSlot1");

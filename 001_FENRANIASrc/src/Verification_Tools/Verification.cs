@@ -869,7 +869,7 @@ namespace FENRANIA.Src.Verification_Tools
             try
             {
                 // A state info of 0, or a call before the item set exists, is answered with
-                // StatusFalse and no work is done.
+                // ViewResult.Error and no work is done.
                 if ((lStateInfo == 0) || (this._objSvItems == null))
                     return ViewResult.Error;
                 DTGSVItem item = this._objSvItems.GetItemByHandle(lAppletItemHandle);
@@ -1024,7 +1024,7 @@ namespace FENRANIA.Src.Verification_Tools
                 #endregion
 
                 // A failed registration of any single item still lets the setup above run to the
-                // end. Only then is NotAvailable returned instead of OK.
+                // end. Only then is Error returned instead of OK.
                 if (!flag)
                 {
                     return ViewResult.Error;
@@ -1064,7 +1064,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// </summary>
         private void EnableDisableGUIBasedOnConnectState()
         {
-            // Anything other than OnLine disables the whole control, including the offline states.
+            // Anything other than Online (that is, Offline) disables the whole control.
             ConnectState connectState =
                          (ConnectState)Convert.ToInt16(this._objSvItems.GetItemCurrentValue(Constants.STR_PRIVATE_CONNECT),
                          this._objCurrentFrameCulture);
@@ -1152,7 +1152,7 @@ namespace FENRANIA.Src.Verification_Tools
             try
             {
                 // Invalid data asks the user whether to discard it, and closes the view only when
-                // the caller is not Apply. Modified data is handled only for Apply. For New or any
+                // the caller is not Apply. Modified data is handled only for Apply. For Confirmed or any
                 // other state, Apply does nothing and other callers close the view.
                 switch (this.dtgCtrlItemHandler1.ControlDataModifiedStatus())
                 {
