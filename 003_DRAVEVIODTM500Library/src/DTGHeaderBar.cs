@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -100,6 +101,7 @@ namespace DRAVEVIO.DTM500.Library
         private ToolStripButton AddButton(string text)
         {
             var button = new ToolStripButton(text);
+            button.MouseEnter += delegate { button.ToolTipText = ToolTipText(button); };
             toolBar.Items.Add(button);
             return button;
         }
@@ -107,6 +109,7 @@ namespace DRAVEVIO.DTM500.Library
         private Label AddLabel(string text, int left, int top)
         {
             var label = new Label { Text = text, AutoSize = true, Location = new Point(left, top) };
+            label.MouseEnter += delegate { toolTip.SetToolTip(label, ToolTipText(label)); };
             identification.Controls.Add(label);
             return label;
         }
@@ -344,74 +347,106 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Tool tips
 
-        [Category("DTM")]
-        public string ToolTipNew { get { return btnNew.ToolTipText; } set { btnNew.ToolTipText = value; } }
+        /// <summary>
+        ///    ;;Resource ids of the tool tips by button or label <br/>
+        /// </summary>
+        private readonly Dictionary<object, string> toolTipIds = new Dictionary<object, string>();
+
+        private string ToolTipId(object part)
+        {
+            string id;
+            return toolTipIds.TryGetValue(part, out id) ? id : null;
+        }
+
+        private void SetToolTipId(object part, string id)
+        {
+            toolTipIds[part] = id;
+            if (part is Label)
+                toolTip.SetToolTip((Label)part, id);
+        }
+
+        /// <summary>
+        ///    ;;The text that the resource of the view holding this bar has for the part's tool tip
+        ///    id, looked up when the mouse comes over the part; the id itself where it has none <br/>
+        /// </summary>
+        private string ToolTipText(object part)
+        {
+            string id = ToolTipId(part);
+            Control view = Parent;
+            while (view != null && !(view is IResource))
+                view = view.Parent;
+            string text = view == null || string.IsNullOrEmpty(id) ? null : ((IResource)view).GetTextFromResource(id);
+            return string.IsNullOrEmpty(text) ? id : text;
+        }
 
         [Category("DTM")]
-        public string ToolTipLoadFromDatabase { get { return btnLoadFromDatabase.ToolTipText; } set { btnLoadFromDatabase.ToolTipText = value; } }
+        public string ToolTipNew { get { return ToolTipId(btnNew); } set { SetToolTipId(btnNew, value); } }
 
         [Category("DTM")]
-        public string ToolTipSaveToDatabase { get { return btnSaveToDatabase.ToolTipText; } set { btnSaveToDatabase.ToolTipText = value; } }
+        public string ToolTipLoadFromDatabase { get { return ToolTipId(btnLoadFromDatabase); } set { SetToolTipId(btnLoadFromDatabase, value); } }
 
         [Category("DTM")]
-        public string ToolTipFromDevice { get { return btnFromDevice.ToolTipText; } set { btnFromDevice.ToolTipText = value; } }
+        public string ToolTipSaveToDatabase { get { return ToolTipId(btnSaveToDatabase); } set { SetToolTipId(btnSaveToDatabase, value); } }
 
         [Category("DTM")]
-        public string ToolTipToDevice { get { return btnToDevice.ToolTipText; } set { btnToDevice.ToolTipText = value; } }
+        public string ToolTipFromDevice { get { return ToolTipId(btnFromDevice); } set { SetToolTipId(btnFromDevice, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDataBase { get { return btnDataBase.ToolTipText; } set { btnDataBase.ToolTipText = value; } }
+        public string ToolTipToDevice { get { return ToolTipId(btnToDevice); } set { SetToolTipId(btnToDevice, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDevice { get { return btnDevice.ToolTipText; } set { btnDevice.ToolTipText = value; } }
+        public string ToolTipTextDataBase { get { return ToolTipId(btnDataBase); } set { SetToolTipId(btnDataBase, value); } }
 
         [Category("DTM")]
-        public string ToolTipHideNavigation { get { return btnNavigation.ToolTipText; } set { btnNavigation.ToolTipText = value; } }
+        public string ToolTipTextDevice { get { return ToolTipId(btnDevice); } set { SetToolTipId(btnDevice, value); } }
 
         [Category("DTM")]
-        public string ToolTipHideIdentification { get { return btnIdentification.ToolTipText; } set { btnIdentification.ToolTipText = value; } }
+        public string ToolTipHideNavigation { get { return ToolTipId(btnNavigation); } set { SetToolTipId(btnNavigation, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextAdjustSetVal { get { return btnAdjustSetValue.ToolTipText; } set { btnAdjustSetValue.ToolTipText = value; } }
+        public string ToolTipHideIdentification { get { return ToolTipId(btnIdentification); } set { SetToolTipId(btnIdentification, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextCalibration { get { return btnCalibration.ToolTipText; } set { btnCalibration.ToolTipText = value; } }
+        public string ToolTipTextAdjustSetVal { get { return ToolTipId(btnAdjustSetValue); } set { SetToolTipId(btnAdjustSetValue, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDeviceReset { get { return btnDevReset.ToolTipText; } set { btnDevReset.ToolTipText = value; } }
+        public string ToolTipTextCalibration { get { return ToolTipId(btnCalibration); } set { SetToolTipId(btnCalibration, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDiagnosis { get { return btnDiagnosis.ToolTipText; } set { btnDiagnosis.ToolTipText = value; } }
+        public string ToolTipTextDeviceReset { get { return ToolTipId(btnDevReset); } set { SetToolTipId(btnDevReset, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextObserve { get { return btnObserve.ToolTipText; } set { btnObserve.ToolTipText = value; } }
+        public string ToolTipTextDiagnosis { get { return ToolTipId(btnDiagnosis); } set { SetToolTipId(btnDiagnosis, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextOptionButton { get { return btnOptions.ToolTipText; } set { btnOptions.ToolTipText = value; } }
+        public string ToolTipTextObserve { get { return ToolTipId(btnObserve); } set { SetToolTipId(btnObserve, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextSimulation { get { return btnSimulation.ToolTipText; } set { btnSimulation.ToolTipText = value; } }
+        public string ToolTipTextOptionButton { get { return ToolTipId(btnOptions); } set { SetToolTipId(btnOptions, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextTrend { get { return btnTrend.ToolTipText; } set { btnTrend.ToolTipText = value; } }
+        public string ToolTipTextSimulation { get { return ToolTipId(btnSimulation); } set { SetToolTipId(btnSimulation, value); } }
 
         [Category("DTM")]
-        public string ToolTipPrintButton { get { return HeaderBarToolStripPrintButton.ToolTipText; } set { HeaderBarToolStripPrintButton.ToolTipText = value; } }
+        public string ToolTipTextTrend { get { return ToolTipId(btnTrend); } set { SetToolTipId(btnTrend, value); } }
 
         [Category("DTM")]
-        public string ToolTipHelpButton { get { return HeaderBarToolStripHelpButton.ToolTipText; } set { HeaderBarToolStripHelpButton.ToolTipText = value; } }
+        public string ToolTipPrintButton { get { return ToolTipId(HeaderBarToolStripPrintButton); } set { SetToolTipId(HeaderBarToolStripPrintButton, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextTag { get { return toolTip.GetToolTip(lblTag); } set { toolTip.SetToolTip(lblTag, value); } }
+        public string ToolTipHelpButton { get { return ToolTipId(HeaderBarToolStripHelpButton); } set { SetToolTipId(HeaderBarToolStripHelpButton, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextTagValue { get { return toolTip.GetToolTip(lblTagValue); } set { toolTip.SetToolTip(lblTagValue, value); } }
+        public string ToolTipTextTag { get { return ToolTipId(lblTag); } set { SetToolTipId(lblTag, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDesc { get { return toolTip.GetToolTip(lblDesc); } set { toolTip.SetToolTip(lblDesc, value); } }
+        public string ToolTipTextTagValue { get { return ToolTipId(lblTagValue); } set { SetToolTipId(lblTagValue, value); } }
 
         [Category("DTM")]
-        public string ToolTipTextDescValue { get { return toolTip.GetToolTip(lblDescValue); } set { toolTip.SetToolTip(lblDescValue, value); } }
+        public string ToolTipTextDesc { get { return ToolTipId(lblDesc); } set { SetToolTipId(lblDesc, value); } }
+
+        [Category("DTM")]
+        public string ToolTipTextDescValue { get { return ToolTipId(lblDescValue); } set { SetToolTipId(lblDescValue, value); } }
 
         [Category("DTM")]
         public string ToolTipTextDeviceValue { get; set; }
