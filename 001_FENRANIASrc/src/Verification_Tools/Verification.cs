@@ -108,6 +108,15 @@ namespace FENRANIA.Src.Verification_Tools
         private const string STR_COMPONENT_NAME = "Verification";
 
         /// <summary>
+        /// The menu section of each page beside the name that ShowControl knows the page by
+        /// </summary>
+        private static readonly string[,] PAGES =
+        {
+            { "VERIFICATION_GENERAL", "General" }, { "VERIFICATION_OPERATORINPUT", "Operator Input" },
+            { "VERIFICATION_METEREROSIONMONITOR", "Meter Erosion Monitor" }, { "VERIFICATION_REPORT", "Report" }
+        };
+
+        /// <summary>
         /// FDT InvokeID Handler
         /// </summary>
         private int _intFDTInvokeIdHdl = INT_FDT_OPERATION_HDL;
@@ -531,6 +540,13 @@ namespace FENRANIA.Src.Verification_Tools
                 // Only the Report page registers the report's cyclic objects. Every other page
                 // unregisters them, so cyclic reads run only while the report is visible. An
                 // unknown key hides all panels and leaves the caption as the bare component name.
+                // The tree's tags are the pages' names in the frame's language.
+                for (int page = 0; page < PAGES.GetLength(0); page++)
+                {
+                    if (strCurrentControl == this._objAlwaysView.LoadResString(PAGES[page, 0]))
+                        strCurrentControl = PAGES[page, 1];
+                }
+
                 switch (strCurrentControl)
                 {
                     case "General":
