@@ -215,6 +215,25 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void AfterTheCultureTurnsGermanTheCaptionMessagesAndToolTipsComeFromTheGermanTexts()
+        {
+            Open();
+            h.Put("&&private&&CountryCode", 1031.0);
+            Assert.Equal("Parametrieren - Übersicht - Online", Find<Label>("lblCaption").Text);
+
+            Find<DTGLabelTextUnit>("txtQmMax").Text = "abc";
+            using (var answer = new MessageBoxAnswer("Yes"))
+            {
+                Button(3);
+                Assert.Equal(new[] { "Einige Eingaben sind ungültig. Möchten Sie Ihre Änderungen verwerfen?" }, answer.Texts);
+            }
+
+            ToolStripButton fromDevice = HeaderButton("From device");
+            typeof(ToolStripItem).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fromDevice, new object[] { EventArgs.Empty });
+            Assert.Equal("Die Werte dieser Ansicht aus dem Gerät lesen", fromDevice.ToolTipText);
+        }
+
+        [Fact]
         public void AnObserverOrALockLeavesOnlyClose()
         {
             h.Put("&&private&&UserLevel", (double)SV4USER.Observer);

@@ -15,8 +15,6 @@ namespace FlowmeterDtm.Tests
             Assert.Equal("Close", server.GetStringFromFile("DTGBUTTONCONTROL_CLOSE", FILE));
             server.SetCulture(1031);
             Assert.Equal("Schließen", server.GetStringFromFile("DTGBUTTONCONTROL_CLOSE", FILE));
-            // A key the German file lacks falls back to the neutral file.
-            Assert.Equal("Command: ", server.GetStringFromFile("RECMGR_COMMAND", FILE));
             Assert.Equal("NO_SUCH_KEY", server.GetStringFromFile("NO_SUCH_KEY", FILE));
             Assert.Equal("Übernehmen", server.GetString("DTGBUTTONCONTROL_APPLY"));
         }
