@@ -271,16 +271,28 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void TheFramesLanguageTurnsTheButtonsGermanAndAnObserverSeesSchliessen()
+        public void TheFramesLanguageTurnsCaptionButtonsMessagesAndToolTipsGerman()
         {
             Open();
             var buttons = Find<DTGButtonControl>("dtgButtonControl1");
             Assert.True(h.Dtm.SetLanguage(1031));
+            Assert.Equal("Parametrieren - Übersicht - Online", Find<Label>("lblCaption").Text);
             Assert.Equal(new[] { "OK", "Abbrechen", "Übernehmen" }, new[] { buttons.Button1Text, buttons.Button2Text, buttons.Button3Text });
             h.Dtm.SetUserLevel((int)SV4USER.Observer);
             Assert.Equal("Schließen", buttons.Button2Text);
             h.Dtm.SetUserLevel((int)SV4USER.SV4_USER_ADMIN);
             Assert.Equal("Abbrechen", buttons.Button2Text);
+
+            Find<DTGLabelTextUnit>("txtQmMax").Text = "abc";
+            using (var answer = new MessageBoxAnswer("Yes"))
+            {
+                Button(3);
+                Assert.Equal(new[] { "Einige Eingaben sind ungültig. Möchten Sie Ihre Änderungen verwerfen?" }, answer.Texts);
+            }
+
+            ToolStripButton fromDevice = HeaderButton("From device");
+            typeof(ToolStripItem).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fromDevice, new object[] { EventArgs.Empty });
+            Assert.Equal("Die Werte dieser Ansicht aus dem Gerät lesen", fromDevice.ToolTipText);
         }
 
         [Fact]
