@@ -293,6 +293,15 @@ namespace FlowmeterDtm.Tests
             ToolStripButton fromDevice = HeaderButton("From device");
             typeof(ToolStripItem).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fromDevice, new object[] { EventArgs.Empty });
             Assert.Equal("Die Werte dieser Ansicht aus dem Gerät lesen", fromDevice.ToolTipText);
+
+            // The open tree and the bound fields follow the language, and the pages are still found.
+            Click(Node("Stromausgang"));
+            Assert.Equal("current_Output1", Shown());
+            Assert.Equal("Schleifenstrom", Find<DTGLabelTextUnit>("txtLoopCurrent").CaptionLabel);
+            h.Dtm.SetLanguage(1033);
+            Assert.Equal("Loop current", Find<DTGLabelTextUnit>("txtLoopCurrent").CaptionLabel);
+            Click(Node("Display"));
+            Assert.Equal("display1", Shown());
         }
 
         [Fact]

@@ -200,6 +200,20 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void TheOpenTreeFollowsTheFramesLanguageAndStillFindsItsPages()
+        {
+            Open();
+            Show("Operator Input");
+            h.Dtm.SetLanguage(1031);
+            Assert.Equal("Bedienereingaben", Find<RadTreeView>("tvwCalibrationTree").SelectedNode.Text);
+            Assert.True(Find<Control>("operator_Input1").Visible);
+            var tree = Find<RadTreeView>("tvwCalibrationTree");
+            var handler = (Delegate)typeof(RadTreeView).GetField("NodeMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree);
+            handler.DynamicInvoke(tree, new RadTreeViewMouseEventArgs(Pages.Single(p => p.Text == "Bericht")));
+            Assert.True(Find<Control>("verification_Identify1").Visible);
+        }
+
+        [Fact]
         public void ALockedDtmDisablesSaveAndTheDeviceButtons()
         {
             Open();

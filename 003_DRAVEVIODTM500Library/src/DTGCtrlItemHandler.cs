@@ -32,6 +32,10 @@ namespace DRAVEVIO.DTM500.Library
     {
         private readonly Action<int> changed;
 
+        private Action showTexts;
+
+        private int intCountryCodeHandle;
+
         internal readonly AppletItemManager Manager;
 
         internal readonly IResource Resource;
@@ -113,6 +117,17 @@ namespace DRAVEVIO.DTM500.Library
                 Resource.UpdateParameterDataState(itemName, state);
         }
 
+        /// <summary>
+        /// Shows the control's texts now, and again each time the frame's language changes (after
+        /// the always view, registered at the item first, has taken it).
+        /// </summary>
+        internal void ShowTexts(Action show)
+        {
+            showTexts = show;
+            intCountryCodeHandle = Register("&&private&&CountryCode", false, 0);
+            show();
+        }
+
         internal void UnRegister()
         {
             Manager.fncUnRegisterView(this);
@@ -140,7 +155,10 @@ namespace DRAVEVIO.DTM500.Library
 
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            changed(lAppletItemHandle);
+            if (showTexts != null && lAppletItemHandle == intCountryCodeHandle)
+                showTexts();
+            else
+                changed(lAppletItemHandle);
             return ViewResult.OK;
         }
     }

@@ -95,8 +95,11 @@ namespace DRAVEVIO.DTM500.Library
             intUnitHandle = objBinding.Register(ObjectNameUnit, false, CycleTimeUnit);
             RegisterStatusText = intTextHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
-            CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
-            CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
+            objBinding.ShowTexts(delegate
+            {
+                CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
+                CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
+            });
             if (intUnitHandle != 0)
                 ItemChanged(intUnitHandle);
             ShowValue();

@@ -91,8 +91,11 @@ namespace DRAVEVIO.DTM500.Library
             intUnitHandle = objBinding.Register(ObjectNameUnit, false, 0);
             RegisterStatusCombo = intComboHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
-            CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
-            CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
+            objBinding.ShowTexts(delegate
+            {
+                CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
+                CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
+            });
             if (intUnitHandle != 0)
                 ItemChanged(intUnitHandle);
             ShowChoices();

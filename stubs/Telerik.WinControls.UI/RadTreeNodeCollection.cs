@@ -61,6 +61,12 @@ namespace Telerik.WinControls.UI
                 Shown.Add(node.Item);
         }
 
+        public void Clear()
+        {
+            nodes.Clear();
+            Shown.Clear();
+        }
+
         public IEnumerator<RadTreeNode> GetEnumerator()
         {
             return nodes.GetEnumerator();

@@ -125,11 +125,29 @@ namespace FENRANIA.Src.Parameterize
         {
             ObjCurrentCultureInfo = new CultureInfo(_objAlwaysView.GetCountryCode);
             if (InvokeRequired)
-                BeginInvoke(new MethodInvoker(UpdateDisplay));
+                BeginInvoke(new MethodInvoker(RefreshTree));
             else
+                RefreshTree();
+
+
+        }
+
+        /// <summary>
+        /// The tree finds its pages by their names in the frame's language, so it is made again in
+        /// the new one, and the page shown is marked in it and its caption rendered again.
+        /// </summary>
+        private void RefreshTree()
+        {
+            radTreeView1.Nodes.Clear();
+            MakeTree();
+            // MakeTree marks the first page; the page shown takes the mark from it.
+            _lastSelectedNode = radTreeView1.Nodes.Count > 0 && radTreeView1.Nodes[0].Nodes.Count > 0 ? radTreeView1.Nodes[0].Nodes[0] : null;
+            if (string.IsNullOrEmpty(_strControlName))
                 UpdateDisplay();
-
-
+            else
+                ShowControl(_strControlName);
+            if (_lastSelectedNode != null)
+                _lastSelectedNode.Selected = true;
         }
 
         private void NavigationToolStripMenuItemClick(object sender, EventArgs e)

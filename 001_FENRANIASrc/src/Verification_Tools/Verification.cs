@@ -247,9 +247,31 @@ namespace FENRANIA.Src.Verification_Tools
         {
             this._objCurrentFrameCulture = new CultureInfo(this._objAlwaysView.GetCountryCode);
             if (this.InvokeRequired)
-                this.BeginInvoke(new MethodInvoker(RefreshStrings));
+                this.BeginInvoke(new MethodInvoker(RefreshTree));
             else
-                RefreshStrings();
+                RefreshTree();
+        }
+
+        /// <summary>
+        /// The tree finds its pages by their names in the frame's language, so it is made again in
+        /// the new one, the page shown is shown again from its node, and the texts are rendered again.
+        /// </summary>
+        private void RefreshTree()
+        {
+            int page = -1;
+            for (int index = 0; this.tvwCalibrationTree.Nodes.Count > 0 && index < this.tvwCalibrationTree.Nodes[0].Nodes.Count; index++)
+            {
+                if (this.tvwCalibrationTree.Nodes[0].Nodes[index] == this.lastSelectedNode)
+                    page = index;
+            }
+            this.tvwCalibrationTree.Nodes.Clear();
+            this.lastSelectedNode = null;
+            LoadTreeNodes();
+            if (page >= 0)
+                ShowControl(this.tvwCalibrationTree.Nodes[0].Nodes[page].Tag.ToString());
+            if (this.lastSelectedNode != null)
+                this.lastSelectedNode.Selected = true;
+            RefreshStrings();
         }
 
         /// <summary>
@@ -541,13 +563,14 @@ namespace FENRANIA.Src.Verification_Tools
                 // unregisters them, so cyclic reads run only while the report is visible. An
                 // unknown key hides all panels and leaves the caption as the bare component name.
                 // The tree's tags are the pages' names in the frame's language.
+                string strPage = strCurrentControl;
                 for (int page = 0; page < PAGES.GetLength(0); page++)
                 {
                     if (strCurrentControl == this._objAlwaysView.LoadResString(PAGES[page, 0]))
-                        strCurrentControl = PAGES[page, 1];
+                        strPage = PAGES[page, 1];
                 }
 
-                switch (strCurrentControl)
+                switch (strPage)
                 {
                     case "General":
                         // Show the verification control
