@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DORMEVIA.Src;
 using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
 using Xunit;
 
 namespace FlowmeterDtm.Tests
@@ -168,6 +169,20 @@ namespace FlowmeterDtm.Tests
                 Harness.Pump(() => h.Closed.Contains("1"));
                 h.Idle();
                 Assert.Equal(mode, h.Device["Coordinator_digitalOut1Mode"]);
+            });
+        }
+
+        [Fact]
+        public void AClosedWizardLeavesALanguageChangeToTheViewsStillOpen()
+        {
+            Run("UnitMassFlowQm", (h, wizard, page) =>
+            {
+                ((IDtmActiveXControl)wizard).PrepareToRelease();
+                var parameterize = (Control)h.Dtm.InvokeFunctionRequest("2", "Parameterize");
+                wizard.Parent.Controls.Add(parameterize);
+                h.Idle();
+                h.Dtm.SetLanguage(1031);
+                Assert.Equal("Parametrieren - Übersicht - Online", parameterize.Controls.Find("lblCaption", true).Single().Text);
             });
         }
 

@@ -184,6 +184,8 @@ namespace FENRANIA.Src.EasySetup
                 // manager keeps no callback into a released control.
                 if (dtgCtrlItemHandler1 != null) dtgCtrlItemHandler1.UnRegister();
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;

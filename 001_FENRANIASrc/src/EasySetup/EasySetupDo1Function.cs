@@ -582,6 +582,8 @@ namespace FENRANIA.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 // The handler is set to null after unregistering so that a repeated Cleanup does
                 // not call UnRegister again.

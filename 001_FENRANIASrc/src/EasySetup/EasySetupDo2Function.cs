@@ -396,6 +396,8 @@ namespace FENRANIA.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
 
                 dtgCtrlItemHandler1 = null;

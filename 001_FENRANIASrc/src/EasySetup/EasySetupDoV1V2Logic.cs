@@ -216,6 +216,8 @@ namespace FENRANIA.Src.EasySetup
                 //set class references to null;
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 //clear controls
                 dtgCtrlItemHandler1 = null;

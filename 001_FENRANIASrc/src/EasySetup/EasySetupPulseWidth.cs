@@ -151,6 +151,8 @@ namespace FENRANIA.Src.EasySetup
                 // References are dropped so that a later call cannot reach the released manager or
                 // view.
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;

@@ -678,6 +678,8 @@ namespace FENRANIA.Src.EasySetup
                 if (dtgCtrlItemHandler1 != null) dtgCtrlItemHandler1.UnRegister();
                 //To release the communication channel between Always View and DTM.
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;

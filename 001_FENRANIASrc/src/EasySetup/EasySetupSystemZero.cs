@@ -190,6 +190,8 @@ namespace FENRANIA.Src.EasySetup
                     _objAlwaysView.ProgressBarReadCompleted -= _objAlwaysView_ProgressBarReadCompleted;                  
                 }
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;

@@ -208,6 +208,8 @@ namespace FENRANIA.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 // The flag is set only after all steps succeed; a NullReferenceException above

@@ -140,6 +140,8 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
                 dtgCtrlItemHandler1.UnRegister();
             _objFDTManagerRef = null;
 
+            if (_objAlwaysView != null)
+                _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
             _objAlwaysView = null;
             dtgCtrlItemHandler1 = null;
 

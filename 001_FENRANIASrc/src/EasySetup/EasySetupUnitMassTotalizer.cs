@@ -216,6 +216,8 @@ namespace FENRANIA.Src.EasySetup
                     if (dtgCtrlItemHandler1 != null)
                         dtgCtrlItemHandler1.UnRegister();
                     _objFDTManagerRef = null;
+                    if (_objAlwaysView != null)
+                        _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                     _objAlwaysView = null;
                 }
                 dtgCtrlItemHandler1 = null;

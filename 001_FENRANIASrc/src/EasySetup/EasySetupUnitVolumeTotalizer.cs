@@ -140,6 +140,8 @@ namespace FENRANIA.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
 
                 _objFdtManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
