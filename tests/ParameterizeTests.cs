@@ -277,6 +277,7 @@ namespace FlowmeterDtm.Tests
             var buttons = Find<DTGButtonControl>("dtgButtonControl1");
             Assert.True(h.Dtm.SetLanguage(1031));
             Assert.Equal("Parametrieren - Übersicht - Online", Find<Label>("lblCaption").Text);
+            Assert.Equal("Verbunden", Find<DTGStatusBar>("dtgStatusBar1").Controls.OfType<StatusStrip>().Single().Items[0].Text);
             Assert.Equal(new[] { "OK", "Abbrechen", "Übernehmen" }, new[] { buttons.Button1Text, buttons.Button2Text, buttons.Button3Text });
             h.Dtm.SetUserLevel((int)SV4USER.Observer);
             Assert.Equal("Schließen", buttons.Button2Text);

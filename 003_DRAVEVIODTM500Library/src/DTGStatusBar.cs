@@ -43,7 +43,7 @@ namespace DRAVEVIO.DTM500.Library
     ///    ;;Status bar of a view: connection state, data source, diagnosis status, data set and
     ///    user role, with a progress bar shown while communication is in progress. Registered
     ///    by the view's item handler, it follows the connection, the data source and the user
-    ///    level of the DTM<br/>
+    ///    level of the DTM. Its states show the library's texts, in the culture of the moment<br/>
     /// </summary>
     public class DTGStatusBar : UserControl, IBoundControl
     {
@@ -63,6 +63,7 @@ namespace DRAVEVIO.DTM500.Library
         private InstanceDataSet enmDataSet;
         private ItemBinding objBinding;
         private int intConnectHandle, intSourceHandle, intUserLevelHandle;
+        private static readonly IResourceServer resources = new ResourceServer();
 
         public DTGStatusBar()
         {
@@ -73,34 +74,58 @@ namespace DRAVEVIO.DTM500.Library
             DeviceDiagnosisStatus = DeviceDiagnosisStatus.Good;
             InstanceDataSet = InstanceDataSet.Unknown;
             Height = 24;
+            ResourceServer.CultureChanged += OnCultureChanged;
+        }
+
+        /// <summary>
+        ///    ;;The library's text of a state, by the key "DTGSTATUSBAR_" + its type + "_" + its name <br/>
+        /// </summary>
+        private static string Text(Enum state)
+        {
+            return resources.GetString("DTGSTATUSBAR_" + state.GetType().Name + "_" + state);
+        }
+
+        private void OnCultureChanged(object sender, EventArgs e)
+        {
+            ConnectionState = enmConnection;
+            DataSetSource = enmDataSource;
+            DeviceDiagnosisStatus = enmDiagnosis;
+            InstanceDataSet = enmDataSet;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ResourceServer.CultureChanged -= OnCultureChanged;
+            base.Dispose(disposing);
         }
 
         [Category("DTM")]
         public ConnectionState ConnectionState
         {
             get { return enmConnection; }
-            set { enmConnection = value; lblConnection.Text = value.ToString(); }
+            set { enmConnection = value; lblConnection.Text = Text(value); }
         }
 
         [Category("DTM")]
         public DataSource DataSetSource
         {
             get { return enmDataSource; }
-            set { enmDataSource = value; lblDataSource.Text = value.ToString(); }
+            set { enmDataSource = value; lblDataSource.Text = Text(value); }
         }
 
         [Category("DTM")]
         public DeviceDiagnosisStatus DeviceDiagnosisStatus
         {
             get { return enmDiagnosis; }
-            set { enmDiagnosis = value; lblDiagnosis.Text = value.ToString(); }
+            set { enmDiagnosis = value; lblDiagnosis.Text = Text(value); }
         }
 
         [Category("DTM")]
         public InstanceDataSet InstanceDataSet
         {
             get { return enmDataSet; }
-            set { enmDataSet = value; lblDataSet.Text = value.ToString(); }
+            set { enmDataSet = value; lblDataSet.Text = Text(value); }
         }
 
         [Category("DTM")]
