@@ -118,14 +118,19 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Shows the control's texts now, and again each time the frame's language changes (after
-        /// the always view, registered at the item first, has taken it).
+        /// Shows the control's caption and unit texts by their resource ids now, and again each
+        /// time the frame's language changes (after the always view, registered at the item
+        /// first, has taken it).
         /// </summary>
-        internal void ShowTexts(Action show)
+        internal void ShowTexts(DTGIntermediateControl control, string labelTextId, string unitTextId)
         {
-            showTexts = show;
+            showTexts = delegate
+            {
+                control.CaptionLabel = Text(labelTextId, control.CaptionLabel);
+                control.CaptionUnit = Text(unitTextId, control.CaptionUnit);
+            };
             intCountryCodeHandle = Register("&&private&&CountryCode", false, 0);
-            show();
+            showTexts();
         }
 
         internal void UnRegister()

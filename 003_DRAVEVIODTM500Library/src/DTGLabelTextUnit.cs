@@ -95,11 +95,7 @@ namespace DRAVEVIO.DTM500.Library
             intUnitHandle = objBinding.Register(ObjectNameUnit, false, CycleTimeUnit);
             RegisterStatusText = intTextHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
-            objBinding.ShowTexts(delegate
-            {
-                CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
-                CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
-            });
+            objBinding.ShowTexts(this, LabelTextId, UnitTextId);
             if (intUnitHandle != 0)
                 ItemChanged(intUnitHandle);
             ShowValue();

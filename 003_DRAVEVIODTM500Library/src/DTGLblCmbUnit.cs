@@ -91,11 +91,7 @@ namespace DRAVEVIO.DTM500.Library
             intUnitHandle = objBinding.Register(ObjectNameUnit, false, 0);
             RegisterStatusCombo = intComboHandle != 0;
             RegisterStatusUnit = intUnitHandle != 0;
-            objBinding.ShowTexts(delegate
-            {
-                CaptionLabel = objBinding.Text(LabelTextId, CaptionLabel);
-                CaptionUnit = objBinding.Text(UnitTextId, CaptionUnit);
-            });
+            objBinding.ShowTexts(this, LabelTextId, UnitTextId);
             if (intUnitHandle != 0)
                 ItemChanged(intUnitHandle);
             ShowChoices();
