@@ -70,6 +70,8 @@ namespace FlowmeterDtm.Tests
                 h.Idle();
                 Assert.Equal(7.25, h.Device["Totalizer_totBatchLagCorrTime"]);
                 Assert.Equal(7.25, h.Value("Totalizer_totBatchLagCorrTime", true));
+                // What the device only reports is not written back.
+                Assert.Equal(152340.5, h.Device["Totalizer_totQmDispFwd"]);
             }
         }
 

@@ -254,6 +254,20 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void AnOkDownloadAfterToDeviceLeavesTheDevicesTotalizersAndMeasuredValues()
+        {
+            Open();
+            HeaderButton("To device").PerformClick();
+            h.Idle();
+            Click(Node("Device Setup\\Sensor"));
+            Find<DTGLabelTextUnit>("txtQmMax").Text = "1234";
+            OkAnswering("Yes");
+            Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
+            Assert.Equal(152340.5, h.Device["Totalizer_totQmDispFwd"]);
+            Assert.Equal(12500.0, h.Device["pvValue"]);
+        }
+
+        [Fact]
         public void TheFramesObserverLevelOrLockLeavesOnlyClose()
         {
             Open();
