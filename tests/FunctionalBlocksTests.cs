@@ -55,6 +55,24 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void ANumberWithAGroupSeparatorIsRefusedAndNothingIsWritten()
+        {
+            Open();
+            var filterTime = Find<DTGLabelTextUnit>("txtFilterTimeConst");
+            filterTime.Text = "3,5";
+            Assert.Equal(ParameterIcon.Invalid, filterTime.SetIcon);
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            using (var answer = new MessageBoxAnswer("No"))
+            {
+                buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
+                h.Idle();
+                Assert.Equal(new[] { "Some entries are not valid. Do you want to discard your changes?" }, answer.Texts);
+            }
+            Assert.Equal(0.0, h.Value("PV_FTIME1"));
+            Assert.Equal(0.0, h.Device["PV_FTIME1"]);
+        }
+
+        [Fact]
         public void FromDeviceUploadsOnlyWhileConnected()
         {
             Open();

@@ -99,6 +99,9 @@ namespace DRAVEVIO.DTM500.Library
                 default:
                     if (value is bool)
                         return (bool)value ? 1.0 : 0.0;
+                    // A number is taken without group separators: "3,5" is no number.
+                    if (value is string)
+                        return double.Parse((string)value, NumberStyles.Float, CultureInfo.InvariantCulture);
                     return System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
             }
         }
