@@ -247,5 +247,17 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal(0.02, h.Value("FrontendCalcs_QmSystemZeroCorrection"));
             });
         }
+
+        [Fact]
+        public void TheManualAdjustWritesTheTypedCorrection()
+        {
+            Run("SystemZero", (h, wizard, page) =>
+            {
+                Find(page, "txtSystemZeroCorrection").Text = "0.02";
+                ((Button)Find(page, "btnWritesystemZero")).PerformClick();
+                h.Idle();
+                Assert.Equal(0.02, h.Device["FrontendCalcs_QmSystemZeroCorrection"]);
+            });
+        }
     }
 }

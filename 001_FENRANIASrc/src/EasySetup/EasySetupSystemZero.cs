@@ -680,8 +680,9 @@ namespace FENRANIA.Src.EasySetup
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The value written is the one the manual correction field holds for its bound
-            // parameter. The result of the sequence is not checked.
+            // The manual correction field's edit is put into its parameter first, so that the
+            // value written is the one typed. The result of the sequence is not checked.
+            txtSystemZeroCorrection.CommitParameterChange();
             _objAlwaysView.ForceSequence("WriteSystemZero");
         }
 
