@@ -53,10 +53,11 @@ namespace FlowmeterDtm.Tests
             using (var h = new Harness(connect: false))
             {
                 h.Put("NamurConfiguration4", 1.0);
-                h.Put("DiagnosisServices_alarmMasking", new[] { 0x22, 0, 0x08, 0, 0, 0 });
+                // The device masks slots 1, 5 and 19; the data set masks slot 2.
+                h.Put("DiagnosisServices_alarmMasking", new[] { 0x04, 0, 0, 0, 0, 0 });
                 Control view = Open(h, "Diagnosis");
                 AssertSlotsShow(view, name => h.Value(name));
-                Assert.Equal(new[] { 1, 5, 8, 10, 19, 29 }, new[] { 1, 2, 3, 4, 5, 8, 10, 19, 29 }.Where(n => !Find<SlotConfigurator>(view, "Slott" + n).Enabled));
+                Assert.Equal(new[] { 2, 8, 10, 29 }, new[] { 1, 2, 3, 4, 5, 8, 10, 19, 29 }.Where(n => !Find<SlotConfigurator>(view, "Slott" + n).Enabled));
             }
         }
 
