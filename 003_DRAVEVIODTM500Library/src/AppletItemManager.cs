@@ -386,22 +386,37 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// A cyclic read puts the device's value into the device value, and into the data set value
-        /// unless that holds an edit which the device does not hold yet.
+        /// A cyclic read runs the item's record "item_READ": the item alone, or the items of the
+        /// device command that Records.txt names so. It puts each device value into the device
+        /// value, and into the data set value unless that holds an edit which the device does not
+        /// hold yet; the views hear of the changes once all the values are in.
         /// </summary>
         private void ReadCyclic(AppletItem item)
         {
-            object value;
-            if (!Connected || Communication == null || !item.OnDevice || Communication.Read(item.Name, out value) != 0)
-                return;
-            value = item.Convert(value);
-            bool edited = item.Modified;
-            if (AppletItem.Same(value, item.DeviceValue) && (edited || AppletItem.Same(value, item.Value)))
-                return;
-            if (!edited)
-                item.Value = value;
-            item.DeviceValue = value;
-            Notify(item, (int)(Qualifier.VALUECHANGED_CYCLIC | Qualifier.VALUECHANGED_UPLOAD), null);
+            RecordDefinition record;
+            List<string> names = records.TryGetValue(item.Name + "_READ", out record) ? record.Items : new List<string> { item.Name };
+            var values = new List<KeyValuePair<AppletItem, object>>();
+            foreach (AppletItem recordItem in names.Select(name => Item(name, ItemKind.Float)).Where(i => i.OnDevice))
+            {
+                object value;
+                if (!Connected || Communication == null || Communication.Read(recordItem.Name, out value) != 0)
+                    return;
+                values.Add(new KeyValuePair<AppletItem, object>(recordItem, recordItem.Convert(value)));
+            }
+            var changed = new List<AppletItem>();
+            foreach (KeyValuePair<AppletItem, object> read in values)
+            {
+                AppletItem readItem = read.Key;
+                bool edited = readItem.Modified;
+                if (AppletItem.Same(read.Value, readItem.DeviceValue) && (edited || AppletItem.Same(read.Value, readItem.Value)))
+                    continue;
+                if (!edited)
+                    readItem.Value = read.Value;
+                readItem.DeviceValue = read.Value;
+                changed.Add(readItem);
+            }
+            foreach (AppletItem readItem in changed)
+                Notify(readItem, (int)(Qualifier.VALUECHANGED_CYCLIC | Qualifier.VALUECHANGED_UPLOAD), null);
         }
 
         #endregion

@@ -192,10 +192,8 @@ namespace FENRANIA.Src.Verification_Tools
                     result = false;
                 }
 
-                // The time left is read from the device every second (a cycle of 10 tenths, as the
-                // status combo's), so both time fields follow a running calibration.
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_SxDriverCurrentBaseLineAdjustTimeLeft", true, lViewHandle,
-                           ref lAppletItemHandle, 10, 0) != GeneralCodes.OK)
+                           ref lAppletItemHandle, 0, 10) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_SxDriverCurrentBaseLineAdjustTimeLeft");
                     result = false;
