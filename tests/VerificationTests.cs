@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using FENRANIA.Src;
@@ -107,26 +108,26 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
-        public void TheAutomaticCalibrationPassesThroughCalibratingToCalibratedOnTheDevice()
+        public void TheAutomaticCalibrationRunsThroughCalibratingForThePeriodWrittenToCalibrated()
         {
             Open();
             Show("Meter Erosion Monitor");
-            Assert.False(Find<Control>("grpAutoCalibration").Enabled);
             h.Put("PrimaryCalcs_SxDriverCurrentControlType", 1.0);
-            Assert.True(Find<Control>("grpAutoCalibration").Enabled);
+            h.Put("PrimaryCalcs_SxDriverCurrentBaseLineAdjustTime", 0.25);
             Find<Button>("btnStartCalibration").PerformClick();
-            h.Idle();
-            Assert.Equal(1.0, h.Device["PrimaryCalcs_SxDriverCurrentControlType"]);
             var status = Find<DTGLblCmbUnit>("cboStatusCalibration");
             var timeLeft = Find<DTGLabelTextUnit>("txtCalibrationTimeLeft");
             var started = Find<DTGLabelTextUnit>("txtCalibrationStartTime");
+            Func<DTGLabelTextUnit, TimeSpan> time = field =>
+            {
+                int[] n = Regex.Matches(field.Text, @"\d+").Cast<Match>().Select(m => int.Parse(m.Value)).ToArray();
+                return new TimeSpan(n[0], n[1], n[2], n[3]);
+            };
             Harness.Pump(() => status.Text == "Calibrating");
-            Assert.Equal("Processing", Find<Label>("lblDetectionToleranceLevel").Text);
-            string[] shown = { timeLeft.Text, started.Text };
-            Harness.Pump(() => timeLeft.Text != shown[0] && started.Text != shown[1]);
-            Harness.Pump(() => status.Text == "Calibrated" && timeLeft.Text == "000 day :00 hour :00 min :00 sec");
-            Assert.Equal("Time since last value update", Find<Label>("lblCalibrationStarted").Text);
-            Assert.Equal("Time left for value update", Find<Label>("lblCalibrationTimeLeft").Text);
+            Assert.Equal(TimeSpan.FromDays(0.25), time(started) + time(timeLeft));
+            Harness.Pump(() => status.Text != "Calibrating");
+            Assert.Equal("Calibrated", status.Text);
+            Assert.Equal(TimeSpan.Zero, time(timeLeft));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 // Stand-in for the HART flowmeter itself: a plain device that holds its parameters by name,
 // answers reads and writes with a HART response code, and moves the values that its own
-// procedures (zero adjust, calibration) change while they run.
+// procedures (zero adjust, calibration) change while they run. A procedure whose duration is
+// given in days (the calibration) lets its time pass faster than the clock: an hour a second.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -19,16 +20,21 @@ namespace FlowmeterDevice
 
         private readonly List<Procedure> procedures = new List<Procedure>();
 
+        /// <summary>Device seconds that pass in a second of a procedure whose duration is in days.</summary>
+        private const double DAYS_SPEED = 3600;
+
         /// <summary>
         /// A procedure the device runs when a parameter is written with a value: it moves a
         /// progress parameter from 0 to 100 over some seconds (or counts the seconds left down to
-        /// 0), then sets a result parameter, which may hold another value while it runs.
+        /// 0), then sets a result parameter, which may hold another value while it runs. Its
+        /// duration is a number of seconds, or the value, in days, of the parameter it names; that
+        /// value it holds as the period in the period parameter while it runs and after.
         /// </summary>
         private sealed class Procedure
         {
-            public string Trigger, TriggerValue, Progress, Result, ResultValue, RunningValue;
+            public string Trigger, TriggerValue, Progress, Duration, Result, ResultValue, RunningValue, Period;
             public bool CountsDown;
-            public double Seconds;
+            public double Seconds, Speed;
             public DateTime? Started;
         }
 
@@ -47,8 +53,9 @@ namespace FlowmeterDevice
             foreach (string[] fields in Lines(seedFile))
             {
                 if (fields[0] == "procedure")
-                    procedures.Add(new Procedure { Trigger = fields[1], TriggerValue = fields[2], Progress = fields[3], Seconds = double.Parse(fields[4], CultureInfo.InvariantCulture), Result = fields[5], ResultValue = fields[6],
-                        RunningValue = fields.Length > 7 && fields[7].Length > 0 ? fields[7] : null, CountsDown = fields.Length > 8 && fields[8] == "left" });
+                    procedures.Add(new Procedure { Trigger = fields[1], TriggerValue = fields[2], Progress = fields[3], Duration = fields[4], Result = fields[5], ResultValue = fields[6],
+                        RunningValue = fields.Length > 7 && fields[7].Length > 0 ? fields[7] : null, CountsDown = fields.Length > 8 && fields[8] == "left",
+                        Period = fields.Length > 9 ? fields[9] : null });
                 else
                     values[fields[0]] = Parse(fields[1], fields[2]);
             }
@@ -78,6 +85,12 @@ namespace FlowmeterDevice
             values[parameter] = value is int[] ? ((int[])value).Clone() : value;
             foreach (Procedure procedure in procedures.Where(p => p.Trigger == parameter && p.TriggerValue == Text(value)))
             {
+                object days;
+                bool inDays = values.TryGetValue(procedure.Duration, out days);
+                procedure.Seconds = inDays ? Convert.ToDouble(days, CultureInfo.InvariantCulture) * 86400 : double.Parse(procedure.Duration, CultureInfo.InvariantCulture);
+                procedure.Speed = inDays ? DAYS_SPEED : 1;
+                if (inDays && procedure.Period != null)
+                    values[procedure.Period] = days;
                 procedure.Started = DateTime.Now;
                 values[procedure.Progress] = procedure.CountsDown ? procedure.Seconds : 0.0;
                 if (procedure.RunningValue != null)
@@ -102,7 +115,7 @@ namespace FlowmeterDevice
         {
             foreach (Procedure procedure in procedures.Where(p => p.Started.HasValue))
             {
-                double seconds = Math.Min(procedure.Seconds, (DateTime.Now - procedure.Started.Value).TotalSeconds);
+                double seconds = Math.Min(procedure.Seconds, (DateTime.Now - procedure.Started.Value).TotalSeconds * procedure.Speed);
                 values[procedure.Progress] = procedure.CountsDown ? Math.Ceiling(procedure.Seconds - seconds) : Math.Floor(seconds * 100 / procedure.Seconds);
                 if (seconds >= procedure.Seconds)
                 {
