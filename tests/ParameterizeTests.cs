@@ -291,7 +291,7 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal(new[] { "Einige Eingaben sind ungültig. Möchten Sie Ihre Änderungen verwerfen?" }, answer.Texts);
             }
 
-            ToolStripButton fromDevice = HeaderButton("From device");
+            ToolStripButton fromDevice = HeaderButton("Vom Gerät");
             typeof(ToolStripItem).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fromDevice, new object[] { EventArgs.Empty });
             Assert.Equal("Die Werte dieser Ansicht aus dem Gerät lesen", fromDevice.ToolTipText);
 

@@ -9,7 +9,8 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>
     ///    ;;Head of a view: menu bar, tool bar and the device identification, each of which can be
     ///    shown or hidden. Registered by the view's item handler, the identification shows the
-    ///    DTM's tag and descriptor and follows their changes<br/>
+    ///    DTM's tag and descriptor and follows their changes. Its menus, buttons and labels show
+    ///    the library's texts, in the culture of the moment<br/>
     /// </summary>
     public class DTGHeaderBar : UserControl, IBoundControl
     {
@@ -22,53 +23,59 @@ namespace DRAVEVIO.DTM500.Library
             btnDiagnosis, btnObserve, btnOptions, btnSimulation, btnTrend;
         private readonly ToolStripSeparator sepFirst, sepSecond;
         private bool blnMenu = true, blnTool = true, blnIdent = true;
+        private static readonly IResourceServer resources = new ResourceServer();
+
+        /// <summary>
+        ///    ;;Keys of the library's texts by menu entry, button or label <br/>
+        /// </summary>
+        private readonly Dictionary<object, string> textIds = new Dictionary<object, string>();
 
         public DTGHeaderBar()
         {
             HeaderBarMenuStrip = new MenuStrip { Dock = DockStyle.Top };
-            ToolStripMenuItem file = AddMenu(null, "File"), view = AddMenu(null, "View"), help = AddMenu(null, "Help");
-            NewToolStripMenuItem = AddMenu(file, "New");
-            LoadFromDatabaseToolStripMenuItem = AddMenu(file, "Load from database");
-            SaveToDatabaseToolStripMenuItem = AddMenu(file, "Save to database");
-            ImpFileToolStripMenuItem = AddMenu(file, "Import file");
-            ExpFileToolStripMenuItem = AddMenu(file, "Export file");
-            PrintToolStripMenuItem = AddMenu(file, "Print");
-            CloseToolStripMenuItem = AddMenu(file, "Close");
-            ToolBarToolStripMenuItem = AddMenu(view, "Tool bar");
-            NavigationToolStripMenuItem = AddMenu(view, "Navigation");
-            IdentficationToolStripMenuItem = AddMenu(view, "Identification");
-            ViewSettingToolStripMenuItem = AddMenu(view, "View settings");
-            UsToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "User settings");
-            UsDftStngToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "Use default settings");
-            UsCrtnStngAllToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "Use current settings for all");
-            HelpDTMToolStripMenuItem = AddMenu(help, "Help");
-            AboutToolStripMenuItem = AddMenu(help, "About");
+            ToolStripMenuItem file = AddMenu(null, "DTGHEADERBAR_FILE"), view = AddMenu(null, "DTGHEADERBAR_VIEW"), help = AddMenu(null, "DTGHEADERBAR_HELP");
+            NewToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_NEW");
+            LoadFromDatabaseToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_LOADFROMDATABASE");
+            SaveToDatabaseToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_SAVETODATABASE");
+            ImpFileToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_IMPORTFILE");
+            ExpFileToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_EXPORTFILE");
+            PrintToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_PRINT");
+            CloseToolStripMenuItem = AddMenu(file, "DTGHEADERBAR_CLOSE");
+            ToolBarToolStripMenuItem = AddMenu(view, "DTGHEADERBAR_TOOLBAR");
+            NavigationToolStripMenuItem = AddMenu(view, "DTGHEADERBAR_NAVIGATION");
+            IdentficationToolStripMenuItem = AddMenu(view, "DTGHEADERBAR_IDENTIFICATION");
+            ViewSettingToolStripMenuItem = AddMenu(view, "DTGHEADERBAR_VIEWSETTINGS");
+            UsToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "DTGHEADERBAR_USERSETTINGS");
+            UsDftStngToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "DTGHEADERBAR_USEDEFAULTSETTINGS");
+            UsCrtnStngAllToolStripMenuItem = AddMenu(ViewSettingToolStripMenuItem, "DTGHEADERBAR_USECURRENTSETTINGSFORALL");
+            HelpDTMToolStripMenuItem = AddMenu(help, "DTGHEADERBAR_HELP");
+            AboutToolStripMenuItem = AddMenu(help, "DTGHEADERBAR_ABOUT");
             foreach (ToolStripMenuItem item in new[] { ToolBarToolStripMenuItem, NavigationToolStripMenuItem, IdentficationToolStripMenuItem })
                 item.CheckOnClick = item.Checked = true;
 
-            btnNew = AddButton("New");
-            btnLoadFromDatabase = AddButton("Load");
-            btnSaveToDatabase = AddButton("Save");
+            btnNew = AddButton("DTGHEADERBAR_NEW");
+            btnLoadFromDatabase = AddButton("DTGHEADERBAR_LOAD");
+            btnSaveToDatabase = AddButton("DTGHEADERBAR_SAVE");
             toolBar.Items.Add(sepFirst = new ToolStripSeparator());
-            btnFromDevice = AddButton("From device");
-            btnToDevice = AddButton("To device");
+            btnFromDevice = AddButton("DTGHEADERBAR_FROMDEVICE");
+            btnToDevice = AddButton("DTGHEADERBAR_TODEVICE");
             toolBar.Items.Add(sepSecond = new ToolStripSeparator());
-            btnDataBase = AddButton("Database");
-            btnDevice = AddButton("Device");
-            btnNavigation = AddButton("Navigation");
-            btnIdentification = AddButton("Identification");
+            btnDataBase = AddButton("DTGHEADERBAR_DATABASE");
+            btnDevice = AddButton("DTGHEADERBAR_DEVICE");
+            btnNavigation = AddButton("DTGHEADERBAR_NAVIGATION");
+            btnIdentification = AddButton("DTGHEADERBAR_IDENTIFICATION");
             btnNavigation.CheckOnClick = btnIdentification.CheckOnClick = true;
-            btnAdjustSetValue = AddButton("Adjust");
-            btnCalibration = AddButton("Calibration");
-            btnDevReset = AddButton("Reset");
-            btnDiagnosis = AddButton("Diagnosis");
-            btnObserve = AddButton("Observe");
-            btnOptions = AddButton("Easy setup");
-            btnSimulation = AddButton("Simulation");
-            btnTrend = AddButton("Trend");
+            btnAdjustSetValue = AddButton("DTGHEADERBAR_ADJUST");
+            btnCalibration = AddButton("DTGHEADERBAR_CALIBRATION");
+            btnDevReset = AddButton("DTGHEADERBAR_RESET");
+            btnDiagnosis = AddButton("DTGHEADERBAR_DIAGNOSIS");
+            btnObserve = AddButton("DTGHEADERBAR_OBSERVE");
+            btnOptions = AddButton("DTGHEADERBAR_EASYSETUP");
+            btnSimulation = AddButton("DTGHEADERBAR_SIMULATION");
+            btnTrend = AddButton("DTGHEADERBAR_TREND");
             toolBar.Items.Add(HeaderBarToolStripSeparator4 = new ToolStripSeparator());
-            HeaderBarToolStripPrintButton = AddButton("Print");
-            HeaderBarToolStripHelpButton = AddButton("Help");
+            HeaderBarToolStripPrintButton = AddButton("DTGHEADERBAR_PRINT");
+            HeaderBarToolStripHelpButton = AddButton("DTGHEADERBAR_HELP");
 
             btnDataBase.Click += (s, e) => Raise(DataBaseButtonClick, e);
             btnDevice.Click += (s, e) => Raise(DeviceButtonClick, e);
@@ -79,19 +86,21 @@ namespace DRAVEVIO.DTM500.Library
             HeaderBarToolStripPrintButton.Click += (s, e) => Raise(PrintButtonClick, e);
             HeaderBarToolStripHelpButton.Click += (s, e) => Raise(HelpButtonClick, e);
 
-            lblTag = AddLabel("Tag:", 4, 4);
-            lblTagValue = AddLabel("", 90, 4);
-            lblDesc = AddLabel("Descriptor:", 4, 22);
-            lblDescValue = AddLabel("", 90, 22);
+            lblTag = AddLabel("DTGHEADERBAR_TAG", 4, 4);
+            lblTagValue = AddLabel(null, 90, 4);
+            lblDesc = AddLabel("DTGHEADERBAR_DESCRIPTOR", 4, 22);
+            lblDescValue = AddLabel(null, 90, 22);
             Controls.Add(identification);
             Controls.Add(toolBar);
             Controls.Add(HeaderBarMenuStrip);
             Size = new Size(600, 90);
+            ResourceServer.CultureChanged += OnCultureChanged;
         }
 
-        private ToolStripMenuItem AddMenu(ToolStripMenuItem parent, string text)
+        private ToolStripMenuItem AddMenu(ToolStripMenuItem parent, string textId)
         {
-            var item = new ToolStripMenuItem(text);
+            var item = new ToolStripMenuItem();
+            SetTextId(item, textId);
             if (parent == null)
                 HeaderBarMenuStrip.Items.Add(item);
             else
@@ -99,20 +108,46 @@ namespace DRAVEVIO.DTM500.Library
             return item;
         }
 
-        private ToolStripButton AddButton(string text)
+        private ToolStripButton AddButton(string textId)
         {
-            var button = new ToolStripButton(text);
+            var button = new ToolStripButton();
+            SetTextId(button, textId);
             button.MouseEnter += delegate { button.ToolTipText = ToolTipText(button); };
             toolBar.Items.Add(button);
             return button;
         }
 
-        private Label AddLabel(string text, int left, int top)
+        private Label AddLabel(string textId, int left, int top)
         {
-            var label = new Label { Text = text, AutoSize = true, Location = new Point(left, top) };
+            var label = new Label { AutoSize = true, Location = new Point(left, top) };
+            if (textId != null)
+                SetTextId(label, textId);
             label.MouseEnter += delegate { toolTip.SetToolTip(label, ToolTipText(label)); };
             identification.Controls.Add(label);
             return label;
+        }
+
+        /// <summary>
+        ///    ;;Keeps the key of the part's text and shows the part in the library's text of it <br/>
+        /// </summary>
+        private void SetTextId(object part, string textId)
+        {
+            textIds[part] = textId;
+            ShowText(part, textId);
+        }
+
+        private static void ShowText(object part, string textId)
+        {
+            if (part is Label)
+                ((Label)part).Text = resources.GetString(textId);
+            else
+                ((ToolStripItem)part).Text = resources.GetString(textId);
+        }
+
+        private void OnCultureChanged(object sender, EventArgs e)
+        {
+            foreach (KeyValuePair<object, string> part in textIds)
+                ShowText(part.Key, part.Value);
         }
 
         /// <summary>
@@ -506,7 +541,10 @@ namespace DRAVEVIO.DTM500.Library
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 toolTip.Dispose();
+                ResourceServer.CultureChanged -= OnCultureChanged;
+            }
             base.Dispose(disposing);
         }
     }

@@ -40,11 +40,12 @@ namespace FENRANIA.Src.EasySetup
         private readonly Stack<int> visited = new Stack<int>();
 
         private readonly Panel pnlPage = new Panel { Dock = DockStyle.Fill };
-        private readonly Button btnBack = new Button { Text = "< Back", Enabled = false };
-        private readonly Button btnNext = new Button { Text = "Next >" };
-        private readonly Button btnFinish = new Button { Text = "Finish", Enabled = false };
-        private readonly Button btnCancel = new Button { Text = "Cancel" };
-        private readonly Button btnHelp = new Button { Text = "Help" };
+        private readonly Button btnBack = new Button { AutoSize = true, Enabled = false };
+        private readonly Button btnNext = new Button { AutoSize = true };
+        private readonly Button btnFinish = new Button { AutoSize = true, Enabled = false };
+        private readonly Button btnCancel = new Button { AutoSize = true };
+        private readonly Button btnHelp = new Button { AutoSize = true };
+        private static readonly IResourceServer objResources = new ResourceServer();
 
         private string strInvokeId, strFunctionCall;
         private IFDTManagerCallback objDtm;
@@ -62,6 +63,27 @@ namespace FENRANIA.Src.EasySetup
             btnFinish.Click += delegate { Finish(); };
             btnCancel.Click += delegate { Close(); };
             btnHelp.Click += delegate { Help(); };
+            ShowTexts(null, EventArgs.Empty);
+            ResourceServer.CultureChanged += ShowTexts;
+        }
+
+        /// <summary>
+        /// Shows the buttons in the library's texts, in the culture of the moment.
+        /// </summary>
+        private void ShowTexts(object sender, EventArgs e)
+        {
+            btnBack.Text = objResources.GetString("EASYSETUPWIZARD_BACK");
+            btnNext.Text = objResources.GetString("EASYSETUPWIZARD_NEXT");
+            btnFinish.Text = objResources.GetString("EASYSETUPWIZARD_FINISH");
+            btnCancel.Text = objResources.GetString("EASYSETUPWIZARD_CANCEL");
+            btnHelp.Text = objResources.GetString("EASYSETUPWIZARD_HELP");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ResourceServer.CultureChanged -= ShowTexts;
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -178,8 +200,8 @@ namespace FENRANIA.Src.EasySetup
             }
             btnFinish.Enabled = true;
             btnBack.Enabled = visited.Count > 0;
-            Dlg.GetInstance.DTGErrorMsg("Easy Setup", Severity.Error,
-                ((IAlwaysView)objDtm.FetchStartAlwaysView()).LoadResString("EASYSETUP_DOWNLOAD_FAILED"));
+            IAlwaysView alwaysView = (IAlwaysView)objDtm.FetchStartAlwaysView();
+            Dlg.GetInstance.DTGErrorMsg(alwaysView.LoadResString("EASYSETUP"), Severity.Error, alwaysView.LoadResString("EASYSETUP_DOWNLOAD_FAILED"));
         }
 
         /// <summary>
