@@ -1,9 +1,10 @@
+using System;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
 
 namespace FlowmeterDtm.Tests
 {
-    public class ResourceServerTests
+    public class ResourceServerTests : IDisposable
     {
         private const string FILE = "DRAVEVIO DTM Cor_IF DP Resources";
 
@@ -17,6 +18,14 @@ namespace FlowmeterDtm.Tests
             Assert.Equal("Schließen", server.GetStringFromFile("DTGBUTTONCONTROL_CLOSE", FILE));
             Assert.Equal("NO_SUCH_KEY", server.GetStringFromFile("NO_SUCH_KEY", FILE));
             Assert.Equal("Übernehmen", server.GetString("DTGBUTTONCONTROL_APPLY"));
+        }
+
+        /// <summary>
+        /// Sets the culture, which all servers share, back to English for the tests that follow.
+        /// </summary>
+        public void Dispose()
+        {
+            new ResourceServer().SetCulture("en-US");
         }
     }
 }

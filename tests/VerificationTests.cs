@@ -185,18 +185,7 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal(windows + 1, Application.OpenForms.Count);
                 Application.OpenForms[windows].Close();
             }
-        }
-
-        [Fact]
-        public void TheCompleteReportShowsTheSensorSerialNumberReadFromTheDevice()
-        {
-            Open();
-            Show("Report");
-            Button button = Find<Control>("generateFullReport1").Controls.Find("button1", true).OfType<Button>().Single();
-            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-            Application.OpenForms[Application.OpenForms.Count - 1].Close();
-            string report = File.ReadAllText(Path.Combine(DTMHelper.GetTempFolderPath(), "VerificationReport.html"));
-            Assert.Contains("<td>Sensor serial number</td><td>3161042</td>", report);
+            Assert.Contains("<td>Sensor serial number</td><td>3161042</td>", File.ReadAllText(Path.Combine(folder, "VerificationReport.html")));
         }
 
         [Fact]
