@@ -1,8 +1,13 @@
-// Layout of the AdjustSetValue page: the system zero correction, bound to the device's item.
 namespace FENRANIA.Src.Parameterize
 {
     partial class AdjustSetValue
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.txtSystemZeroCorrection = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
@@ -33,6 +38,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtSystemZeroCorrection;
     }

@@ -1,8 +1,13 @@
-// Layout of the CurrentOutput page: the output values of the current outputs and the loop current, bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class CurrentOutput
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.cboOutputValueCO1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
@@ -78,6 +83,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboOutputValueCO1;
         private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboOutputValueCO2;

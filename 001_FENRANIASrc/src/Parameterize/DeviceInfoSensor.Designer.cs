@@ -1,8 +1,13 @@
-// Layout of the DeviceInfoSensor page: the sensor's identification, bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class DeviceInfoSensor
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.txtSensorSerialNumber = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
@@ -31,6 +36,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtSensorSerialNumber;
     }

@@ -1,8 +1,13 @@
-// Layout of the DeviceInfoTransmitter page: the transmitter's identification, bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class DeviceInfoTransmitter
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.txtTag = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
@@ -196,6 +201,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTag;
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDescriptor;

@@ -1,8 +1,13 @@
-// Layout of the DeviceSetupSensor page: its group boxes and the controls bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class DeviceSetupSensor
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.grpSensor = new System.Windows.Forms.GroupBox();
@@ -568,5 +573,7 @@ namespace FENRANIA.Src.Parameterize
             this.groupBox2.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
     }
 }

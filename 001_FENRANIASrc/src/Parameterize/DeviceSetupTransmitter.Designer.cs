@@ -1,8 +1,13 @@
-// Layout of the DeviceSetupTransmitter page: its group boxes and the controls bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class DeviceSetupTransmitter
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.grpTransmitter = new System.Windows.Forms.GroupBox();
@@ -866,5 +871,7 @@ namespace FENRANIA.Src.Parameterize
             this.grpHoldLastGoodVal.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
     }
 }

@@ -1,8 +1,13 @@
-// Layout of the Diagnostics page: the alarm selection, the alarm masking and the maintenance timer, bound to the device's items.
 namespace FENRANIA.Src.Parameterize
 {
     partial class Diagnostics
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.txtAlarmSelection = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
@@ -65,6 +70,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAlarmSelection;
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAlarmMasking;

@@ -1,8 +1,13 @@
-// Layout of the Display page: the language of the device's display, bound to the device's item.
 namespace FENRANIA.Src.Parameterize
 {
     partial class Display
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.cboLanguage = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
@@ -29,6 +34,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboLanguage;
     }

@@ -1,8 +1,13 @@
-// Layout of a Parameterize page: the group box that holds the page's controls.
 namespace FENRANIA.Src.Parameterize
 {
     partial class ParameterizePage
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.grpPage = new System.Windows.Forms.GroupBox();
@@ -15,17 +20,18 @@ namespace FENRANIA.Src.Parameterize
             this.grpPage.Size = new System.Drawing.Size(600, 120);
             this.grpPage.TabIndex = 0;
             this.grpPage.TabStop = false;
-            this.grpPage.Text = _strCaptionId;
             // 
             // ParameterizePage
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.grpPage);
-            this.Name = _strCaptionId;
+            this.Name = "ParameterizePage";
             this.Size = new System.Drawing.Size(640, 160);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private System.Windows.Forms.GroupBox grpPage;
     }

@@ -26,6 +26,8 @@ namespace FENRANIA.Src.Parameterize
         {
             _strCaptionId = captionId;
             InitializeComponent();
+            grpPage.Text = _strCaptionId;
+            Name = _strCaptionId;
         }
         #endregion
 

@@ -1,8 +1,13 @@
-// Layout of the Totalizer page: the mass totalizer and the batch count, read cyclically.
 namespace FENRANIA.Src.Parameterize
 {
     partial class Totalizer
     {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.txtTotalQmFwd = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
@@ -37,6 +42,8 @@ namespace FENRANIA.Src.Parameterize
             this.Group.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        #endregion
 
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTotalQmFwd;
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtBatchCurrentCount;

@@ -110,7 +110,7 @@ namespace FENRANIA.Src.Verification_Tools
         /// <summary>
         /// The menu section of each page beside the name that ShowControl knows the page by
         /// </summary>
-        private static readonly string[,] PAGES =
+        private static readonly string[,] STR_PAGES =
         {
             { "VERIFICATION_GENERAL", "General" }, { "VERIFICATION_OPERATORINPUT", "Operator Input" },
             { "VERIFICATION_METEREROSIONMONITOR", "Meter Erosion Monitor" }, { "VERIFICATION_REPORT", "Report" }
@@ -564,10 +564,10 @@ namespace FENRANIA.Src.Verification_Tools
                 // unknown key hides all panels and leaves the caption as the bare component name.
                 // The tree's tags are the pages' names in the frame's language.
                 string strPage = strCurrentControl;
-                for (int page = 0; page < PAGES.GetLength(0); page++)
+                for (int page = 0; page < STR_PAGES.GetLength(0); page++)
                 {
-                    if (strCurrentControl == this._objAlwaysView.LoadResString(PAGES[page, 0]))
-                        strPage = PAGES[page, 1];
+                    if (strCurrentControl == this._objAlwaysView.LoadResString(STR_PAGES[page, 0]))
+                        strPage = STR_PAGES[page, 1];
                 }
 
                 switch (strPage)
