@@ -38,6 +38,7 @@ namespace FlowmeterDtm.Tests
             Find<DTGLblCmbUnit>("cboSelectFuncBlock").Controls.OfType<ComboBox>().Single().SelectedIndex = 2;
             Assert.True(Find<Control>("grpAnalogInput3").Visible);
             Assert.False(Find<Control>("grpAnalogInput1").Visible);
+            h.Idle();
             Assert.Equal(0.0, h.Device["PV_FTIME1"]);
         }
 
