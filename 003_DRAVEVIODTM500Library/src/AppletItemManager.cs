@@ -393,13 +393,15 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         private void ReadCyclic(AppletItem item)
         {
+            if (!Connected || Communication == null)
+                return;
             RecordDefinition record;
             List<string> names = records.TryGetValue(item.Name + "_READ", out record) ? record.Items : new List<string> { item.Name };
             var values = new List<KeyValuePair<AppletItem, object>>();
             foreach (AppletItem recordItem in names.Select(name => Item(name, ItemKind.Float)).Where(i => i.OnDevice))
             {
                 object value;
-                if (!Connected || Communication == null || Communication.Read(recordItem.Name, out value) != 0)
+                if (Communication.Read(recordItem.Name, out value) != 0)
                     return;
                 values.Add(new KeyValuePair<AppletItem, object>(recordItem, recordItem.Convert(value)));
             }
