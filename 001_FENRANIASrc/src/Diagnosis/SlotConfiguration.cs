@@ -208,6 +208,7 @@ namespace FENRANIA.Src.Diagnosis
                 MethodInvoker methodInvoker = new MethodInvoker(() =>
                 {
                     this.UpdateNamur();
+                    this.DisableNamurConfig();
                 }); this.BeginInvoke(methodInvoker);
             }
             else
@@ -215,9 +216,12 @@ namespace FENRANIA.Src.Diagnosis
                 this.UpdateNamur();
             }
 
-            // When the update is queued, this runs before it. UpdateNamurConfiguration disables
-            // the same slots again afterwards.
-            DisableNamurConfig();
+            // When the update is queued, the queued delegate disables the slots on the UI thread.
+            // UpdateNamurConfiguration also disables the same slots.
+            if (!this.InvokeRequired)
+            {
+                DisableNamurConfig();
+            }
         }
 
         /// <summary>
