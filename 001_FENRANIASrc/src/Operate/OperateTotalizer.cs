@@ -662,7 +662,7 @@ namespace FENRANIA.Src.Operate
             txtTotBatchCurrentCount.CycleTimeText = 20;
             txtTotBatchCurrentCount.CycleTimeUnit = 0;
             txtTotBatchCurrentCount.HideSelection = true;
-            txtTotBatchCurrentCount.LabelTextId = "CURRENTBATCHCOUNTS";
+            txtTotBatchCurrentCount.LabelTextId = "CURRENTBATCHTOTAL";
             txtTotBatchCurrentCount.LeftLabel = 0;
             txtTotBatchCurrentCount.LeftText = 165;
             txtTotBatchCurrentCount.LeftUnit = 271;
@@ -716,7 +716,7 @@ namespace FENRANIA.Src.Operate
             txtCurrentBatchCounts.CycleTimeText = 20;
             txtCurrentBatchCounts.CycleTimeUnit = 0;
             txtCurrentBatchCounts.HideSelection = true;
-            txtCurrentBatchCounts.LabelTextId = "CURRENTBATCHTOTAL";
+            txtCurrentBatchCounts.LabelTextId = "CURRENTBATCHCOUNTS";
             txtCurrentBatchCounts.LeftLabel = 0;
             txtCurrentBatchCounts.LeftText = 165;
             txtCurrentBatchCounts.LeftUnit = 271;
