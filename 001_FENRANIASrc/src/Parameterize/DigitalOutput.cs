@@ -573,8 +573,8 @@ namespace FENRANIA.Src.Parameterize
         private void DigitalOutputMode1Changed(uint do1FunctionValue)
         {
             // Every section for output 1 is disabled first and only the one matching the new mode
-            // is enabled again. A mode value not listed below leaves all of them disabled and does
-            // not change the limit on output 2's mode.
+            // is enabled again. A mode value not listed below leaves all of them disabled and
+            // limits output 2's mode to its first two entries.
             grpSetupPulseOutput.Enabled = false;
             grpSetupFrequencyOutput.Enabled = false;
             grpSetupLogicalOutput1.Enabled = false;
@@ -621,6 +621,11 @@ namespace FENRANIA.Src.Parameterize
 
                 case 1: //Logical
                     grpSetupLogicalOutput1.Enabled = true;
+                    ObjectOffsetMask = new int[] { 1, 1, 0, 0, 0 };
+                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&DigitalOutput_DO2_Mode", ObjectOffsetMask);
+                    return;
+
+                default:
                     ObjectOffsetMask = new int[] { 1, 1, 0, 0, 0 };
                     DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&DigitalOutput_DO2_Mode", ObjectOffsetMask);
                     return;
@@ -794,9 +799,12 @@ namespace FENRANIA.Src.Parameterize
             }
             else
             {
-                // With batch flow on, every logic value is allowed, whatever the DensiMass state
-                // is.
-                Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1 };
+                // With batch flow on, position 4 is allowed and position 5 follows the DensiMass
+                // state.
+                if (densiMassOnOff == 0)
+                    Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 0 };
+                else
+                    Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1 };
             }
 
             // Like DensiMassOnOffChanged, this writes one mask to all three logic mappings. The
