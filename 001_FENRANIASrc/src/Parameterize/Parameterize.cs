@@ -982,6 +982,12 @@ namespace FENRANIA.Src.Parameterize
                         _intHelpIndex = 1081;
                         totalizer1.UnRegisterCyclicReadValues();
                         break;
+                    case "MODBUS":
+                        modbus1.Visible = true;
+                        modbus1.Location = new System.Drawing.Point(18, 18);
+                        modbus1.Dock = DockStyle.Fill;
+                        totalizer1.UnRegisterCyclicReadValues();
+                        break;
 
                 }
 
@@ -1281,6 +1287,7 @@ namespace FENRANIA.Src.Parameterize
 
                             case EnumCaller.Apply:
 
+                                dtgCtrlItemHandler1.CommitDataChanges();
                                 // Data source value 1 compares the device and instance datasets
                                 // before anything else. Data source value 2, with a connection,
                                 // downloads straight away through the named sequence.
@@ -1589,6 +1596,7 @@ namespace FENRANIA.Src.Parameterize
                 {
                     _objAppManager.fncUnRegisterView((IView)current_Output1);
                     _objAppManager.fncUnRegisterView((IView)deviceSetup_Sensor1);
+                    _objAppManager.fncUnRegisterView((IView)deviceInfo_Sensor1);
                     _objAppManager.fncUnRegisterView((IView)deviceSetup_Transmitter1);
                     _objAppManager.fncUnRegisterView((IView)deviceInfo_Transmitter1);
                     _objAppManager.fncUnRegisterView((IView)digital_Input1);
@@ -1596,6 +1604,7 @@ namespace FENRANIA.Src.Parameterize
                     _objAppManager.fncUnRegisterView((IView)digital_Output1);
                     _objAppManager.fncUnRegisterView((IView)display1);
                     _objAppManager.fncUnRegisterView((IView)totalizer1);
+                    _objAppManager.fncUnRegisterView((IView)diagnostics1);
                         
                     _svItems.AppletItemManager.fncUnRegisterView(this);
                     _svItems.Dispose();
