@@ -294,38 +294,38 @@ namespace DORMEVIA.Src
 
                 if ((dlgResult == DialogResult.Abort) || (dlgResult == DialogResult.OK))
                 {
-                    // This is read before AbortSequenceForRecord. A null name makes the Equals
-                    // calls below throw.
+                    // This is read before AbortSequenceForRecord. A null name matches none of the
+                    // names below.
                     var seqName = Helper.CurrentSequenceName;
                     _objDebugger.DTGDebugMessage("Dev HandleResponseHART Method ", Severity.Info, " Inside if (!string.IsNullOrEmpty(message)):" + seqName);
 
                     AbortSequenceForRecord(intResponseCodeClass, currentRecord.Identifier);
 
-                    // rState is applied after the sequence is stopped, so stopping the sequence
-                    // cannot override the record's final state.
-                    currentRecord.DoAction(rState);
+                    // The final state is applied after the sequence is stopped, so stopping the sequence
+                    // cannot override the record's final state. A pending wait becomes an abort.
+                    currentRecord.DoAction(rState == RecordState.RecordWait ? RecordState.RecordAbort : rState);
 
                     DTGSequence seq;
 
-                    if (seqName.Equals("Download", StringComparison.InvariantCultureIgnoreCase))
+                    if (string.Equals(seqName, "Download", StringComparison.InvariantCultureIgnoreCase))
                     {
                         seq = sequenceManager.GetSequenceByIdentifier("UPLOAD");
                                     if (seq != null)
                                                 seq.Start();
                     }
-                    else if (seqName.Equals("EasySetUp_Download", StringComparison.InvariantCultureIgnoreCase))
+                    else if (string.Equals(seqName, "EasySetUp_Download", StringComparison.InvariantCultureIgnoreCase))
                     {
                         seq = sequenceManager.GetSequenceByIdentifier("EasySetup_Upload");
                                     if (seq != null)
                                                 seq.Start();
                     }
-                    else if (seqName.Equals("Identify_Download", StringComparison.InvariantCultureIgnoreCase))
+                    else if (string.Equals(seqName, "Identify_Download", StringComparison.InvariantCultureIgnoreCase))
                     {
                         seq = sequenceManager.GetSequenceByIdentifier("Identify_Upload");
                                     if (seq != null)
                                                 seq.Start();
                     }
-                    else if (seqName.Equals("Parameterize_DownLoad", StringComparison.InvariantCultureIgnoreCase))
+                    else if (string.Equals(seqName, "Parameterize_DownLoad", StringComparison.InvariantCultureIgnoreCase))
                     {
                         seq = sequenceManager.GetSequenceByIdentifier("Parameterize_Upload");
                                     if (seq != null)
@@ -395,10 +395,10 @@ namespace DORMEVIA.Src
                 {
                     message = strResponseCode + intResCode + "\n" + strCommand + iCommand + "\n" + strCommunicationErr + "," + strResponseMessage;
 
-                    // Masking with 0x40 can only give 0x00 or 0x40. So a code of 128 or more gets
-                    // either the "error not identified" text with idle, or the parity text with
-                    // abort. The other cases are never selected.
-                    switch (intResCode & 0x40)
+                    // Masking with 0x7F drops the communication error flag. A single error bit
+                    // selects its text with abort, no bit gives "error not identified" with idle,
+                    // and several bits fall to the default case.
+                    switch (intResCode & 0x7F)
                     {
                         case 0x00:
                             message += strErrorNotIdentified;
@@ -506,6 +506,11 @@ namespace DORMEVIA.Src
                     ResponseDeviceBusy(currentRecord, intRespCode, out rState);
                     break;
                 default:
+                    if (intRespCode == 0x50 && Array.IndexOf(new[] { 1, 2, 3, 11, 12, 13, 14, 15, 16, 48 }, intCommand) >= 0)
+                    {
+                        rState = RecordState.RecordIdle;
+                        break;
+                    }
                     message = DefaultResposePrepare(currentRecord, out rState, intRespCode, intCommand, resCodeReader);
                     break;
             }
