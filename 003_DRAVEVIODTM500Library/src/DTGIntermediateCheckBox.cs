@@ -689,8 +689,8 @@ namespace DRAVEVIO.DTM500.Library
             // When the measured text is wider than the control, the tooltip shows the text itself.
             // Otherwise it shows ToolTipText if one is set. If neither applies, the tooltip set
             // earlier stays in place.
-            if (CheckWidth(this))
-                toolTip.SetToolTip(this, this.Text);
+            if (CheckWidth(chkBox))
+                toolTip.SetToolTip(this, chkBox.Text);
             else
                 if (!string.IsNullOrEmpty(strTextToolTip))
                     toolTip.SetToolTip(this, strTextToolTip);
