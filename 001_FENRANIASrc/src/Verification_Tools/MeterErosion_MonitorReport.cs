@@ -118,6 +118,7 @@ namespace FENRANIA.Src.Verification_Tools
                   diagnosis_Overview_VerificationTools1_UpdateMeterStatusSummary;
             _objAlwaysView.SetTimeStampCompleted -= _objAlwaysView_SetTimeStampCompleted;
             diagnosisHistory1.CleanUP();
+            _objAppItemManager.fncUnRegisterView(diagnosis_Overview_VerificationTools1);
             return ViewResult.OK;
         }
 

@@ -41,10 +41,12 @@ namespace FENRANIA.Src.Verification_Tools
         }
 
         /// <summary>
-        /// Destroy, Hide and Show have no work here and always return ViewResult.OK.
+        /// Destroy releases the overview registered in SetAppletItemManagRef. Hide and Show have no
+        /// work here. All three return ViewResult.OK.
         /// </summary>
         public ViewResult Destroy()
         {
+            _dtgItems.AppletItemManager.fncUnRegisterView(this.diagnosis_Overview_VerificationTools1);
             return ViewResult.OK;
         }
 

@@ -379,6 +379,12 @@ namespace FENRANIA.Src.Verification_Tools
                 if (this._objSvItems != null)
                 {
                     verification_Identify1.Destroy();
+                    meterPipeCheck_Report1.Destroy();
+                    this._objSvItems.AppletItemManager.fncUnRegisterView(this.verification_Identify1);
+                    this._objSvItems.AppletItemManager.fncUnRegisterView(this.meterPipeCheck_Report1);
+                    this._objSvItems.AppletItemManager.fncUnRegisterView(this.meterErosionMonitor1);
+                    this._objSvItems.AppletItemManager.fncUnRegisterView(this.operator_Input1);
+                    this._objSvItems.AppletItemManager.fncUnRegisterView(this.startVerification1);
                     this._objSvItems.AppletItemManager.fncUnRegisterView(this);
                     this._objSvItems.Dispose();
                     this._objSvItems = null;
