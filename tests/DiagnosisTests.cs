@@ -114,6 +114,7 @@ namespace FlowmeterDtm.Tests
                 Assert.True(netMass.Enabled);
                 Assert.Equal("45702.15", netMass.Text);
                 Assert.Equal("12", batch.Text);
+                Assert.Equal("Current Batch Counts", batch.CaptionLabel);
 
                 // The fields are read cyclically until the function is released.
                 h.Device["Totalizer_totQmDispFwd"] = 200.0;

@@ -95,6 +95,8 @@ namespace FlowmeterDtm.Tests
             Assert.Equal("grpOverview", Shown());
             Assert.Equal(new[] { "Current Output", "Display", "Digital Input" },
                 Find<RadTreeView>("radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().Where(n => !n.Visible).Select(n => n.Text));
+            Find<Button>("btnModbus").PerformClick();
+            Assert.Equal("modbus1", Shown());
         }
 
         [Fact]
@@ -173,6 +175,13 @@ namespace FlowmeterDtm.Tests
             Assert.Equal(2, Find<DTGLblCmbUnit>("cboDO2Mode").Controls.OfType<ComboBox>().Single().Items.Count);
             h.Put("Coordinator_digitalOut1Mode", 2.0);
             Assert.Equal(new[] { 1, 1, 1, 1, 1 }, h.Value("&&ObjectLimit&&DigitalOutput_DO2_Mode"));
+            h.Put("Coordinator_digitalOut1Mode", 0.0);
+            Assert.Equal(new[] { 1, 1, 0, 0, 0 }, h.Value("&&ObjectLimit&&DigitalOutput_DO2_Mode"));
+
+            // Without DensiMass, batch flow lets the logic outputs offer batch end but not the concentration alarm.
+            h.Put("PrimaryCalcs_DensiMassEnabledState", 0.0);
+            h.Put("PrimaryCalcs_BatchFlowEnabledState", 1.0);
+            Assert.Equal(new[] { 1, 1, 1, 1, 1, 0 }, h.Value("&&ObjectLimit&&Coordinator_outputMappingLogicDO2"));
 
             Assert.False(Find<GroupBox>("grpDigOut3").Visible);
             h.Put("PhysicalBlock_optioncardSlot2", 3.0);
@@ -251,6 +260,19 @@ namespace FlowmeterDtm.Tests
             Assert.Equal(1234.0, h.Value("FrontendCalcs_QmMax1"));
             Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
             Assert.Equal(new[] { "1" }, h.Closed);
+        }
+
+        [Fact]
+        public void ApplyDownloadsTheEditAndLeavesTheViewOpen()
+        {
+            Open();
+            Click(Node("Device Setup\\Sensor"));
+            Find<DTGLabelTextUnit>("txtQmMax").Text = "1234";
+            Button(3);
+            h.Idle();
+            Assert.Equal(1234.0, h.Value("FrontendCalcs_QmMax1"));
+            Assert.Equal(1234.0, h.Device["FrontendCalcs_QmMax1"]);
+            Assert.Empty(h.Closed);
         }
 
         [Fact]
