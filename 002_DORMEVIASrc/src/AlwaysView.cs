@@ -591,7 +591,7 @@ namespace DORMEVIA.Src
 
             //// Sequence directly starts whetheir it interrupt other sequences or not
             retcode = this._objDtgItems.StartSequence(sequenceName);
-            if ((uint)retcode == 0)
+            if (retcode == GeneralCodes.OK)
             {
                 this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
@@ -619,7 +619,7 @@ namespace DORMEVIA.Src
             }
 
             retcode = this._objDtgItems.ForceSequence(sequenceName);
-            if ((uint)retcode == 0)
+            if (retcode == GeneralCodes.OK)
             {
                 this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
@@ -1850,7 +1850,7 @@ namespace DORMEVIA.Src
                                 // values, then the listener for that sequence is raised.
                                 GeneralCodes result = this._objDtgItems.StartAdjust(this._objCurrentSequence.Identifier);
 
-                                if ((uint)result != 0)
+                                if (result != GeneralCodes.OK)
                                 {
                                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to start Adjust for Parametrize_Upload. reason :" + result);
                                 }
@@ -2278,14 +2278,14 @@ namespace DORMEVIA.Src
                 int itemHandle;
                 GeneralCodes iRetCode = this._objAppletItemManager.GetItemHandle(objectName, out itemHandle);
 
-                if ((uint)iRetCode != 0)
+                if (iRetCode != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     iRetCode = this._objAppletItemManager.GetUInt(itemHandle, ref uintValue, shadow);
-                    if ((uint)iRetCode != 0)
+                    if (iRetCode != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2316,14 +2316,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.GetFloat(_intItemHandle, ref floatValue, shadow);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2353,7 +2353,7 @@ namespace DORMEVIA.Src
             try
             {
                 result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
@@ -2361,7 +2361,7 @@ namespace DORMEVIA.Src
                 {
                     result = this._objAppletItemManager.GetDouble(_intItemHandle, ref doubleValue, shadow);
 
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2387,14 +2387,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncPutFloatValue(_intItemHandle, value);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2426,14 +2426,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle = -1;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.PutUIntValue(_intItemHandle, value, false);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2457,14 +2457,14 @@ namespace DORMEVIA.Src
             {
                 int _iItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _iItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncGetFloatValue(_iItemHandle, ref val);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to update the value for " + objectName);
                     }
