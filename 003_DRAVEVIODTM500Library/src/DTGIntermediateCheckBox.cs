@@ -280,11 +280,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).Appearance;
+                return this.chkBox.Appearance;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).Appearance = value;
+                this.chkBox.Appearance = value;
             }
         }
 
@@ -296,11 +296,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).AutoCheck;
+                return this.chkBox.AutoCheck;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).AutoCheck = value;
+                this.chkBox.AutoCheck = value;
             }
         }
 
@@ -313,11 +313,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).CheckAlign;
+                return this.chkBox.CheckAlign;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).CheckAlign = value;
+                this.chkBox.CheckAlign = value;
             }
         }
 
@@ -332,11 +332,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).Checked;
+                return this.chkBox.Checked;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).Checked = value;
+                this.chkBox.Checked = value;
             }
         }
 
@@ -349,11 +349,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).CheckState;
+                return this.chkBox.CheckState;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).CheckState = value;
+                this.chkBox.CheckState = value;
             }
         }
 
@@ -365,11 +365,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).Image;
+                return this.chkBox.Image;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).Image = value;
+                this.chkBox.Image = value;
             }
         }
 
@@ -381,11 +381,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).ImageAlign;
+                return this.chkBox.ImageAlign;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).ImageAlign = value;
+                this.chkBox.ImageAlign = value;
             }
         }
 
@@ -402,11 +402,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).ImageIndex;
+                return this.chkBox.ImageIndex;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).ImageIndex = value;
+                this.chkBox.ImageIndex = value;
             }
         }
 
@@ -423,11 +423,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).ImageKey;
+                return this.chkBox.ImageKey;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).ImageKey = value;
+                this.chkBox.ImageKey = value;
             }
         }
 
@@ -440,11 +440,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).ImageList;
+                return this.chkBox.ImageList;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).ImageList = value;
+                this.chkBox.ImageList = value;
             }
         }
 
@@ -456,11 +456,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).TextAlign;
+                return this.chkBox.TextAlign;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).TextAlign = value;
+                this.chkBox.TextAlign = value;
             }
         }
 
@@ -472,11 +472,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             get
             {
-                return ((CheckBox)(this.chkBox)).ThreeState;
+                return this.chkBox.ThreeState;
             }
             set
             {
-                ((CheckBox)(this.chkBox)).ThreeState = value;
+                this.chkBox.ThreeState = value;
             }
         }
 
@@ -789,7 +789,7 @@ namespace DRAVEVIO.DTM500.Library
             // The text is measured with the control's own font, so the result follows font
             // changes.
             SizeF objSizeF = objGraphics.MeasureString(objControl.Text, this.Font);
-            SizeF objSizeFControl = (SizeF)objControl.Size;
+            SizeF objSizeFControl = objControl.Size;
             // A 2 px margin is added, so text that only just fits still counts as too wide and
             // gets a tooltip.
             if ((objSizeF.Width + 2.0) > objSizeFControl.Width)
