@@ -1117,7 +1117,7 @@ namespace DORMEVIA.Src
                     case "&&private&&PAModulesDefault":
                         // On a restore the PA module defaults are put back to the fixed pattern
                         // "0|0|0|0|0|1".
-                        if ((lStateInfo & (int)(uint)Qualifier.VALUECHANGED_RESTORE) > 0)
+                        if ((lStateInfo & (int)Qualifier.VALUECHANGED_RESTORE) > 0)
                         {
                             this._objDtgItems.PutItemValue("&&private&&PAModulesDefault", "0|0|0|0|0|1");
                         }
@@ -2349,7 +2349,7 @@ namespace DORMEVIA.Src
             float floatValue = 0.0F;
             int _intItemHandle = -1;
             double doubleValue = -1.0F;
-            GeneralCodes result = unchecked((GeneralCodes)OleError.E_FAIL);
+            GeneralCodes result = GeneralCodes.OtherError;
             try
             {
                 result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);

@@ -313,7 +313,7 @@ namespace DRAVEVIO.DTM500.Library
                 if (completed != null)
                     completed(done);
             };
-            return ((IUploadDownloadHandlingByDriver)alwaysView).Do(request, callBack, null) == GeneralCodes.OK;
+            return alwaysView.Do(request, callBack, null) == GeneralCodes.OK;
         }
 
         public bool PrepareToRelease()
