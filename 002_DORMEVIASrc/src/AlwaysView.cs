@@ -774,9 +774,7 @@ namespace DORMEVIA.Src
 
             try
             {
-                bool returnStatus = true;
-
-                return returnStatus;
+                return true;
             }
             catch (NullReferenceException ex)
             {
@@ -972,8 +970,7 @@ namespace DORMEVIA.Src
                     case "univCmdRev":
                         // The universal command revision is stored as the HART support level
                         // reported through EDPHARTSupport.
-                        int univCmdRev = Convert.ToInt32(objValue, this._objCurrentCulture.NumberFormat);
-                        this.intHARTSupported = univCmdRev;
+                        this.intHARTSupported = Convert.ToInt32(objValue, this._objCurrentCulture.NumberFormat);
                         break;
 
                     case "&&private_PM&&Descriptor":
@@ -1604,8 +1601,7 @@ namespace DORMEVIA.Src
                 }
                 else if (enmDataTypeId == DataTypeId.DTM_OCTETSTRING)
                 {
-                    int[] data = (int[])this._objDtgItems.GetItemCurrentValue(svdObject, false);
-                    strValue = ConvertToString(data);
+                    strValue = ConvertToString((int[])this._objDtgItems.GetItemCurrentValue(svdObject, false));
                 }
                 else
                 {
@@ -1660,8 +1656,7 @@ namespace DORMEVIA.Src
                 }
                 else if (enmDataTypeId == DataTypeId.DTM_OCTETSTRING)
                 {
-                    int[] data = (int[])this._objDtgItems.GetItemCurrentValue(svdObject, false);
-                    sDatasetValue = ConvertToString(data);
+                    sDatasetValue = ConvertToString((int[])this._objDtgItems.GetItemCurrentValue(svdObject, false));
                 }
                 else
                 {

@@ -285,12 +285,10 @@ namespace DORMEVIA.Src
             }
             else if (!string.IsNullOrEmpty(message))
             {
-                MessageBoxButtons btnsAbortRtyIgn = MessageBoxButtons.AbortRetryIgnore;
-
                 // Abort and OK are treated alike. Aborting stops the running download sequence and
                 // then starts its matching upload, so the view shows the values that are actually
                 // in the device.
-                DialogResult dlgResult = objDlg.DTGMessageBox(message, btnsAbortRtyIgn, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, 0, "DRAVEVIO DTM FCx4xx DP CoriolisMaster", "");
+                DialogResult dlgResult = objDlg.DTGMessageBox(message, MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, 0, "DRAVEVIO DTM FCx4xx DP CoriolisMaster", "");
 
                 if ((dlgResult == DialogResult.Abort) || (dlgResult == DialogResult.OK))
                 {
