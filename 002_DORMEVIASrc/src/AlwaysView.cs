@@ -1786,7 +1786,6 @@ namespace DORMEVIA.Src
                 return;
             }
 
-            ////changesyy: sequenceIdentifier logging is added instead of Sequence Name
             this._objDebugger.DTGTraceMessage(this._currentSequenceName, Severity.Warning, "seq_SequenceStateChanged  " + seqState);
             try
             {
@@ -1797,7 +1796,6 @@ namespace DORMEVIA.Src
                     // On Init the read flag is cleared and the sequence is told to go at once.
                     case Sequence.Init:
                         this.blnReadSequence = false;
-                        ////changesyy :FRAMEWORKchanges for Sync version
                         if (this._objCurrentSequence != null)
                         {
                             this._objCurrentSequence.DOAction(Sequence.Go);    ////start = 1
@@ -2061,7 +2059,6 @@ namespace DORMEVIA.Src
                 // ReadyToGo waits for Adjust instead.
                 if (seqState != Sequence.ReadyToGo)
                 {
-                    ////changesyy :FRAMEWORKchanges for Sync version
                     if (this._objCurrentSequence != null)
                     {
                         this._objCurrentSequence.DOAction(Sequence.Go);
@@ -2075,7 +2072,6 @@ namespace DORMEVIA.Src
                 // the sequence.
                 if (e.SeqState != Sequence.ReadyToGo)
                 {
-                    ////changesyy :FRAMEWORKchanges for Sync version
                     if (this._objCurrentSequence != null)
                     {
                         this._objCurrentSequence.DOAction(Sequence.Go);
@@ -2837,7 +2833,7 @@ namespace DORMEVIA.Src
             // The body runs only once; Dispose and IView.Destroy both come here.
             if (!this._blnIsDisposed)
             {
-                ////deregistering the statechanged events have changed as part of this CR (all sequences must be released)
+                ////deregistering the statechanged events (all sequences must be released)
                 this.UnRegisterSequenceEvents(); 
 
                 if (this._objAppletItemManager != null)
