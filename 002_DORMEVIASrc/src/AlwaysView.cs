@@ -1050,12 +1050,12 @@ namespace DORMEVIA.Src
                             return ViewResult.OK;
                         }
 
-                        int data = this.GetUIntObjectValue("PhysicalBlockFEB_transmType", true);
+                        int transmitterType = this.GetUIntObjectValue("PhysicalBlockFEB_transmType", true);
 
                         // A transmitter type of 4 selects the MINT (FCX1xx) sequence set; every
                         // other value, including the -1 returned on a failed read, selects the
                         // standard set.
-                        if (data == 4)
+                        if (transmitterType == 4)
                         {
                             this.transmitterTypeValue = TransmitterType.MINT_VERSION;
                         }
@@ -2871,15 +2871,15 @@ namespace DORMEVIA.Src
         private void CallOperateAdjust()
         {
             string strLowFlowClassAvgData = string.Empty;
-            string itemifier1 = string.Empty;
-            string itemifier2 = string.Empty;
+            string errorTextId = string.Empty;
+            string failTextId = string.Empty;
             string lowflowcalcdata = string.Empty;
             GeneralCodes sResult;
             int nLowFlowData = 0;
             strLowFlowClassAvgData =
                  "FrontendCalcs_QmSystemZeroAdjustResults_diagnoseAveCalc";
-            itemifier1 = "FEX_Zero_Adjust_Error";
-            itemifier2 = "FEX_Zero_Adjust_Fail";
+            errorTextId = "FEX_Zero_Adjust_Error";
+            failTextId = "FEX_Zero_Adjust_Fail";
             lowflowcalcdata = "FrontendCalcs_QmSystemZeroCorrection";
             sResult = this._objAppletItemManager.GetItemHandle(strLowFlowClassAvgData, out this.intItmHdl);
             if (sResult == GeneralCodes.OK)
@@ -2892,7 +2892,7 @@ namespace DORMEVIA.Src
             if (nLowFlowData == 0)
             {
                 this._objDlg.DTGMessageBox(
-                            this.LoadResString(itemifier1),
+                            this.LoadResString(errorTextId),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk,
                             MessageBoxDefaultButton.Button1,
@@ -2904,7 +2904,7 @@ namespace DORMEVIA.Src
             else if (nLowFlowData != 0)
             {
                 this._objDlg.DTGMessageBox(
-                            this.LoadResString(itemifier2),
+                            this.LoadResString(failTextId),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk,
                             MessageBoxDefaultButton.Button1,

@@ -39,11 +39,11 @@ namespace DORMEVIA.Src
             if (string.IsNullOrEmpty(fileName)) return;
             // Only the folder of the given path is used. The table is always read from
             // ResponseCode.xml next to it, and the file name passed in is ignored.
-            string FileName = fileName.Substring(0, fileName.LastIndexOf("\\") + 1) + "ResponseCode.xml";
+            string responseCodeFile = fileName.Substring(0, fileName.LastIndexOf("\\") + 1) + "ResponseCode.xml";
             _objXmlDocument = new XmlDocument();
             // A null resolver stops the load from fetching external DTDs or entities.
             _objXmlDocument.XmlResolver = null;
-            _objXmlDocument.Load(FileName);
+            _objXmlDocument.Load(responseCodeFile);
             _htResponseCodes = new Hashtable();
             _objAlwaysView = objectAlwaysView;
 
