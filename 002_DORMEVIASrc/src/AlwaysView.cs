@@ -1001,7 +1001,7 @@ namespace DORMEVIA.Src
                         // value then decides whether the lag-correction records stay in the
                         // download sequences.
                         int batchenb = this.GetUIntObjectValue("PrimaryCalcs_BatchFlowEnabledState", false); //// if 0 disable 0x01 batch enable
-                        if (batchenb == 0)
+                        if (batchenb == (int)OnOffMode.TC_OFF)
                         {
                             int isBatchOn = this.GetUIntObjectValue("totalizer_totBatchMode", false);     //// 0 batch mode off 0x01 batch mode on
                             if (isBatchOn == 0)
