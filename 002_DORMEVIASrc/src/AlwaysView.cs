@@ -591,7 +591,7 @@ namespace DORMEVIA.Src
 
             //// Sequence directly starts whetheir it interrupt other sequences or not
             retcode = this._objDtgItems.StartSequence(sequenceName);
-            if ((uint)retcode == 0)
+            if (retcode == GeneralCodes.OK)
             {
                 this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
@@ -619,7 +619,7 @@ namespace DORMEVIA.Src
             }
 
             retcode = this._objDtgItems.ForceSequence(sequenceName);
-            if ((uint)retcode == 0)
+            if (retcode == GeneralCodes.OK)
             {
                 this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Sequence Started Successfully " + sequenceName);
             }
@@ -774,9 +774,7 @@ namespace DORMEVIA.Src
 
             try
             {
-                bool returnStatus = true;
-
-                return returnStatus;
+                return true;
             }
             catch (NullReferenceException ex)
             {
@@ -972,8 +970,7 @@ namespace DORMEVIA.Src
                     case "univCmdRev":
                         // The universal command revision is stored as the HART support level
                         // reported through EDPHARTSupport.
-                        int univCmdRev = Convert.ToInt32(objValue, this._objCurrentCulture.NumberFormat);
-                        this.intHARTSupported = univCmdRev;
+                        this.intHARTSupported = Convert.ToInt32(objValue, this._objCurrentCulture.NumberFormat);
                         break;
 
                     case "&&private_PM&&Descriptor":
@@ -1004,7 +1001,7 @@ namespace DORMEVIA.Src
                         // value then decides whether the lag-correction records stay in the
                         // download sequences.
                         int batchenb = this.GetUIntObjectValue("PrimaryCalcs_BatchFlowEnabledState", false); //// if 0 disable 0x01 batch enable
-                        if (batchenb == 0)
+                        if (batchenb == (int)OnOffMode.TC_OFF)
                         {
                             int isBatchOn = this.GetUIntObjectValue("totalizer_totBatchMode", false);     //// 0 batch mode off 0x01 batch mode on
                             if (isBatchOn == 0)
@@ -1053,12 +1050,12 @@ namespace DORMEVIA.Src
                             return ViewResult.OK;
                         }
 
-                        int data = this.GetUIntObjectValue("PhysicalBlockFEB_transmType", true);
+                        int transmitterType = this.GetUIntObjectValue("PhysicalBlockFEB_transmType", true);
 
                         // A transmitter type of 4 selects the MINT (FCX1xx) sequence set; every
                         // other value, including the -1 returned on a failed read, selects the
                         // standard set.
-                        if (data == 4)
+                        if (transmitterType == 4)
                         {
                             this.transmitterTypeValue = TransmitterType.MINT_VERSION;
                         }
@@ -1117,7 +1114,7 @@ namespace DORMEVIA.Src
                     case "&&private&&PAModulesDefault":
                         // On a restore the PA module defaults are put back to the fixed pattern
                         // "0|0|0|0|0|1".
-                        if ((lStateInfo & (int)(uint)Qualifier.VALUECHANGED_RESTORE) > 0)
+                        if ((lStateInfo & (int)Qualifier.VALUECHANGED_RESTORE) > 0)
                         {
                             this._objDtgItems.PutItemValue("&&private&&PAModulesDefault", "0|0|0|0|0|1");
                         }
@@ -1604,8 +1601,7 @@ namespace DORMEVIA.Src
                 }
                 else if (enmDataTypeId == DataTypeId.DTM_OCTETSTRING)
                 {
-                    int[] data = (int[])this._objDtgItems.GetItemCurrentValue(svdObject, false);
-                    strValue = ConvertToString(data);
+                    strValue = ConvertToString((int[])this._objDtgItems.GetItemCurrentValue(svdObject, false));
                 }
                 else
                 {
@@ -1660,8 +1656,7 @@ namespace DORMEVIA.Src
                 }
                 else if (enmDataTypeId == DataTypeId.DTM_OCTETSTRING)
                 {
-                    int[] data = (int[])this._objDtgItems.GetItemCurrentValue(svdObject, false);
-                    sDatasetValue = ConvertToString(data);
+                    sDatasetValue = ConvertToString((int[])this._objDtgItems.GetItemCurrentValue(svdObject, false));
                 }
                 else
                 {
@@ -1791,7 +1786,6 @@ namespace DORMEVIA.Src
                 return;
             }
 
-            ////changesyy: sequenceIdentifier logging is added instead of Sequence Name
             this._objDebugger.DTGTraceMessage(this._currentSequenceName, Severity.Warning, "seq_SequenceStateChanged  " + seqState);
             try
             {
@@ -1802,7 +1796,6 @@ namespace DORMEVIA.Src
                     // On Init the read flag is cleared and the sequence is told to go at once.
                     case Sequence.Init:
                         this.blnReadSequence = false;
-                        ////changesyy :FRAMEWORKchanges for Sync version
                         if (this._objCurrentSequence != null)
                         {
                             this._objCurrentSequence.DOAction(Sequence.Go);    ////start = 1
@@ -1850,7 +1843,7 @@ namespace DORMEVIA.Src
                                 // values, then the listener for that sequence is raised.
                                 GeneralCodes result = this._objDtgItems.StartAdjust(this._objCurrentSequence.Identifier);
 
-                                if ((uint)result != 0)
+                                if (result != GeneralCodes.OK)
                                 {
                                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to start Adjust for Parametrize_Upload. reason :" + result);
                                 }
@@ -2066,7 +2059,6 @@ namespace DORMEVIA.Src
                 // ReadyToGo waits for Adjust instead.
                 if (seqState != Sequence.ReadyToGo)
                 {
-                    ////changesyy :FRAMEWORKchanges for Sync version
                     if (this._objCurrentSequence != null)
                     {
                         this._objCurrentSequence.DOAction(Sequence.Go);
@@ -2080,7 +2072,6 @@ namespace DORMEVIA.Src
                 // the sequence.
                 if (e.SeqState != Sequence.ReadyToGo)
                 {
-                    ////changesyy :FRAMEWORKchanges for Sync version
                     if (this._objCurrentSequence != null)
                     {
                         this._objCurrentSequence.DOAction(Sequence.Go);
@@ -2278,14 +2269,14 @@ namespace DORMEVIA.Src
                 int itemHandle;
                 GeneralCodes iRetCode = this._objAppletItemManager.GetItemHandle(objectName, out itemHandle);
 
-                if ((uint)iRetCode != 0)
+                if (iRetCode != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     iRetCode = this._objAppletItemManager.GetUInt(itemHandle, ref uintValue, shadow);
-                    if ((uint)iRetCode != 0)
+                    if (iRetCode != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2316,14 +2307,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.GetFloat(_intItemHandle, ref floatValue, shadow);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2349,11 +2340,11 @@ namespace DORMEVIA.Src
             float floatValue = 0.0F;
             int _intItemHandle = -1;
             double doubleValue = -1.0F;
-            GeneralCodes result = unchecked((GeneralCodes)OleError.E_FAIL);
+            GeneralCodes result = GeneralCodes.OtherError;
             try
             {
                 result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
@@ -2361,7 +2352,7 @@ namespace DORMEVIA.Src
                 {
                     result = this._objAppletItemManager.GetDouble(_intItemHandle, ref doubleValue, shadow);
 
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2387,14 +2378,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncPutFloatValue(_intItemHandle, value);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2426,14 +2417,14 @@ namespace DORMEVIA.Src
             {
                 int _intItemHandle = -1;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _intItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.PutUIntValue(_intItemHandle, value, false);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2457,14 +2448,14 @@ namespace DORMEVIA.Src
             {
                 int _iItemHandle;
                 GeneralCodes result = this._objAppletItemManager.GetItemHandle(objectName, out _iItemHandle);
-                if ((uint)result != 0)
+                if (result != GeneralCodes.OK)
                 {
                     this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to get the Item Handle for " + objectName);
                 }
                 else
                 {
                     result = this._objAppletItemManager.fncGetFloatValue(_iItemHandle, ref val);
-                    if ((uint)result != 0)
+                    if (result != GeneralCodes.OK)
                     {
                         this._objDebugger.DTGDebugMessage("Always View", Severity.Error, "Failed to update the value for " + objectName);
                     }
@@ -2842,7 +2833,7 @@ namespace DORMEVIA.Src
             // The body runs only once; Dispose and IView.Destroy both come here.
             if (!this._blnIsDisposed)
             {
-                ////deregistering the statechanged events have changed as part of this CR (all sequences must be released)
+                ////deregistering the statechanged events (all sequences must be released)
                 this.UnRegisterSequenceEvents(); 
 
                 if (this._objAppletItemManager != null)
@@ -2880,15 +2871,15 @@ namespace DORMEVIA.Src
         private void CallOperateAdjust()
         {
             string strLowFlowClassAvgData = string.Empty;
-            string itemifier1 = string.Empty;
-            string itemifier2 = string.Empty;
+            string errorTextId = string.Empty;
+            string failTextId = string.Empty;
             string lowflowcalcdata = string.Empty;
             GeneralCodes sResult;
             int nLowFlowData = 0;
             strLowFlowClassAvgData =
                  "FrontendCalcs_QmSystemZeroAdjustResults_diagnoseAveCalc";
-            itemifier1 = "FEX_Zero_Adjust_Error";
-            itemifier2 = "FEX_Zero_Adjust_Fail";
+            errorTextId = "FEX_Zero_Adjust_Error";
+            failTextId = "FEX_Zero_Adjust_Fail";
             lowflowcalcdata = "FrontendCalcs_QmSystemZeroCorrection";
             sResult = this._objAppletItemManager.GetItemHandle(strLowFlowClassAvgData, out this.intItmHdl);
             if (sResult == GeneralCodes.OK)
@@ -2901,7 +2892,7 @@ namespace DORMEVIA.Src
             if (nLowFlowData == 0)
             {
                 this._objDlg.DTGMessageBox(
-                            this.LoadResString(itemifier1),
+                            this.LoadResString(errorTextId),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk,
                             MessageBoxDefaultButton.Button1,
@@ -2913,7 +2904,7 @@ namespace DORMEVIA.Src
             else if (nLowFlowData != 0)
             {
                 this._objDlg.DTGMessageBox(
-                            this.LoadResString(itemifier2),
+                            this.LoadResString(failTextId),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk,
                             MessageBoxDefaultButton.Button1,
