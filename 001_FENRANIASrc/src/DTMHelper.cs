@@ -553,7 +553,7 @@ namespace FENRANIA.Src
                 // Only this one return code from the first start leads to a second attempt. The
                 // fallback sequence depends on the transmitter type. Any other non-OK code is
                 // logged below without a retry.
-                if ((int)retVal == unchecked((int)0x804A0002))
+                if (retVal == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                 {
                     // This reads the transmitter type from the static view field, not from the
                     // objAlwaysView parameter. The two can differ if a caller passes another view.

@@ -303,7 +303,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 _objAlwaysView.IsPartialDownloadButtonClicked = true;
                 // A second StartSequence is tried only for this one return code. Any other failure
                 // is logged once and not retried.
-                if ((int)retCode == -2142633982)
+                if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                 {
                     retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                 }
@@ -1150,7 +1150,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                         // Same single retry as the header-bar download. The retry
                                         // always names "FunctionalBlocks_Download", whatever
                                         // sequenceName was passed in.
-                                        if ((int)retCode == -2142633982)
+                                        if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                                         {
                                             retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                                         }
@@ -1229,7 +1229,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     {
                         _svItems.SaveToDatabase("");
                         var retCode = _svItems.StartSequence(sequanceName);
-                        if ((int)retCode == -2142633982)
+                        if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                         {
                             retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                         }
@@ -1242,7 +1242,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 else if (Math.Abs(_dblDataSet-2)<double.Epsilon)
                 {
                     var retCode = _svItems.StartSequence(sequanceName);
-                    if ((int)retCode == -2142633982)
+                    if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                     {
                         retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                     }
