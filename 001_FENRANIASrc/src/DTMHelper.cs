@@ -296,9 +296,7 @@ namespace FENRANIA.Src
             intRetVal = objAppManager.fncRegisterViewAtAppletItem(
                     "&&private_FDT&&FDT_InvokeId", false, lViewHandle,
                     ref intFDTInvokeIdHdl, 0, 0);
-            // The return code is compared against the numeric value 0 rather than a named code.
-            // This relies on OK being 0 in GeneralCodes.
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
@@ -307,7 +305,7 @@ namespace FENRANIA.Src
             intRetVal = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&ActiveX_Viewname", false, lViewHandle,
                    ref intFDTActiveXViewNameHdl, 0, 0);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
@@ -315,7 +313,7 @@ namespace FENRANIA.Src
             intRetVal = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&FDT_Operation", false, lViewHandle,
                    ref intFDTOperationHdl, 0, 0);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -326,7 +324,7 @@ namespace FENRANIA.Src
             // if that register call failed.
             intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTInvokeIdHdl, false);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
@@ -334,14 +332,14 @@ namespace FENRANIA.Src
 
             intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTActiveXViewNameHdl, false);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
             intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
                   lViewHandle, intFDTOperationHdl, false);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -393,7 +391,7 @@ namespace FENRANIA.Src
             //Put Values into the registered AppletItems for FDTInvokeId and FDTActiveXViewName and FDT_Operation
             var intRetVal =
                 objAppManager.fncPutStringValue(intFDTInvokeIdHdl, strInvokeID);
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
@@ -401,7 +399,7 @@ namespace FENRANIA.Src
             intRetVal =
                     objAppManager.fncPutStringValue(intFDTActiveXViewNameHdl,
                                                "DRAVEVIO.DTM500.Library.DTGAbout");
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
@@ -409,7 +407,7 @@ namespace FENRANIA.Src
             intRetVal =
                   objAppManager.fncPutStringValue(intFDTOperationHdl,
                                              "IFdtActiveX::OpenActiveXControlRequest");
-            if (intRetVal != 0)
+            if (intRetVal != GeneralCodes.OK)
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTOperationHdl FAILED");
         }
@@ -483,8 +481,8 @@ namespace FENRANIA.Src
                 // already equal to 1 (database) skips the reload.
                 if (Math.Abs(dblDataSet - 1) < Double.Epsilon) return;
 
-                // Any non-zero return from the load ends the method without a message.
-                if (svItems.LoadFromDatabase(string.Empty) != 0) return;
+                // Any return other than OK from the load ends the method without a message.
+                if (svItems.LoadFromDatabase(string.Empty) != GeneralCodes.OK) return;
 
                 // The current source is written as 1 for the database. OnDvcClicked writes 2 for
                 // the device, the same codes that are checked against dblDataSet.
@@ -517,7 +515,7 @@ namespace FENRANIA.Src
                 // never updated by this method.
                 if (Math.Abs(dblDataSet - 2) < Double.Epsilon) return;
 
-                if (svItems.LoadFromDevice("") != 0) return;
+                if (svItems.LoadFromDevice("") != GeneralCodes.OK) return;
 
                 var retVal = svItems.PutItemValue("&&private&&CurrentSource", 2.0);
                 if (retVal == GeneralCodes.OK)

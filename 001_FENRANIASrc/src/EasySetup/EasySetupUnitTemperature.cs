@@ -232,8 +232,8 @@ namespace FENRANIA.Src.EasySetup
 
                 // Launch the page from FDT
                 objCode = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUnitTemperature");
-                // Any nonzero code from starting the form means the page was not launched.
-                if (objCode != 0)
+                // Any code other than OK from starting the form means the page was not launched.
+                if (objCode != GeneralCodes.OK)
                     return false;
                 _strInvokeID = invokeId;
                 // _objSvItems is normally still null here; it is created later in

@@ -291,7 +291,7 @@ namespace FENRANIA.Src.Operate
                 _objAppItemManager = clsAppletItemManager;
                 var success = true;
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", true,
-                                                                   lViewHandle, ref rc, 0, 0) != 0)
+                                                                   lViewHandle, ref rc, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
@@ -299,7 +299,7 @@ namespace FENRANIA.Src.Operate
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", true,
-                                                                   lViewHandle, ref rc, 0, 0) != 0)
+                                                                   lViewHandle, ref rc, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
@@ -309,28 +309,28 @@ namespace FENRANIA.Src.Operate
                 // This item is the only one registered with false and 100 as its fourth and fifth
                 // arguments, unlike the two state items, which use true and 0.
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false,
-                                                                   lViewHandle, ref rc, 100, 0) != 0)
+                                                                   lViewHandle, ref rc, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object " + "dummyobjectforregistration");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("totalizer_totBatchMode", false, lViewHandle,
-                                                                   ref rc, 0, 0) != 0)
+                                                                   ref rc, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "totalizer_totBatchMode");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle,
-                                                                   ref rc, 0, 0) != 0)
+                                                                   ref rc, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_MassTotalizer");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle,
-                                                                   ref rc, 0, 0) != 0)
+                                                                   ref rc, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_VolumeTotalizer");

@@ -192,35 +192,35 @@ namespace FENRANIA.Src.Parameterize
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DualScaleConfig", false,
                                                                    lViewHandle,
-                                                                   ref lSvdHandle, 0, 0) != 0)
+                                                                   ref lSvdHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectFrontendCalcs_DualScaleConfig");
                     showInterfaceForFlextop = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle,
                                                                    ref lSvdHandle,
-                                                                   0, 0) != 0)
+                                                                   0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_DensiMassEnabledState");
                     showInterfaceForFlextop = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DualScaleQMAXSelectionMass", false,
                                                                    lViewHandle,
-                                                                   ref lSvdHandle, 0, 0) != 0)
+                                                                   ref lSvdHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectFrontendCalcs_DualScaleQMAXSelectionMass");
                     showInterfaceForFlextop = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DualScaleQMAXSelectionVolume", false,
                                                                    lViewHandle,
-                                                                   ref lSvdHandle, 0, 0) != 0)
+                                                                   ref lSvdHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectFrontendCalcs_DualScaleQMAXSelectionVolume");
                     showInterfaceForFlextop = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false,
                                                                   lViewHandle,
-                                                                  ref lSvdHandle, 0, 0) != 0)
+                                                                  ref lSvdHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     showInterfaceForFlextop = false;

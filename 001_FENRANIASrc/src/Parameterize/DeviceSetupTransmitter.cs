@@ -271,77 +271,77 @@ namespace FENRANIA.Src.Parameterize
 
                 // Only the registration is done for this item. NotifyChanged has no case for it,
                 // so its changes are ignored here.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DampingOnOff");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityMode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQmUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQvUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolumeFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_massCustomStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_volumeCustomStrg");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PrimaryCalcs_DensiMassEnabledState");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object DensiMassCalc_matrixSelection");
                     successIRegister = false;

@@ -400,78 +400,78 @@ namespace FENRANIA.Src.Parameterize
                 // clears this flag, so the method returns ViewResult.Error if even one item could not
                 // be registered.
                 bool bRetValue = true;
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Coordinator_digitalOut1Mode");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO1", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO1", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Coordinator_outputMappingLogicDO1");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("DigitalOutput_DO2_Mode", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("DigitalOutput_DO2_Mode", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object DigitalOutput_DO2_Mode");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO2", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO2", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Coordinator_outputMappingLogicDO2");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO3", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingLogicDO3", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Coordinator_outputMappingLogicDO3");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_DensiMassEnabledState");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPrimaryCalcs_BatchFlowEnabledState");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("DigitalOutput_DO3_Mode", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("DigitalOutput_DO3_Mode", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object DigitalOutput_DO3_Mode");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot1", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot1", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPhysicalBlock_optioncardSlot1");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot2", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot2", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPhysicalBlock_optioncardSlot2");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectPhysicalBlockFEB_transmType");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingPulseDO1", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCoordinator_outputMappingPulseDO1");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingFreqDO1", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Coordinator_outputMappingFreqDO1", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCoordinator_outputMappingFreqDO1");
                     bRetValue = false;
                 }
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_MassTotalizer");
                     bRetValue = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref iDummyValue, 0, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle, ref iDummyValue, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD ObjectCustomUnit_VolumeTotalizer");
                     bRetValue = false;
@@ -479,7 +479,7 @@ namespace FENRANIA.Src.Parameterize
 
                 // This entry is registered last and passes 100 where every other registration
                 // passes 0. It fails the result in the same way as the real items.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref iDummyValue, 100, 0) != 0)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref iDummyValue, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     bRetValue = false;

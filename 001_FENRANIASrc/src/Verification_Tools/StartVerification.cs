@@ -112,9 +112,8 @@ namespace FENRANIA.Src.Verification_Tools
                 // Register tags at the manager
                 int lErrorID = -1;
 
-                // Registers for change notifications on the verification state. The manager's
-                // result is compared as an int against ViewResult.OK.
-                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.OK)
+                // Registers for change notifications on the verification state.
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD ObjectPrimaryCalcs_VerificationEnabledState");
                     bResult = false;
@@ -122,7 +121,7 @@ namespace FENRANIA.Src.Verification_Tools
 
                 // The same lErrorID is passed by ref to both registrations, so after this call it
                 // holds whatever the second registration left in it.
-                if ((int)_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD Object dummyobjectforregistration");
                     bResult = false;
