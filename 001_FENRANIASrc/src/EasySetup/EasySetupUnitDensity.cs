@@ -530,7 +530,7 @@ namespace FENRANIA.Src.EasySetup
                             // The custom unit name is mirrored into CustomUnit_Density only while
                             // the selected unit code is 1523, the same code that enables the
                             // custom-unit group in UnitDensityChanged.
-                            if (unitselected == 1523)
+                            if (unitselected == (uint)DensityUnit.PROGRAMMABLE)
                             {
                                 UpdateCustomUnitStringForDensity();
                             }
@@ -688,7 +688,7 @@ namespace FENRANIA.Src.EasySetup
             unitselected = DTMHelper.GetUIntObjectValue("FrontendCalcs_DensityValuesUnits", false);
             // Code 1523 selects the programmable custom unit: the name and factor fields are
             // enabled and the shown unit text comes from the device's custom-unit string.
-            if (unitselected == 1523)
+            if (unitselected == (uint)DensityUnit.PROGRAMMABLE)
             {
                 grpProgUnitDensity.Enabled = true;
                 UpdateCustomUnitStringForDensity();

@@ -550,7 +550,7 @@ namespace FENRANIA.Src.EasySetup
                         // The custom unit text is only pushed to CustomUnit_Qm while the selected
                         // unit is the user unit; for any other unit the combo text is used
                         // instead.
-                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false) == 1521)
+                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false) == (uint)MassFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQm();
                         }
@@ -710,9 +710,8 @@ namespace FENRANIA.Src.EasySetup
         private void UnitQmChanged()
         {
             uint selectedUnitQm = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false);
-            // 1521 is the value the device uses for the user unit; only then can the name and
-            // factor fields be edited.
-            if (selectedUnitQm == 1521) // selectedUnitQm will just be the value of the enum which is associated with "User Unit"
+            // Only for the user unit can the name and factor fields be edited.
+            if (selectedUnitQm == (uint)MassFlowUnit.PROGRAMMABLE) // selectedUnitQm will just be the value of the enum which is associated with "User Unit"
             {
                 grpProgUnitQm.Enabled = true;
                 UpdateCustomUnitStringForQm();

@@ -539,7 +539,7 @@ namespace FENRANIA.Src.EasySetup
                         // The custom string is mirrored only while the unit code is the one
                         // UnitTotalizerQmChanged treats as custom. For any other unit, a change to
                         // the custom string has no effect here.
-                        if (value == 1525)
+                        if (value == (uint)MassTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForTotalizerQm();
                         }
@@ -692,7 +692,7 @@ namespace FENRANIA.Src.EasySetup
 
             // This is the same code NotifyChanged checks before mirroring the custom string. Only
             // this code enables the custom name and factor group.
-            if (value == 1525)
+            if (value == (uint)MassTotalizerUnit.PROGRAMMABLE)
             {
                 grpProgUnitMassTotalizer.Enabled = true;
                 UpdateCustomUnitStringForTotalizerQm();

@@ -492,7 +492,7 @@ namespace FENRANIA.Src.EasySetup
                         // is 1522, the value this page treats as the custom unit, same as in
                         // UnitQvChanged.
                         uint intunitval = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits",false);
-                        if (intunitval == 1522u)
+                        if (intunitval == (uint)VolumeFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQv();
                         }
@@ -652,7 +652,7 @@ namespace FENRANIA.Src.EasySetup
             // comes from the user-defined name; any other value disables the group and shows the
             // combo text.
             uint uintunitval = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits",false);
-            if (uintunitval == 1522u)
+            if (uintunitval == (uint)VolumeFlowUnit.PROGRAMMABLE)
             {
                 grpProgUnitQv.Enabled = true;
                 UpdateCustomUnitStringForQv();

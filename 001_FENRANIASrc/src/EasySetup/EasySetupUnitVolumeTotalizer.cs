@@ -429,7 +429,7 @@ namespace FENRANIA.Src.EasySetup
                             // while the unit code is 1526, the same test UnitTotalizerQvChanged
                             // uses.
                             uint uValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-                            if (uValue == 1526)
+                            if (uValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
                             {
                                 UpdateCustomUnitStringForTotalizerQv();
                             }
@@ -571,7 +571,7 @@ namespace FENRANIA.Src.EasySetup
         private void UnitTotalizerQvChanged()
         {
             uint uValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-            if (uValue == 1526)
+            if (uValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
             {
                 grpProgUnitVolTotalizer.Enabled = true;
                 UpdateCustomUnitStringForTotalizerQv();

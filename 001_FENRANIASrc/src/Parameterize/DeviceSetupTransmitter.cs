@@ -180,41 +180,39 @@ namespace FENRANIA.Src.Parameterize
                         // notification, because this notification carries the string item, not the
                         // unit.
                         massFlowUnit = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false);
-                        // 1521 is compared as it stands. It is the mass flow unit code for which
-                        // the custom text is copied.
-                        if (massFlowUnit == 1521)   // Custon Unit is selected for MassFlow
+                        if (massFlowUnit == (uint)MassFlowUnit.PROGRAMMABLE)   // Custon Unit is selected for MassFlow
                         {
                             UpdateCustomUnitStringForQm();
                         }
                         break;
                     case "FrontendCalcs_VolumeFlowCustomUnitsStrg":
                         uint volumeFlowUnit = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits", false);
-                        // Same rule as the mass flow case, for volume flow with code 1522.
-                        if (volumeFlowUnit == 1522)
+                        // Same rule as the mass flow case, for volume flow.
+                        if (volumeFlowUnit == (uint)VolumeFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQv();
                         }
                         break;
                     case "FrontendCalcs_DensityCustomUnitsStrg":
                         uint density = DTMHelper.GetUIntObjectValue("FrontendCalcs_DensityValuesUnits", false);
-                        // Same rule for density with code 1523.
-                        if (density == 1523)
+                        // Same rule for density.
+                        if (density == (uint)DensityUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForDensity();
                         }
                         break;
                     case "UnitsOfMeasure_massCustomStrg":
                         uint massTotalizerValue = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode", false);
-                        // Same rule for the mass totalizer with code 1525.
-                        if (massTotalizerValue == 1525)
+                        // Same rule for the mass totalizer.
+                        if (massTotalizerValue == (uint)MassTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForMassTotalizer();
                         }
                         break;
                     case "UnitsOfMeasure_volumeCustomStrg":
                         uint volumeTotalizerValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-                        // Same rule for the volume totalizer with code 1526.
-                        if (volumeTotalizerValue == 1526)
+                        // Same rule for the volume totalizer.
+                        if (volumeTotalizerValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForVolumeTotalizer();
                         }
