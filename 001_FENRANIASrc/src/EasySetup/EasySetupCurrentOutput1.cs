@@ -563,7 +563,7 @@ namespace FENRANIA.Src.EasySetup
         {
             uint dMassEnable = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
             int[] is_enabled_array;
-            if (dMassEnable == 0)
+            if (dMassEnable == (uint)OnOffMode.TC_OFF)
             {
                 is_enabled_array = new[] { 1, 1, 1, 1, 0, 0, 0, 0, 0, 0 };
             }

@@ -655,7 +655,7 @@ namespace FENRANIA.Src.EasySetup
         {                        
             uint enabled = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
             int[] values;
-            if (enabled == 0)
+            if (enabled == (uint)OnOffMode.TC_OFF)
             {// without Densimass
                 // This mask is written as limits for the CO2 output mapping, one entry per choice.
                 // With the density feature off (0), only the first four of the eleven choices stay

@@ -714,7 +714,7 @@ namespace FENRANIA.Src.EasySetup
             // There is one flag per mapping choice, 11 in all, where 1 offers the choice and 0
             // hides it.
             int[] iopconfig;
-            if (intDensimassmotstate == 0)
+            if (intDensimassmotstate == (uint)OnOffMode.TC_OFF)
             {
                 // With density-mass off, only the first 4 of the 11 choices are offered. For
                 // example, a state of 0 gives 4 selectable entries.

@@ -579,11 +579,11 @@ namespace FENRANIA.Src.EasySetup
             int[] arrLogicOctet = {1,1,1,1,1,1};
             #region Condition Checks
 
-            if (valDensi == 0)
+            if (valDensi == (uint)OnOffMode.TC_OFF)
             {
                 arrFreqOctet = new int[] { 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0 };
                 arrPulseOctet = new int[] { 1, 1, 1, 0, 0, 0 };
-                if (valBatch == 0)
+                if (valBatch == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 0 };
                 }
@@ -597,7 +597,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 arrFreqOctet = new int[] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
                 arrPulseOctet = new int[] { 1, 1, 1, 1, 1, 1 };
-                if (valBatch == 0)
+                if (valBatch == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 1 };
                 }
@@ -621,9 +621,9 @@ namespace FENRANIA.Src.EasySetup
             int[] arrLogicOctet = {1,1,1,1,1,1};
             #region Condition Checks
 
-            if (valBatch == 0)
+            if (valBatch == (uint)OnOffMode.TC_OFF)
             {
-                if (valDensi == 0)
+                if (valDensi == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 0 };
                 }
@@ -634,7 +634,7 @@ namespace FENRANIA.Src.EasySetup
             }
             else
             {
-                if (valDensi == 0)
+                if (valDensi == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 1, 0 };
                 }

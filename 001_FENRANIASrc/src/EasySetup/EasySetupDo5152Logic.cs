@@ -677,9 +677,9 @@ namespace FENRANIA.Src.EasySetup
             // six.
             int[] bufferoctate = new int[] { 1, 1, 1, 1, 1, 1 };
             // Any nonzero value counts as enabled, for both densimass and batch flow.
-            if (uIdensimassvalue == 0)
+            if (uIdensimassvalue == (uint)OnOffMode.TC_OFF)
             {
-                if (uIbatchflow == 0)
+                if (uIbatchflow == (uint)OnOffMode.TC_OFF)
                 {
                     bufferoctate = new int[] { 1, 1, 1, 1, 0x00, 0x00 };
                 }
@@ -690,7 +690,7 @@ namespace FENRANIA.Src.EasySetup
             }
             else
             {
-                if (uIbatchflow == 0)
+                if (uIbatchflow == (uint)OnOffMode.TC_OFF)
                 {
                     bufferoctate = new int[] { 1, 1, 1, 1, 0x00, 1 };
                 }

@@ -794,9 +794,9 @@ namespace FENRANIA.Src.EasySetup
             // Density and batch each gate one trailing option: batch gates the fifth flag and
             // density gates the sixth. For example, density off with batch on gives 1,1,1,1,1,0,
             // so only the sixth option is withheld.
-            if (densiState == 0)
+            if (densiState == (uint)OnOffMode.TC_OFF)
             {
-                if (batchState == 0)
+                if (batchState == (uint)OnOffMode.TC_OFF)
                 {
                     octets = new[] { 1, 1, 1, 1, 0, 0 };
                 }
@@ -807,7 +807,7 @@ namespace FENRANIA.Src.EasySetup
             }
             else
             {
-                if (batchState == 0)
+                if (batchState == (uint)OnOffMode.TC_OFF)
                 {
                     octets = new[] { 1, 1, 1, 1, 0, 1 };
                 }

@@ -445,7 +445,7 @@ namespace FENRANIA.Src.Operate
             // Each field is unregistered between hiding its icon and disabling it, so no cyclic
             // read keeps running for a value the device has switched off. Without the UnRegister
             // call, a disabled field would still be polled and updated.
-            if (mDensiMassOnOffState == 0)
+            if (mDensiMassOnOffState == (uint)OnOffMode.TC_OFF)
             {
                 txtTotalNetQmDiff.ShowIcon = false;
                 txtTotalNetQmDiff.UnRegister();
@@ -507,7 +507,7 @@ namespace FENRANIA.Src.Operate
             txtCurrentBatchCounts.Enabled = true;
             // Only 0 turns the batch fields off; any other value keeps them registered and
             // enabled.
-            if (mBatchFlowOnOffState == 0)
+            if (mBatchFlowOnOffState == (uint)OnOffMode.TC_OFF)
             {
                 txtTotBatchCurrentCount.ShowIcon = false;
                 txtTotBatchCurrentCount.UnRegister();

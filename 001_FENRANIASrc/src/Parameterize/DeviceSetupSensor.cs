@@ -312,7 +312,7 @@ namespace FENRANIA.Src.Parameterize
         {
             uint value = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
 
-            if (value == 0)
+            if (value == (uint)OnOffMode.TC_OFF)
             {
                 txtDensityatTrefMin.Enabled = false;
                 txtDensityatTrefMax.Enabled = false;

@@ -738,7 +738,7 @@ namespace FENRANIA.Src.Parameterize
             uint batchFlowOnOff = DTMHelper.GetUIntObjectValue("PrimaryCalcs_BatchFlowEnabledState", false);
 
             // Only 0 counts as off. Any non-zero value is treated as on.
-            if (densiMassOnOff == 0)
+            if (densiMassOnOff == (uint)OnOffMode.TC_OFF)
             {
                 // With DensiMass off, the frequency mapping keeps its first five values and the
                 // pulse mapping keeps its first three. The remaining entries are blocked.
@@ -747,7 +747,7 @@ namespace FENRANIA.Src.Parameterize
 
                 // In the logic masks, position 4 follows batch flow and position 5 follows
                 // DensiMass. For example, DensiMass off with batch flow on gives 1,1,1,1,1,0.
-                if(batchFlowOnOff == 0)
+                if(batchFlowOnOff == (uint)OnOffMode.TC_OFF)
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 0, 0 };
                 else
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 0 };
@@ -757,7 +757,7 @@ namespace FENRANIA.Src.Parameterize
                 Output1ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
                 Output2ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1 };
 
-                if (batchFlowOnOff == 0)
+                if (batchFlowOnOff == (uint)OnOffMode.TC_OFF)
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 0, 1 };
                 else
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1 };
@@ -790,9 +790,9 @@ namespace FENRANIA.Src.Parameterize
             // matches it while batch flow is off.
             uint densiMassOnOff = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
 
-            if (batchFlowOnOff == 0)
+            if (batchFlowOnOff == (uint)OnOffMode.TC_OFF)
             {
-                if(densiMassOnOff == 0)
+                if(densiMassOnOff == (uint)OnOffMode.TC_OFF)
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 0, 0 };
                 else
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 0, 1 };
@@ -801,7 +801,7 @@ namespace FENRANIA.Src.Parameterize
             {
                 // With batch flow on, position 4 is allowed and position 5 follows the DensiMass
                 // state.
-                if (densiMassOnOff == 0)
+                if (densiMassOnOff == (uint)OnOffMode.TC_OFF)
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 0 };
                 else
                     Output3ObjectOffsetMask = new int[] { 1, 1, 1, 1, 1, 1 };

@@ -22,7 +22,7 @@ namespace FENRANIA.Src.Parameterize
         internal void BatchFlowOnOffChanged()
         {
             if (_objAppItemManager == null) return;
-            txtBatchCurrentCount.Enabled = DTMHelper.GetUIntObjectValue("PrimaryCalcs_BatchFlowEnabledState", false) != 0;
+            txtBatchCurrentCount.Enabled = DTMHelper.GetUIntObjectValue("PrimaryCalcs_BatchFlowEnabledState", false) != (uint)OnOffMode.TC_OFF;
             txtTotalQmFwd.Register(_objAppItemManager, _objAlwaysView as IResource);
             txtBatchCurrentCount.Register(_objAppItemManager, _objAlwaysView as IResource);
         }
