@@ -345,7 +345,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 //if value does not change nothing has to be processed
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }

@@ -435,7 +435,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Notifications with a zero state carry nothing to act on and are acknowledged
                 // without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }

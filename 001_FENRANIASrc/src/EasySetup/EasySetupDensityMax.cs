@@ -320,7 +320,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state of zero means there is nothing to act on, so it returns OK before any
                 // item lookup.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 // This can be null before SetAppletItemManagRef has run or after Cleanup has run;

@@ -282,7 +282,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state info returns OK straight away, before the item collection is
                 // touched. This call therefore succeeds even before SetAppletItemManagRef has run.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }

@@ -353,7 +353,7 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
 
                 string strItemName;
 

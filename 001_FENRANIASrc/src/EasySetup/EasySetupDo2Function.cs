@@ -474,7 +474,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state value of 0 means the data is not valid; the notification is ignored and
                 // the view keeps running.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
 
                     // NOT valid
                     return ViewResult.Continue;

@@ -423,7 +423,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state is treated as "nothing to do" and returns OKAY before any item
                 // lookup.
-                if (lStateInfo == 0) return DRAVEVIO.DTM500.Library.ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return DRAVEVIO.DTM500.Library.ViewResult.OK;
                 if (_objSvItems == null) return DRAVEVIO.DTM500.Library.ViewResult.Error;
 
                 var objAppletItem = _objSvItems.GetItemByHandle(lAppletItemHandle);

@@ -471,7 +471,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state carries no change for this view, so it is ignored before the item
                 // name is looked up.
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
 
                 string strItemName;
                 uint intValue = 0;

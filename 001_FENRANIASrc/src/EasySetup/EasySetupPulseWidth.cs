@@ -327,7 +327,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is treated as no change and ignored.
-                if (lStateInfo == 0) return (ViewResult.OK);
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return (ViewResult.OK);
                 if (_objSvItems == null) return (ViewResult.Error);
 
                 DTGSVItem objUpdatedItem = _objSvItems.GetItemByHandle(lAppletItemHandle);

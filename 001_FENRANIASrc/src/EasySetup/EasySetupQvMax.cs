@@ -335,7 +335,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is acknowledged without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;

@@ -305,7 +305,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
         {
             // A state value of zero means nothing needs handling, so the call succeeds before the
             // item collection is checked.
-            if (lStateInfo == 0) return ViewResult.OK;
+            if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
             if (_objSvItems == null) return ViewResult.Error;
             DTGSVItem obSvitem =
                 _objSvItems.GetItemByHandle(lAppletItemHandle);

@@ -477,7 +477,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state info carries no value change and is acknowledged without reading
                 // the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }

@@ -518,7 +518,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state of 0 carries no change to act on, so it is acknowledged without reading
                 // the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;

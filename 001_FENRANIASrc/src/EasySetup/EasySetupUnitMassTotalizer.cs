@@ -496,7 +496,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A notification with state 0 is acknowledged without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;

@@ -418,7 +418,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state carries no new value, so the notification is acknowledged without
                 // reading the item.
-                if (stateInfo == 0)
+                if (stateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 if (_objSvItems == null)

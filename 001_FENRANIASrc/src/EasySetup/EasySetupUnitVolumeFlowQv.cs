@@ -448,7 +448,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state means no upload, download or registration flag is set, so there is
                 // nothing to react to.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 if (_objSvItems == null)

@@ -388,7 +388,7 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;

@@ -711,7 +711,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 // A state info of 0 is taken as "no change" and ignored before any item lookup. An
                 // unknown handle reports FAILED.
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
                 var item = _svItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null) return ViewResult.Error;
                 var currentValue = _svItems.GetItemCurrentValue(item);

@@ -915,7 +915,7 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 // A state info of 0, or a call before the item set exists, is answered with
                 // ViewResult.Error and no work is done.
-                if ((lStateInfo == 0) || (this._objSvItems == null))
+                if ((lStateInfo == (int)Qualifier.NoStateInfo) || (this._objSvItems == null))
                     return ViewResult.Error;
                 DTGSVItem item = this._objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null)
