@@ -479,14 +479,14 @@ namespace FENRANIA.Src
             {
                 // Comparing against Double.Epsilon is effectively exact equality. A data set
                 // already equal to 1 (database) skips the reload.
-                if (Math.Abs(dblDataSet - 1) < Double.Epsilon) return;
+                if (Math.Abs(dblDataSet - (double)DataSource.Database) < Double.Epsilon) return;
 
                 // Any return other than OK from the load ends the method without a message.
                 if (svItems.LoadFromDatabase(string.Empty) != GeneralCodes.OK) return;
 
                 // The current source is written as 1 for the database. OnDvcClicked writes 2 for
                 // the device, the same codes that are checked against dblDataSet.
-                var retVal = svItems.PutItemValue("&&private&&CurrentSource", 1.0);
+                var retVal = svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Database);
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
@@ -513,11 +513,11 @@ namespace FENRANIA.Src
             {
                 // A data set already equal to 2 (device) skips the reload. The ref value itself is
                 // never updated by this method.
-                if (Math.Abs(dblDataSet - 2) < Double.Epsilon) return;
+                if (Math.Abs(dblDataSet - (double)DataSource.Device) < Double.Epsilon) return;
 
                 if (svItems.LoadFromDevice("") != GeneralCodes.OK) return;
 
-                var retVal = svItems.PutItemValue("&&private&&CurrentSource", 2.0);
+                var retVal = svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Device);
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),

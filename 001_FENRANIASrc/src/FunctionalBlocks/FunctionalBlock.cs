@@ -247,8 +247,8 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 // No-op when stored data is already the source, so the item is not rewritten. The
                 // buttons switch only after the frame accepts the change.
-                if (_dblDataSet == 1) return;
-                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", 1.0);
+                if (_dblDataSet == (double)DataSource.Database) return;
+                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Database);
                 if (generalCode == GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Info,"Sucess in changing data-source to DB");
@@ -274,8 +274,8 @@ namespace FENRANIA.Src.FunctionalBlocks
             try
             {
                 // Same as the database switch, with 2 selecting the live device.
-                if (_dblDataSet == 2) return;
-                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", 2.0);
+                if (_dblDataSet == (double)DataSource.Device) return;
+                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Device);
                 if (generalCode == GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,"Success in changing data-source to Device");
@@ -741,7 +741,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                             // checks the database button and appends the OFFLINE text to the
                             // caption.
                             _dblDataSet = Convert.ToDouble(currentValue, _objAlwaysView.CurrentFrameCulture.NumberFormat);
-                            if (_dblDataSet == 2)
+                            if (_dblDataSet == (double)DataSource.Device)
                             {
                                 dtgHeaderBar1.CheckDevice = true;
                                 dtgHeaderBar1.CheckDataBase = false;
@@ -1138,12 +1138,12 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 // a tolerance because the value arrives as a double converted from
                                 // the item. When the source is stored data, Apply only compares
                                 // stored data with the device and starts no download.
-                                if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)
+                                if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
                                 // A download on Apply runs only when the device is both connected
                                 // and the selected source. In every other case Apply leaves the
                                 // edits unconfirmed and the view stays open.
-                                if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-2)<double.Epsilon)
+                                if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                                 {
                                         dtgCtrlItemHandler1.CommitDataChanges();
                                         var retCode = _svItems.StartSequence(sequenceName);
@@ -1202,7 +1202,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             // see the new values. This happens even if the user later declines the sync.
             dtgCtrlItemHandler1.CommitDataChanges();
 
-            if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)
+            if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                 _svItems.CompareDeviceAndInstanceDataset();
             if (_objAlwaysView.IsConnected)         //Online operation.
             {
@@ -1217,7 +1217,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     // callback under a fresh GUID as its id. When the source is the device, the
                     // edits are first saved to the database and then downloaded, so the stored
                     // copy and the device end up with the same values.
-                    if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)//From Dataset
+                    if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)//From Dataset
                     {
                         bool started = _objFdtManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
                         if (!started)
@@ -1225,7 +1225,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                         else
                             _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
                     }
-                    else if (Math.Abs(_dblDataSet - 2) < Double.Epsilon)//From Device
+                    else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < Double.Epsilon)//From Device
                     {
                         _svItems.SaveToDatabase("");
                         var retCode = _svItems.StartSequence(sequanceName);
@@ -1239,7 +1239,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                         _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
                     }
                 }
-                else if (Math.Abs(_dblDataSet-2)<double.Epsilon)
+                else if (Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                 {
                     var retCode = _svItems.StartSequence(sequanceName);
                     if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)

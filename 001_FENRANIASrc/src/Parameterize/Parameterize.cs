@@ -547,7 +547,7 @@ namespace FENRANIA.Src.Parameterize
                         // Data source value 2 marks the device as the current source, and any
                         // other value counts as not the device. The value is a double, so it is
                         // compared within double.Epsilon rather than with ==.
-                        _blnDevice = Math.Abs(_dblDataSet - 2d) < double.Epsilon;
+                        _blnDevice = Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon;
 
                         // Frame notifications may arrive on a worker thread, so every UI update
                         // here is posted through BeginInvoke.
@@ -1291,10 +1291,10 @@ namespace FENRANIA.Src.Parameterize
                                 // Data source value 1 compares the device and instance datasets
                                 // before anything else. Data source value 2, with a connection,
                                 // downloads straight away through the named sequence.
-                                if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+                                if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
 
-                                if (_objAlwaysView.IsConnected && Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                                if (_objAlwaysView.IsConnected && Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                                 {
                                     GeneralCodes StartSequenceStatus = _svItems.StartSequence(sequenceName);
                                     // When the requested sequence does not exist, a fallback
@@ -1373,7 +1373,7 @@ namespace FENRANIA.Src.Parameterize
             // Edits are committed before any download is started, so that the sequence sends the
             // values as they were just edited.
             dtgCtrlItemHandler1.CommitDataChanges();
-            if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+            if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                 _svItems.CompareDeviceAndInstanceDataset();
             if (_objAlwaysView.IsConnected)
             {
@@ -1394,7 +1394,7 @@ namespace FENRANIA.Src.Parameterize
                     // On Yes with data source 1, the download goes through the frame's sequence
                     // request under a fresh GUID. With data source 2, the dataset is first saved
                     // to the database and then the download sequence is started locally.
-                    if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+                    if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                     {
                         bool blnStartSequanceStatus = _objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(),
                                                                                            sequanceName);
@@ -1405,7 +1405,7 @@ namespace FENRANIA.Src.Parameterize
                             _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
 
                     }
-                    else if (Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                    else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                     {
                         _svItems.SaveToDatabase(string.Empty);
                         GeneralCodes enmStartSequanceStatus = _svItems.StartSequence(sequanceName);
@@ -1429,7 +1429,7 @@ namespace FENRANIA.Src.Parameterize
                                                           sequanceName + " succesfully");
                     }
                 }
-                else if (Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                 {
 
                     GeneralCodes enmStartSequanceStatus1 = _svItems.StartSequence(sequanceName);
