@@ -354,7 +354,7 @@ namespace FENRANIA.Src.EasySetup
             // Destroy and PrepareToRelease both funnel into Cleanup, which is guarded against
             // running twice.
             Cleanup();
-            return 0;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return 0;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace FENRANIA.Src.EasySetup
                 // Visibility notifications carry no value this page uses, so they are accepted
                 // without a lookup.
                 if (lStateInfo == (int)Qualifier.NoStateInfo)
-                    return 0;
+                    return ViewResult.OK;
 
                 if (_objSvItems == null) return ViewResult.Error;
 
@@ -403,18 +403,18 @@ namespace FENRANIA.Src.EasySetup
                 }
                 // Every path through the try block returns success, including the catch blocks
                 // below. An unexpected item name is ignored.
-                return 0;
+                return ViewResult.OK;
 
             }
             catch (NullReferenceException nEx)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
-                return 0;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return 0;
+                return ViewResult.OK;
             }
         }
 
@@ -470,7 +470,7 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!regsuccess) return ViewResult.Error;
-                return 0;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nEx)
             {
@@ -490,7 +490,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>0 if successfully loaded</returns>
         ViewResult IView.Show()
         {
-            return 0;
+            return ViewResult.OK;
         }
 
         #endregion
