@@ -322,7 +322,7 @@ namespace FENRANIA.Src
 
             // The unregister uses whatever handle the matching register call left. This runs even
             // if that register call failed.
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTInvokeIdHdl, false);
             if (intRetVal != GeneralCodes.OK)
             {
@@ -330,14 +330,14 @@ namespace FENRANIA.Src
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTActiveXViewNameHdl, false);
             if (intRetVal != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
                   lViewHandle, intFDTOperationHdl, false);
             if (intRetVal != GeneralCodes.OK)
             {

@@ -292,7 +292,7 @@ namespace FENRANIA.Src.EasySetup
                             dtgCtrlItemHandler1.CommitDataChanges();
                             if (_intActiveFlag == 0)
                             {
-                                if ((int)DownloadOutputValue() == (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
+                                if (DownloadOutputValue() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                                 {
                                     this.Enabled = true;
                                     this.Cursor = Cursors.Default;
@@ -697,7 +697,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 if (_objSvItems != null)
                 {
-                    ((DTGSVItems)_objSvItems).AppletItemManager.fncUnRegisterView(this);
+                    _objSvItems.AppletItemManager.fncUnRegisterView(this);
                     _objSvItems.Dispose();
                     _objSvItems = null;
                     _objAppManager = null;

@@ -240,7 +240,7 @@ namespace FENRANIA.Src.EasySetup
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
                 DTMHelper.AppletItemManager = _objAppManager;
 
-                eRet = (GeneralCodes)_objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupQmMax");
+                eRet = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupQmMax");
 
                 if (eRet != GeneralCodes.OK)
                     return false;

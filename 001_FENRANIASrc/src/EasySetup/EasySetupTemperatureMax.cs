@@ -524,7 +524,7 @@ namespace FENRANIA.Src.EasySetup
                 _objCurrentCulture = new System.Globalization.CultureInfo(_objAlwaysView.GetCountryCode);
                 // The control handler binds txtTempMax to the FDT object names set in the
                 // designer, using this view as its resource source.
-                dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems())
                     return ViewResult.Error;

@@ -732,12 +732,12 @@ namespace FENRANIA.Src.EasySetup
             GeneralCodes generalCodes = _objAlwaysView.StartSequence("EASYSETUP_MASSTOTALIZER_UNIT");
             if (generalCodes != GeneralCodes.OK) //Check for sequence operation succeeded or not.
             {
-                switch ((int)generalCodes)
+                switch (generalCodes)
                 {
-                    case (int)GeneralCodes.SEQ_NOCHANGE_IN_VALUES:
+                    case GeneralCodes.SEQ_NOCHANGE_IN_VALUES:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                         break;
-                    case (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND:
+                    case GeneralCodes.SEQ_RUNNING_IN_BACKGROUND:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                         break;
                     default:

@@ -130,7 +130,7 @@ namespace FENRANIA.Src.Parameterize
         {
             this.InitializeComponent();
 
-            dtgCtrlItemHandler1.Parent = (Control)this;
+            dtgCtrlItemHandler1.Parent = this;
 
             dtgHeaderBar1.DataBaseButtonClick += OnDBClicked;
             dtgHeaderBar1.DeviceButtonClick += OnDvcClicked;

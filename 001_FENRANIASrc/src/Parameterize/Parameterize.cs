@@ -696,17 +696,17 @@ namespace FENRANIA.Src.Parameterize
             totalizer1.SetAlwaysView = _objAlwaysView;
             deviceInfo_Sensor1.SetAlwaysView = _objAlwaysView;
             deviceInfo_Transmitter1.SetAlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)current_Output1);
-            _objAppManager.fncRegisterView((IView)deviceSetup_Sensor1);
-            _objAppManager.fncRegisterView((IView)deviceInfo_Sensor1);
-            _objAppManager.fncRegisterView((IView)deviceSetup_Transmitter1);
-            _objAppManager.fncRegisterView((IView)deviceInfo_Transmitter1);
-            _objAppManager.fncRegisterView((IView)digital_Input1);
-            _objAppManager.fncRegisterView((IView)adjustSetValue1);
-            _objAppManager.fncRegisterView((IView)digital_Output1);
-            _objAppManager.fncRegisterView((IView)display1);
-            _objAppManager.fncRegisterView((IView)totalizer1);
-            _objAppManager.fncRegisterView((IView)diagnostics1);
+            _objAppManager.fncRegisterView(current_Output1);
+            _objAppManager.fncRegisterView(deviceSetup_Sensor1);
+            _objAppManager.fncRegisterView(deviceInfo_Sensor1);
+            _objAppManager.fncRegisterView(deviceSetup_Transmitter1);
+            _objAppManager.fncRegisterView(deviceInfo_Transmitter1);
+            _objAppManager.fncRegisterView(digital_Input1);
+            _objAppManager.fncRegisterView(adjustSetValue1);
+            _objAppManager.fncRegisterView(digital_Output1);
+            _objAppManager.fncRegisterView(display1);
+            _objAppManager.fncRegisterView(totalizer1);
+            _objAppManager.fncRegisterView(diagnostics1);
         }
 
         private void MakeTree()
@@ -1594,17 +1594,17 @@ namespace FENRANIA.Src.Parameterize
                 // are always unregistered from the item manager while _svItems still exists.
                 if (_svItems != null)
                 {
-                    _objAppManager.fncUnRegisterView((IView)current_Output1);
-                    _objAppManager.fncUnRegisterView((IView)deviceSetup_Sensor1);
-                    _objAppManager.fncUnRegisterView((IView)deviceInfo_Sensor1);
-                    _objAppManager.fncUnRegisterView((IView)deviceSetup_Transmitter1);
-                    _objAppManager.fncUnRegisterView((IView)deviceInfo_Transmitter1);
-                    _objAppManager.fncUnRegisterView((IView)digital_Input1);
-                    _objAppManager.fncUnRegisterView((IView)adjustSetValue1);
-                    _objAppManager.fncUnRegisterView((IView)digital_Output1);
-                    _objAppManager.fncUnRegisterView((IView)display1);
-                    _objAppManager.fncUnRegisterView((IView)totalizer1);
-                    _objAppManager.fncUnRegisterView((IView)diagnostics1);
+                    _objAppManager.fncUnRegisterView(current_Output1);
+                    _objAppManager.fncUnRegisterView(deviceSetup_Sensor1);
+                    _objAppManager.fncUnRegisterView(deviceInfo_Sensor1);
+                    _objAppManager.fncUnRegisterView(deviceSetup_Transmitter1);
+                    _objAppManager.fncUnRegisterView(deviceInfo_Transmitter1);
+                    _objAppManager.fncUnRegisterView(digital_Input1);
+                    _objAppManager.fncUnRegisterView(adjustSetValue1);
+                    _objAppManager.fncUnRegisterView(digital_Output1);
+                    _objAppManager.fncUnRegisterView(display1);
+                    _objAppManager.fncUnRegisterView(totalizer1);
+                    _objAppManager.fncUnRegisterView(diagnostics1);
                         
                     _svItems.AppletItemManager.fncUnRegisterView(this);
                     _svItems.Dispose();

@@ -461,9 +461,9 @@ namespace FENRANIA.Src.Verification_Tools
             try
             {
                 // This draws the raw readings. Unlike CreateGraph, it does not replace NaN with 0.
-                dtgxyPlot1.DrawCurve(_curve1Index, 6,(double) DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true));
-                dtgxyPlot1.DrawCurve(_curve2Index, 5.5, (double)DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentMaxAlarm", true));
-                dtgxyPlot1.DrawCurve(_curve3Index, 6.7, (double)DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true));
+                dtgxyPlot1.DrawCurve(_curve1Index, 6, DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentBaseLineCalibrated", true));
+                dtgxyPlot1.DrawCurve(_curve2Index, 5.5, DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentMaxAlarm", true));
+                dtgxyPlot1.DrawCurve(_curve3Index, 6.7, DTMHelper.GetFloatObjectValue("PrimaryCalcs_SxDriverCurrentBaseLineCalculated", true));
                 dtgxyPlot1.VisibleChartTitle = true;
                 dtgxyPlot1.VisibleLegendCheckBox = false;
 
