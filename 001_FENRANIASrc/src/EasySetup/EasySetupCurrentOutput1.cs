@@ -180,8 +180,7 @@ namespace FENRANIA.Src.EasySetup
                 bool viewRegistered = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback StartAlwaysRef = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)StartAlwaysRef;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;

@@ -140,8 +140,7 @@ namespace FENRANIA.Src.EasySetup
                 {
                     #region Get FDT AlwaysView Reference
 
-                    IDTMStartAlwaysCallback objDTMCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = objDTMCallback as IAlwaysView;
+                    _objAlwaysView = _objFDTManagerRef.FetchStartAlwaysView() as IAlwaysView;
 
                     #endregion Get FDT AlwaysView Reference
                 }

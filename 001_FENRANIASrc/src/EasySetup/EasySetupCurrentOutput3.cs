@@ -249,8 +249,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnCallBack = false;                
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback startAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)startAlways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 // The registration calls take the view by ref, so this field holds the reference
                 // that is passed.

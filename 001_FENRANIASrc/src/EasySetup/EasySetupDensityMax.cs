@@ -139,8 +139,7 @@ namespace FENRANIA.Src.EasySetup
                 // culture handling later return null or fail.
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback ObjStartAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)ObjStartAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;

@@ -186,8 +186,7 @@ namespace FENRANIA.Src.EasySetup
                 {
                     // The always-view is fetched before registration so that resource strings and
                     // the country code are available to SetAppletItemManagRef.
-                    IDTMStartAlwaysCallback objStartAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = objStartAlways as IAlwaysView;
+                    _objAlwaysView = _objFDTManagerRef.FetchStartAlwaysView() as IAlwaysView;
                 }
                 // Passed by ref, so the host may replace the reference it receives.
                 _objIView = this;

@@ -92,8 +92,7 @@ namespace FENRANIA.Src.EasySetup
                 bool success = false; //To check the synchronisation success of DTM
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objStartAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objStartAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;

@@ -193,8 +193,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnReturn = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback iS = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)iS;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null) blnReturn = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);

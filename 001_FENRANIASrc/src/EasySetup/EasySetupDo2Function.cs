@@ -187,8 +187,7 @@ namespace FENRANIA.Src.EasySetup
                 {
                     // Starts the always view before the view is registered, so resource strings
                     // and the country code are ready when SetAppletItemManagRef runs.
-                    var ob_appmanager = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)ob_appmanager;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
 

@@ -219,9 +219,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    var objExternalRef = _objFDTManagerRef.FetchStartAlwaysView();
-
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)(objExternalRef);
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // The view registers itself by ref through an interface field because the host API

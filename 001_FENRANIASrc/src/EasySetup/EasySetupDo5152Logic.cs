@@ -546,9 +546,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objSAVCallback =
-                        _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView) objSAVCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)

@@ -164,8 +164,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    var objIDTMStartAlwaysCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objIDTMStartAlwaysCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;

@@ -207,8 +207,7 @@ namespace FENRANIA.Src.EasySetup
                 bool initialized = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)

@@ -195,8 +195,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnResult = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback clAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)clAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // The view is held in a field because the registration calls below take it by ref.

@@ -244,8 +244,7 @@ namespace FENRANIA.Src.EasySetup
                 ///// fetch the AlwaysView for the DTM...DTM dependent
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objAlwaysViewManager = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView) objAlwaysViewManager;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 // The view registers itself by reference, and the host may replace _objIView. The

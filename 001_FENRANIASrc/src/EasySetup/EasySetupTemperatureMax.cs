@@ -287,10 +287,9 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objStart = _objFDTManagerRef.FetchStartAlwaysView();
                     // A direct cast, so a start callback that is not an always-view throws
                     // InvalidCastException, caught below as a failed Init.
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView) objStart;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                
                 // Registration takes the view by ref, so it goes through a field holding this

@@ -185,9 +185,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
             bool blnRetValue = false;
             if (_objFDTManagerRef != null)
             {
-                IDTMStartAlwaysCallback objstart = _objFDTManagerRef.FetchStartAlwaysView();
-
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)objstart;
+                _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 
             }
 

@@ -262,8 +262,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnresult = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objIdtmcallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objIdtmcallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)

@@ -188,8 +188,7 @@ namespace FENRANIA.Src.EasySetup
                 var blnregresult = false;
                 if (_objFdtManagerRef != null)
                 {
-                    var alwaysViewCallback = _objFdtManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)alwaysViewCallback;
+                    _objAlwaysView = (IAlwaysView)_objFdtManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFdtManagerRef != null)

@@ -511,8 +511,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 if (_objFdtManagerRef != null)
                 {
                     // This is the reference to the Always View instance.
-                    IDTMStartAlwaysCallback objAlwaysViewItf = _objFdtManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objAlwaysViewItf;
+                    _objAlwaysView = (IAlwaysView)_objFdtManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;

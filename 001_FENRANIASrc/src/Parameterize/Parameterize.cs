@@ -368,8 +368,7 @@ namespace FENRANIA.Src.Parameterize
                 bool blnRegisteredView = false;
                 if (_objFDTManagerRef != null)
                 {
-                    var objAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 _objIView = this;

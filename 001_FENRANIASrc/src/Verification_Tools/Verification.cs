@@ -694,8 +694,7 @@ namespace FENRANIA.Src.Verification_Tools
                 // Get Ref for the Always View Out of Start Always View
                 if (this._objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback startAlways = this._objFDTManagerRef.FetchStartAlwaysView();
-                    this._objAlwaysView = startAlways as IAlwaysView;
+                    this._objAlwaysView = this._objFDTManagerRef.FetchStartAlwaysView() as IAlwaysView;
                 }
 
                 this._objIView = this;
