@@ -377,7 +377,6 @@ namespace FENRANIA.Src.EasySetup
         }
 
 
-        //TPDtm-5101, Fix done to Ignore IsLastControl
         void IResource.NextClickedinEasySetup(ref int nextControlIndex,ref bool IsLastControl,ref bool isError)
         {
             dtgCtrlItemHandler1.CommitDataChanges();

@@ -158,7 +158,6 @@ namespace FENRANIA.Src.Verification_Tools
             this._objHelp = new DlgHelp();
             this.HelpRequested += HelpDTMToolStripMenuItemClick;
 
-            // Sorted the Issue : In Customizative Sections
             splitContainer1.Panel1Collapsed = true;
             dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
             dtgHeaderBar1.ImpFileToolStripMenuItem.Visible = false;
