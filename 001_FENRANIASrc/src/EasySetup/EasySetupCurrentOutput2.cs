@@ -445,7 +445,6 @@ namespace FENRANIA.Src.EasySetup
                 _objAppManager = clsAppletItemManager;
 
                 bool suceeded = true;
-                int result = -1;
                 // Create object of DTGSVItems.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 

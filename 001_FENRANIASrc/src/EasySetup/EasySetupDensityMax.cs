@@ -380,7 +380,7 @@ namespace FENRANIA.Src.EasySetup
                 // The item list must exist before the control handler is registered and before the
                 // private items below are registered on it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceItem = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
                 // This assumes Init has already set _objAlwaysView; if it is null, the exception
                 // is caught below and the view is cancelled.
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);

@@ -343,7 +343,7 @@ namespace FENRANIA.Src.EasySetup
                 // A fresh item collection is built for each view handle the host passes in. Every
                 // later Register call on this page depends on it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 // Register only culture
                 _objCurrentCulture = new CultureInfo(this._objAlwaysView.GetCountryCode);

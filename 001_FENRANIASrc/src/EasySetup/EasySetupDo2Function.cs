@@ -562,7 +562,7 @@ namespace FENRANIA.Src.EasySetup
                 // unregisters and disposes it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                var objSequence = new DTGSequenceManager(_objSvItems); //notify observer of the start 
+                new DTGSequenceManager(_objSvItems); //notify observer of the start 
                 // This reads _objAlwaysView, which is only assigned in Init, so it depends on Init
                 // having fetched the always view before the manager calls back here.
                 _objCurrentCulture = new System.Globalization.CultureInfo(_objAlwaysView.GetCountryCode);

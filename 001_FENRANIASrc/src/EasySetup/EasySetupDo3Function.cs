@@ -500,8 +500,6 @@ namespace FENRANIA.Src.EasySetup
 
                 var blnReturnValue = true;
 
-                var intVal = -1;
-
                 // This item collection must exist before anything below registers items or reads
                 // values. NotifyChanged, Cleanup and the help handler all depend on it.
                 _objSvItems = new DRAVEVIO.DTM500.Library.DTGSVItems(clsAppletItemManager, lViewHandle);

@@ -413,7 +413,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnIsRegisterBufferArea = true;
                 int reqIndex = -1;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
                 // This needs _objAlwaysView, which Init sets. If it is still null, the
                 // NullReferenceException is caught below and Failed is returned.
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);

@@ -353,7 +353,7 @@ namespace FENRANIA.Src.EasySetup
                 // The item list must exist before any Register call and before the NotifyChanged
                 // lookups.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                var objSeqManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
                 // The culture comes from the always-view set in Init. If Init has not run, this
                 // throws, and the catch turns it into UnspecifiedError.
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);

@@ -381,7 +381,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 bool blnSucess = true;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                var objSequenceMgr = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 // Needs _objAlwaysView from Init. If Init has not set it, the
                 // NullReferenceException is caught below and the call reports failure.

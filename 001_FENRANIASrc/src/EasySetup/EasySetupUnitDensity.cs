@@ -561,7 +561,7 @@ namespace FENRANIA.Src.EasySetup
                 // returns FAIL until this has run.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                DTGSequenceManager tclsSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
 
                 // _objAlwaysView is set in Init, so this method relies on Init having run first; a

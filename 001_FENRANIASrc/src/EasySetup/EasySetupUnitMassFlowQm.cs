@@ -581,7 +581,6 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                int index = -1;
                 _objAppManager = clsAppletItemManager;
                 bool blnClassRegistered = true;
 

@@ -461,7 +461,7 @@ namespace FENRANIA.Src.EasySetup
                 var blnregisterationstatus = true;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                var objDtc = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);
 

@@ -210,7 +210,7 @@ namespace FENRANIA.Src.Verification_Tools
               // The date is written as month/day/year with no zero padding, so month 3 and day 7
               // give "3/7/" followed by the four-digit year. Whatever reads "ReportDate" on the
               // device side sees this order, not the picker's local display format.
-              GeneralCodes objappletError = _dtgItems.PutItemValue("ReportDate", strDateValue);
+              _dtgItems.PutItemValue("ReportDate", strDateValue);
         }
 
         /// <summary>
