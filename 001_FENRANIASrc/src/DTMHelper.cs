@@ -288,32 +288,32 @@ namespace FENRANIA.Src
             if (svItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register dummyobjectforregistration");
 
-            GeneralCodes intRetVal;
+            GeneralCodes retCode;
 
             // The three FDT items are registered for the view and then unregistered again at the
             // end of this method. The handles written through the ref parameters stay in the
             // callers' variables after the unregister.
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                     "&&private_FDT&&FDT_InvokeId", false, lViewHandle,
                     ref intFDTInvokeIdHdl, 0, 0);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&ActiveX_Viewname", false, lViewHandle,
                    ref intFDTActiveXViewNameHdl, 0, 0);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&FDT_Operation", false, lViewHandle,
                    ref intFDTOperationHdl, 0, 0);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -322,24 +322,24 @@ namespace FENRANIA.Src
 
             // The unregister uses whatever handle the matching register call left. This runs even
             // if that register call failed.
-            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTInvokeIdHdl, false);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
-            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTActiveXViewNameHdl, false);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
-            intRetVal = objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                   lViewHandle, intFDTOperationHdl, false);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -389,25 +389,25 @@ namespace FENRANIA.Src
                                                  string Name, ref int intFDTActiveXViewNameHdl, ref int intFDTOperationHdl)
         {
             //Put Values into the registered AppletItems for FDTInvokeId and FDTActiveXViewName and FDT_Operation
-            var intRetVal =
+            var retCode =
                 objAppManager.fncPutStringValue(intFDTInvokeIdHdl, strInvokeID);
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
             }
-            intRetVal =
+            retCode =
                     objAppManager.fncPutStringValue(intFDTActiveXViewNameHdl,
                                                "DRAVEVIO.DTM500.Library.DTGAbout");
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
             }
-            intRetVal =
+            retCode =
                   objAppManager.fncPutStringValue(intFDTOperationHdl,
                                              "IFdtActiveX::OpenActiveXControlRequest");
-            if (intRetVal != GeneralCodes.OK)
+            if (retCode != GeneralCodes.OK)
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTOperationHdl FAILED");
         }
@@ -617,9 +617,9 @@ namespace FENRANIA.Src
             IView objView = new DTMPrintView();
             // The print view is shown only if registering it with the manager succeeds. Otherwise
             // nothing is shown and nothing is logged.
-            GeneralCodes intReturnValue = objAppManager.fncRegisterView(objView);
+            GeneralCodes retCode = objAppManager.fncRegisterView(objView);
 
-            if (intReturnValue == GeneralCodes.OK)
+            if (retCode == GeneralCodes.OK)
                 objView.Show();
         }
 
@@ -764,9 +764,9 @@ namespace FENRANIA.Src
         {
             IView objView = new DTMPrintView();
             // Print and ParamPrintButtonClick perform the same steps.
-            GeneralCodes intReturnValue = objAppManager.fncRegisterView(objView);
+            GeneralCodes retCode = objAppManager.fncRegisterView(objView);
 
-            if (intReturnValue == GeneralCodes.OK)
+            if (retCode == GeneralCodes.OK)
                 objView.Show();
         }
 

@@ -277,8 +277,8 @@ namespace FENRANIA.Src.EasySetup
                 case 2:
                     if (!_blnMovedToNextScreen)
                     {
-                        DataState generalCodes = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                        if (generalCodes == DataState.Invalid)
+                        DataState dataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
+                        if (dataState == DataState.Invalid)
                         {
                             this.Enabled = true;
                             this.Cursor = Cursors.Default;
@@ -286,7 +286,7 @@ namespace FENRANIA.Src.EasySetup
                             IsLastControl = false;
                             break;
                         }
-                        else if (generalCodes == DataState.Modified)
+                        else if (dataState == DataState.Modified)
                         {
                             dtgCtrlItemHandler1.CommitDataChanges();
                             if (_intActiveFlag == 0)

@@ -395,8 +395,8 @@ namespace FENRANIA.Src.EasySetup
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
 
-                        bool dwRet = Convert.ToBoolean(oCurrentValue, _objCurrentCulture);
-                        if (dwRet) _objSvItems.CloseActivex(_strInvokeID);
+                        bool blnRelease = Convert.ToBoolean(oCurrentValue, _objCurrentCulture);
+                        if (blnRelease) _objSvItems.CloseActivex(_strInvokeID);
                         break;
 
                 }

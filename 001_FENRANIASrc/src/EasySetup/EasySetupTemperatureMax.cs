@@ -308,9 +308,9 @@ namespace FENRANIA.Src.EasySetup
                 // here.
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
 
-                GeneralCodes intRetValue = _objAppManager.fncStartFormbyRef(ref _objIView,
+                GeneralCodes retCode = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                      "FENRANIA.Src.EasySetup.EasySetupTemperatureMax");
-                if (intRetValue != GeneralCodes.OK)
+                if (retCode != GeneralCodes.OK)
                     return false;
                 // The invoke ID is stored only on success; CloseActivex later uses it to close
                 // this control.

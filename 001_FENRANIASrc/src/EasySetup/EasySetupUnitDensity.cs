@@ -394,8 +394,8 @@ namespace FENRANIA.Src.EasySetup
                 // The handler reports the combined state of all bound controls; the branch taken
                 // depends on whether values are still being edited, are ready to download, or are
                 // unchanged.
-                DataState tintCyclicDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                if (tintCyclicDataState == DataState.Invalid)
+                DataState dataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
+                if (dataState == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -406,7 +406,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (tintCyclicDataState == DataState.Modified)
+                    if (dataState == DataState.Modified)
                     {
                         // Changes must be committed through the handler before the sequence runs,
                         // so the device sequence sees the values the user entered.

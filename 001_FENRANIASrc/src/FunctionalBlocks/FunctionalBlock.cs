@@ -532,9 +532,9 @@ namespace FENRANIA.Src.FunctionalBlocks
                 _objAppManager = _objFdtManagerRef.FetchAppletItemmanager();
                 // The type name must match this class's full name, or the frame cannot bind the
                 // view.
-                GeneralCodes lRetCode = _objAppManager.fncStartFormbyRef(ref _objIView,
+                GeneralCodes retCode = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                          "FENRANIA.Src.FunctionalBlocks.FunctionalBlock");
-                if (lRetCode != GeneralCodes.OK)
+                if (retCode != GeneralCodes.OK)
                     return false;
 
                 // The invoke id is kept only after a successful registration. Every later
