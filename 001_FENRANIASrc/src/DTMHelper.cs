@@ -974,13 +974,13 @@ namespace FENRANIA.Src
             {
                 if (AppletItemManager != null)
                 {
-                    int nTemSubGridObject;
-                    GeneralCodes retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                    int itemHandle;
+                    GeneralCodes retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                     else
                     {
-                        retVal = AppletItemManager.GetUIntEx(nTemSubGridObject, ref result, shadow);
+                        retVal = AppletItemManager.GetUIntEx(itemHandle, ref result, shadow);
                         // On a read failure the message says "update", which is the same text used
                         // for writes elsewhere in this class.
                         if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
@@ -998,18 +998,18 @@ namespace FENRANIA.Src
 
         internal static float GetFloatObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
             float value = (float)-1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.GetFloat(nTemSubGridObject, ref value, shadow);
+                    retVal = AppletItemManager.GetFloat(itemHandle, ref value, shadow);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return value;
@@ -1023,18 +1023,18 @@ namespace FENRANIA.Src
 
         internal static double GetDoubleObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
             double value = (double)-1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.GetDouble(nTemSubGridObject, ref value, shadow);
+                    retVal = AppletItemManager.GetDouble(itemHandle, ref value, shadow);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return value;
@@ -1065,18 +1065,18 @@ namespace FENRANIA.Src
 
         internal static string GetStringObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // An empty string is returned when the lookup or the read fails.
             string result = string.Empty;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.fncGetString(nTemSubGridObject, ref result, shadow);
+                    retVal = AppletItemManager.fncGetString(itemHandle, ref result, shadow);
                     if (retVal != GeneralCodes.OK)
                         ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
@@ -1091,19 +1091,19 @@ namespace FENRANIA.Src
 
         internal static int[] GetPCAObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // The 50-element buffer is passed by ref. The manager may replace it, and on failure
             // the zero-filled buffer is returned.
             int[] result = new int[50];
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.fncGetPCAValue(nTemSubGridObject, ref result);
+                    retVal = AppletItemManager.fncGetPCAValue(itemHandle, ref result);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return result;

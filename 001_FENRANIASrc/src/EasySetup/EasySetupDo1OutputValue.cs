@@ -423,7 +423,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 _objAppManager = clsAppletItemManager;
                 bool blnReturn = true;
-                int lRtVal = -1;
+                int itemHandle = -1;
 
                 /// Initialize the Sv item manager
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
@@ -435,37 +435,37 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems()) return ViewResult.Error;
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoRelease");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoReleaseComm");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PhysicalBlockFEB_transmType");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "Coordinator_digitalOut1Mode");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_DensiMassEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_BatchFlowEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "dummyobjectforregistration");
                     blnReturn = false;

@@ -285,13 +285,13 @@ namespace FENRANIA.Src.Operate
         {
             try
             {
-                // rc is passed by ref to every registration call and reused by each; its value
-                // after the calls is never read.
-                var rc = -1;
+                // itemHandle is passed by ref to every registration call and reused by each; its
+                // value after the calls is never read.
+                var itemHandle = -1;
                 _objAppItemManager = clsAppletItemManager;
                 var success = true;
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", true,
-                                                                   lViewHandle, ref rc, 0, 0) != GeneralCodes.OK)
+                                                                   lViewHandle, ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
@@ -299,7 +299,7 @@ namespace FENRANIA.Src.Operate
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", true,
-                                                                   lViewHandle, ref rc, 0, 0) != GeneralCodes.OK)
+                                                                   lViewHandle, ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" +
@@ -309,28 +309,28 @@ namespace FENRANIA.Src.Operate
                 // This item is the only one registered with false and 100 as its fourth and fifth
                 // arguments, unlike the two state items, which use true and 0.
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false,
-                                                                   lViewHandle, ref rc, 100, 0) != GeneralCodes.OK)
+                                                                   lViewHandle, ref itemHandle, 100, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object " + "dummyobjectforregistration");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("totalizer_totBatchMode", false, lViewHandle,
-                                                                   ref rc, 0, 0) != GeneralCodes.OK)
+                                                                   ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "totalizer_totBatchMode");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_MassTotalizer", false, lViewHandle,
-                                                                   ref rc, 0, 0) != GeneralCodes.OK)
+                                                                   ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_MassTotalizer");
                     success = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("CustomUnit_VolumeTotalizer", false, lViewHandle,
-                                                                   ref rc, 0, 0) != GeneralCodes.OK)
+                                                                   ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.DTG_DEBUG,
                                                  "Failed to Register SVD Object" + "CustomUnit_VolumeTotalizer");

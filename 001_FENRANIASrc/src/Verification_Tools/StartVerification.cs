@@ -110,18 +110,18 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 _objAppItemManager = clsAppletItemManager;
                 // Register tags at the manager
-                int lErrorID = -1;
+                int itemHandle = -1;
 
                 // Registers for change notifications on the verification state.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_VerificationEnabledState", true, lViewHandle, ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD ObjectPrimaryCalcs_VerificationEnabledState");
                     bResult = false;
                 }
 
-                // The same lErrorID is passed by ref to both registrations, so after this call it
+                // The same itemHandle is passed by ref to both registrations, so after this call it
                 // holds whatever the second registration left in it.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref itemHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Failed to Register SVD Object dummyobjectforregistration");
                     bResult = false;
