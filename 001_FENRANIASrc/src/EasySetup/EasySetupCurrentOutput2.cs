@@ -364,7 +364,7 @@ namespace FENRANIA.Src.EasySetup
 
                 //fetch the current value of the object by using the implemented method getitemcurrent value
                 object variableData = _objSvItems.GetItemCurrentValue(objSvItem);
-                bool variable;
+                bool blnRelease;
 
                 // Items registered but not listed here, such as the dummy registration item, are
                 // acknowledged with VIEW_OK and no action.
@@ -374,8 +374,8 @@ namespace FENRANIA.Src.EasySetup
                     // when their value converts to true.
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
-                    variable = Convert.ToBoolean(variableData, _objCurrentCulture);
-                    if (variable)
+                    blnRelease = Convert.ToBoolean(variableData, _objCurrentCulture);
+                    if (blnRelease)
                     {
                         _objSvItems.CloseActivex(_strInvokeID);
                     }

@@ -706,9 +706,9 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         private void UpdateCustomUnitStringForDensity()
         {
-            string strdstrng;
-            strdstrng = DTMHelper.GetStringObjectValue("FrontendCalcs_DensityCustomUnitsStrg", false);
-            DTMHelper.UpdateStringSVDObject("CustomUnit_Density", strdstrng);
+            string strCustomUnit;
+            strCustomUnit = DTMHelper.GetStringObjectValue("FrontendCalcs_DensityCustomUnitsStrg", false);
+            DTMHelper.UpdateStringSVDObject("CustomUnit_Density", strCustomUnit);
         }
 
         /// <summary>

@@ -391,12 +391,12 @@ namespace FENRANIA.Src.EasySetup
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
-                var dtgeAsvitem = _objSvItems.GetItemByHandle(lAppletItemHandle);
-                if (dtgeAsvitem == null)
+                var objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
+                if (objSvItem == null)
                     return ViewResult.Error;
-                var currentValue = _objSvItems.GetItemCurrentValue(dtgeAsvitem);
+                var currentValue = _objSvItems.GetItemCurrentValue(objSvItem);
 
-                switch (dtgeAsvitem.ItemName)
+                switch (objSvItem.ItemName)
                 {
                     // Either private item set to true asks this control to close its own ActiveX
                     // through the stored invoke id.
@@ -414,8 +414,8 @@ namespace FENRANIA.Src.EasySetup
                         // marshalled with BeginInvoke and not run inline.
                         if (InvokeRequired)
                         {
-                            var dowhnMthodInvoker = new MethodInvoker(UnitTotalizerQvChanged);
-                            BeginInvoke(dowhnMthodInvoker);
+                            var methodInvoker = new MethodInvoker(UnitTotalizerQvChanged);
+                            BeginInvoke(methodInvoker);
                         }
                         else
                         {

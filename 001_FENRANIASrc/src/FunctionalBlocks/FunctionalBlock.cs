@@ -505,7 +505,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 // skipped and Init returns false.
                 _objFdtManagerRef = dtm as IFDTManagerCallback;
 
-                bool boolFlag = false;
+                bool blnRegistered = false;
 
                 // 2. Fetch the AlwaysView iterface and other service and save the pointers to local variables.
                 if (_objFdtManagerRef != null)
@@ -517,11 +517,11 @@ namespace FENRANIA.Src.FunctionalBlocks
                 _objIView = this;
                 // 3. Register the DTM GUI to the FDT interface
                 if (_objFdtManagerRef != null)
-                    boolFlag = _objFdtManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId,
+                    blnRegistered = _objFdtManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId,
                                                                             functionCall);
                 // If unsuccessfull returns false.
 
-                if (!boolFlag)
+                if (!blnRegistered)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,
                                                   "Returning since not registered.");
