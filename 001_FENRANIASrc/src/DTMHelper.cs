@@ -969,7 +969,7 @@ namespace FENRANIA.Src
         {
             // If the lookup or the read fails, the default value 1 is returned, and the caller
             // cannot tell it from a real 1.
-            uint result = (uint)1;
+            uint result = 1;
             try
             {
                 if (AppletItemManager != null)
@@ -1000,7 +1000,7 @@ namespace FENRANIA.Src
         {
             int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
-            float value = (float)-1;
+            float value = -1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
@@ -1025,7 +1025,7 @@ namespace FENRANIA.Src
         {
             int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
-            double value = (double)-1;
+            double value = -1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
