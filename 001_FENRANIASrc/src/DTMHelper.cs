@@ -288,34 +288,32 @@ namespace FENRANIA.Src
             if (svItems.Register(DataTypeId.DTG_UINT, "dummyobjectforregistration", false, DTGSVItemType.VIEW) == null)
                 ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to Register dummyobjectforregistration");
 
-            GeneralCodes intRetVal;
+            GeneralCodes retCode;
 
             // The three FDT items are registered for the view and then unregistered again at the
             // end of this method. The handles written through the ref parameters stay in the
             // callers' variables after the unregister.
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                     "&&private_FDT&&FDT_InvokeId", false, lViewHandle,
                     ref intFDTInvokeIdHdl, 0, 0);
-            // The return code is compared against the numeric value 0 rather than a named code.
-            // This relies on OK being 0 in GeneralCodes.
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&ActiveX_Viewname", false, lViewHandle,
                    ref intFDTActiveXViewNameHdl, 0, 0);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
-            intRetVal = objAppManager.fncRegisterViewAtAppletItem(
+            retCode = objAppManager.fncRegisterViewAtAppletItem(
                    "&&private_FDT&&FDT_Operation", false, lViewHandle,
                    ref intFDTOperationHdl, 0, 0);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Registering AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -324,24 +322,24 @@ namespace FENRANIA.Src
 
             // The unregister uses whatever handle the matching register call left. This runs even
             // if that register call failed.
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTInvokeIdHdl, false);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_InvokeId" + " FAILED");
             }
 
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                     lViewHandle, intFDTActiveXViewNameHdl, false);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&ActiveX_Viewname" + " FAILED");
             }
-            intRetVal = (GeneralCodes)objAppManager.fncUnRegisterViewAtAppletItem(
+            retCode = objAppManager.fncUnRegisterViewAtAppletItem(
                   lViewHandle, intFDTOperationHdl, false);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(StrComponentName, Severity.Error, "Unregister AppletItems inside ActiveX " +
                     "&&private_FDT&&FDT_Operation" + " FAILED");
@@ -391,25 +389,25 @@ namespace FENRANIA.Src
                                                  string Name, ref int intFDTActiveXViewNameHdl, ref int intFDTOperationHdl)
         {
             //Put Values into the registered AppletItems for FDTInvokeId and FDTActiveXViewName and FDT_Operation
-            var intRetVal =
+            var retCode =
                 objAppManager.fncPutStringValue(intFDTInvokeIdHdl, strInvokeID);
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
             }
-            intRetVal =
+            retCode =
                     objAppManager.fncPutStringValue(intFDTActiveXViewNameHdl,
                                                "DRAVEVIO.DTM500.Library.DTGAbout");
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
             {
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
             }
-            intRetVal =
+            retCode =
                   objAppManager.fncPutStringValue(intFDTOperationHdl,
                                              "IFdtActiveX::OpenActiveXControlRequest");
-            if (intRetVal != 0)
+            if (retCode != GeneralCodes.OK)
                 objDlg.DTGErrorMsg(Name, Severity.Error,
                                           "Updating AppletItems in ActiveX - FDTOperationHdl FAILED");
         }
@@ -481,14 +479,14 @@ namespace FENRANIA.Src
             {
                 // Comparing against Double.Epsilon is effectively exact equality. A data set
                 // already equal to 1 (database) skips the reload.
-                if (Math.Abs(dblDataSet - 1) < Double.Epsilon) return;
+                if (Math.Abs(dblDataSet - (double)DataSource.Database) < Double.Epsilon) return;
 
-                // Any non-zero return from the load ends the method without a message.
-                if (svItems.LoadFromDatabase(string.Empty) != 0) return;
+                // Any return other than OK from the load ends the method without a message.
+                if (svItems.LoadFromDatabase(string.Empty) != GeneralCodes.OK) return;
 
                 // The current source is written as 1 for the database. OnDvcClicked writes 2 for
                 // the device, the same codes that are checked against dblDataSet.
-                var retVal = svItems.PutItemValue("&&private&&CurrentSource", 1.0);
+                var retVal = svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Database);
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
@@ -515,11 +513,11 @@ namespace FENRANIA.Src
             {
                 // A data set already equal to 2 (device) skips the reload. The ref value itself is
                 // never updated by this method.
-                if (Math.Abs(dblDataSet - 2) < Double.Epsilon) return;
+                if (Math.Abs(dblDataSet - (double)DataSource.Device) < Double.Epsilon) return;
 
-                if (svItems.LoadFromDevice("") != 0) return;
+                if (svItems.LoadFromDevice("") != GeneralCodes.OK) return;
 
-                var retVal = svItems.PutItemValue("&&private&&CurrentSource", 2.0);
+                var retVal = svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Device);
                 if (retVal == GeneralCodes.OK)
                 {
                     objDlg.DTGErrorMsg(objAlwaysView.LoadResString("DTM_PARAMETERIZE"),
@@ -553,7 +551,7 @@ namespace FENRANIA.Src
                 // Only this one return code from the first start leads to a second attempt. The
                 // fallback sequence depends on the transmitter type. Any other non-OK code is
                 // logged below without a retry.
-                if ((int)retVal == unchecked((int)0x804A0002))
+                if (retVal == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                 {
                     // This reads the transmitter type from the static view field, not from the
                     // objAlwaysView parameter. The two can differ if a caller passes another view.
@@ -619,9 +617,9 @@ namespace FENRANIA.Src
             IView objView = new DTMPrintView();
             // The print view is shown only if registering it with the manager succeeds. Otherwise
             // nothing is shown and nothing is logged.
-            GeneralCodes intReturnValue = objAppManager.fncRegisterView(objView);
+            GeneralCodes retCode = objAppManager.fncRegisterView(objView);
 
-            if (intReturnValue == GeneralCodes.OK)
+            if (retCode == GeneralCodes.OK)
                 objView.Show();
         }
 
@@ -766,9 +764,9 @@ namespace FENRANIA.Src
         {
             IView objView = new DTMPrintView();
             // Print and ParamPrintButtonClick perform the same steps.
-            GeneralCodes intReturnValue = objAppManager.fncRegisterView(objView);
+            GeneralCodes retCode = objAppManager.fncRegisterView(objView);
 
-            if (intReturnValue == GeneralCodes.OK)
+            if (retCode == GeneralCodes.OK)
                 objView.Show();
         }
 
@@ -971,18 +969,18 @@ namespace FENRANIA.Src
         {
             // If the lookup or the read fails, the default value 1 is returned, and the caller
             // cannot tell it from a real 1.
-            uint result = (uint)1;
+            uint result = 1;
             try
             {
                 if (AppletItemManager != null)
                 {
-                    int nTemSubGridObject;
-                    GeneralCodes retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                    int itemHandle;
+                    GeneralCodes retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                     else
                     {
-                        retVal = AppletItemManager.GetUIntEx(nTemSubGridObject, ref result, shadow);
+                        retVal = AppletItemManager.GetUIntEx(itemHandle, ref result, shadow);
                         // On a read failure the message says "update", which is the same text used
                         // for writes elsewhere in this class.
                         if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
@@ -1000,18 +998,18 @@ namespace FENRANIA.Src
 
         internal static float GetFloatObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
-            float value = (float)-1;
+            float value = -1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.GetFloat(nTemSubGridObject, ref value, shadow);
+                    retVal = AppletItemManager.GetFloat(itemHandle, ref value, shadow);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return value;
@@ -1025,18 +1023,18 @@ namespace FENRANIA.Src
 
         internal static double GetDoubleObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // -1 is returned when the handle lookup or the read fails.
-            double value = (double)-1;
+            double value = -1;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.GetDouble(nTemSubGridObject, ref value, shadow);
+                    retVal = AppletItemManager.GetDouble(itemHandle, ref value, shadow);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return value;
@@ -1067,18 +1065,18 @@ namespace FENRANIA.Src
 
         internal static string GetStringObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // An empty string is returned when the lookup or the read fails.
             string result = string.Empty;
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.fncGetString(nTemSubGridObject, ref result, shadow);
+                    retVal = AppletItemManager.fncGetString(itemHandle, ref result, shadow);
                     if (retVal != GeneralCodes.OK)
                         ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
@@ -1093,19 +1091,19 @@ namespace FENRANIA.Src
 
         internal static int[] GetPCAObjectValue(string objectName, bool shadow)
         {
-            int nTemSubGridObject = -1;
+            int itemHandle = -1;
             // The 50-element buffer is passed by ref. The manager may replace it, and on failure
             // the zero-filled buffer is returned.
             int[] result = new int[50];
             GeneralCodes retVal = GeneralCodes.OtherError;
             try
             {
-                retVal = AppletItemManager.GetItemHandle(objectName, out nTemSubGridObject);
+                retVal = AppletItemManager.GetItemHandle(objectName, out itemHandle);
 
                 if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to get the Item Handle for " + objectName);
                 else
                 {
-                    retVal = AppletItemManager.fncGetPCAValue(nTemSubGridObject, ref result);
+                    retVal = AppletItemManager.fncGetPCAValue(itemHandle, ref result);
                     if (retVal != GeneralCodes.OK) ObjDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Failed to update the value for " + objectName);
                 }
                 return result;

@@ -180,8 +180,7 @@ namespace FENRANIA.Src.EasySetup
                 bool viewRegistered = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback StartAlwaysRef = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)StartAlwaysRef;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -563,7 +562,7 @@ namespace FENRANIA.Src.EasySetup
         {
             uint dMassEnable = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
             int[] is_enabled_array;
-            if (dMassEnable == 0)
+            if (dMassEnable == (uint)OnOffMode.TC_OFF)
             {
                 is_enabled_array = new[] { 1, 1, 1, 1, 0, 0, 0, 0, 0, 0 };
             }

@@ -140,8 +140,7 @@ namespace FENRANIA.Src.EasySetup
                 {
                     #region Get FDT AlwaysView Reference
 
-                    IDTMStartAlwaysCallback objDTMCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = objDTMCallback as IAlwaysView;
+                    _objAlwaysView = _objFDTManagerRef.FetchStartAlwaysView() as IAlwaysView;
 
                     #endregion Get FDT AlwaysView Reference
                 }
@@ -345,7 +344,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 //if value does not change nothing has to be processed
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }
@@ -365,7 +364,7 @@ namespace FENRANIA.Src.EasySetup
 
                 //fetch the current value of the object by using the implemented method getitemcurrent value
                 object variableData = _objSvItems.GetItemCurrentValue(objSvItem);
-                bool variable;
+                bool blnRelease;
 
                 // Items registered but not listed here, such as the dummy registration item, are
                 // acknowledged with VIEW_OK and no action.
@@ -375,8 +374,8 @@ namespace FENRANIA.Src.EasySetup
                     // when their value converts to true.
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
-                    variable = Convert.ToBoolean(variableData, _objCurrentCulture);
-                    if (variable)
+                    blnRelease = Convert.ToBoolean(variableData, _objCurrentCulture);
+                    if (blnRelease)
                     {
                         _objSvItems.CloseActivex(_strInvokeID);
                     }
@@ -446,7 +445,6 @@ namespace FENRANIA.Src.EasySetup
                 _objAppManager = clsAppletItemManager;
 
                 bool suceeded = true;
-                int result = -1;
                 // Create object of DTGSVItems.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
@@ -655,7 +653,7 @@ namespace FENRANIA.Src.EasySetup
         {                        
             uint enabled = DTMHelper.GetUIntObjectValue("PrimaryCalcs_DensiMassEnabledState", false);
             int[] values;
-            if (enabled == 0)
+            if (enabled == (uint)OnOffMode.TC_OFF)
             {// without Densimass
                 // This mask is written as limits for the CO2 output mapping, one entry per choice.
                 // With the density feature off (0), only the first four of the eleven choices stay

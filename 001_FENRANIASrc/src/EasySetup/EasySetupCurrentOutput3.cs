@@ -249,8 +249,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnCallBack = false;                
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback startAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)startAlways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 // The registration calls take the view by ref, so this field holds the reference
                 // that is passed.
@@ -435,7 +434,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // Notifications with a zero state carry nothing to act on and are acknowledged
                 // without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }
@@ -714,7 +713,7 @@ namespace FENRANIA.Src.EasySetup
             // There is one flag per mapping choice, 11 in all, where 1 offers the choice and 0
             // hides it.
             int[] iopconfig;
-            if (intDensimassmotstate == 0)
+            if (intDensimassmotstate == (uint)OnOffMode.TC_OFF)
             {
                 // With density-mass off, only the first 4 of the 11 choices are offered. For
                 // example, a state of 0 gives 4 selectable entries.

@@ -139,8 +139,7 @@ namespace FENRANIA.Src.EasySetup
                 // culture handling later return null or fail.
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback ObjStartAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)ObjStartAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -320,7 +319,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state of zero means there is nothing to act on, so it returns OK before any
                 // item lookup.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 // This can be null before SetAppletItemManagRef has run or after Cleanup has run;
@@ -381,7 +380,7 @@ namespace FENRANIA.Src.EasySetup
                 // The item list must exist before the control handler is registered and before the
                 // private items below are registered on it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceItem = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
                 // This assumes Init has already set _objAlwaysView; if it is null, the exception
                 // is caught below and the view is cancelled.
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);

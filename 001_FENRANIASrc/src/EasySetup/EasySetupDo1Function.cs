@@ -92,8 +92,7 @@ namespace FENRANIA.Src.EasySetup
                 bool success = false; //To check the synchronisation success of DTM
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objStartAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objStartAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -282,7 +281,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state info returns OK straight away, before the item collection is
                 // touched. This call therefore succeeds even before SetAppletItemManagRef has run.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }
@@ -344,7 +343,7 @@ namespace FENRANIA.Src.EasySetup
                 // A fresh item collection is built for each view handle the host passes in. Every
                 // later Register call on this page depends on it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 // Register only culture
                 _objCurrentCulture = new CultureInfo(this._objAlwaysView.GetCountryCode);

@@ -193,8 +193,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnReturn = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback iS = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)iS;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null) blnReturn = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
@@ -278,8 +277,8 @@ namespace FENRANIA.Src.EasySetup
                 case 2:
                     if (!_blnMovedToNextScreen)
                     {
-                        DataState generalCodes = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                        if (generalCodes == DataState.Invalid)
+                        DataState dataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
+                        if (dataState == DataState.Invalid)
                         {
                             this.Enabled = true;
                             this.Cursor = Cursors.Default;
@@ -287,12 +286,12 @@ namespace FENRANIA.Src.EasySetup
                             IsLastControl = false;
                             break;
                         }
-                        else if (generalCodes == DataState.Modified)
+                        else if (dataState == DataState.Modified)
                         {
                             dtgCtrlItemHandler1.CommitDataChanges();
                             if (_intActiveFlag == 0)
                             {
-                                if ((int)DownloadOutputValue() == (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
+                                if (DownloadOutputValue() == GeneralCodes.SEQ_RUNNING_IN_BACKGROUND)
                                 {
                                     this.Enabled = true;
                                     this.Cursor = Cursors.Default;
@@ -353,7 +352,7 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
 
                 string strItemName;
 
@@ -424,7 +423,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 _objAppManager = clsAppletItemManager;
                 bool blnReturn = true;
-                int lRtVal = -1;
+                int itemHandle = -1;
 
                 /// Initialize the Sv item manager
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
@@ -436,37 +435,37 @@ namespace FENRANIA.Src.EasySetup
                 dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems()) return ViewResult.Error;
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoRelease", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoRelease");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("&&private&&PreparetoReleaseComm", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "&&private&&PreparetoReleaseComm");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", true, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PhysicalBlockFEB_transmType");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("Coordinator_digitalOut1Mode", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "Coordinator_digitalOut1Mode");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_DensiMassEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "PrimaryCalcs_BatchFlowEnabledState");
                     blnReturn = false;
                 }
-                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lRtVal, 100, 0))
+                if (GeneralCodes.OK != _objAppManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref itemHandle, 100, 0))
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object " + "dummyobjectforregistration");
                     blnReturn = false;
@@ -579,11 +578,11 @@ namespace FENRANIA.Src.EasySetup
             int[] arrLogicOctet = {1,1,1,1,1,1};
             #region Condition Checks
 
-            if (valDensi == 0)
+            if (valDensi == (uint)OnOffMode.TC_OFF)
             {
                 arrFreqOctet = new int[] { 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0 };
                 arrPulseOctet = new int[] { 1, 1, 1, 0, 0, 0 };
-                if (valBatch == 0)
+                if (valBatch == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 0 };
                 }
@@ -597,7 +596,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 arrFreqOctet = new int[] { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
                 arrPulseOctet = new int[] { 1, 1, 1, 1, 1, 1 };
-                if (valBatch == 0)
+                if (valBatch == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 1 };
                 }
@@ -621,9 +620,9 @@ namespace FENRANIA.Src.EasySetup
             int[] arrLogicOctet = {1,1,1,1,1,1};
             #region Condition Checks
 
-            if (valBatch == 0)
+            if (valBatch == (uint)OnOffMode.TC_OFF)
             {
-                if (valDensi == 0)
+                if (valDensi == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 0, 0 };
                 }
@@ -634,7 +633,7 @@ namespace FENRANIA.Src.EasySetup
             }
             else
             {
-                if (valDensi == 0)
+                if (valDensi == (uint)OnOffMode.TC_OFF)
                 {
                     arrLogicOctet = new int[] { 1, 1, 1, 1, 1, 0 };
                 }
@@ -697,7 +696,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 if (_objSvItems != null)
                 {
-                    ((DTGSVItems)_objSvItems).AppletItemManager.fncUnRegisterView(this);
+                    _objSvItems.AppletItemManager.fncUnRegisterView(this);
                     _objSvItems.Dispose();
                     _objSvItems = null;
                     _objAppManager = null;

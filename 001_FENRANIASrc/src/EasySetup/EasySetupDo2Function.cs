@@ -187,8 +187,7 @@ namespace FENRANIA.Src.EasySetup
                 {
                     // Starts the always view before the view is registered, so resource strings
                     // and the country code are ready when SetAppletItemManagRef runs.
-                    var ob_appmanager = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)ob_appmanager;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
 
@@ -474,7 +473,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state value of 0 means the data is not valid; the notification is ignored and
                 // the view keeps running.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
 
                     // NOT valid
                     return ViewResult.Continue;
@@ -563,7 +562,7 @@ namespace FENRANIA.Src.EasySetup
                 // unregisters and disposes it.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                var objSequence = new DTGSequenceManager(_objSvItems); //notify observer of the start 
+                new DTGSequenceManager(_objSvItems); //notify observer of the start 
                 // This reads _objAlwaysView, which is only assigned in Init, so it depends on Init
                 // having fetched the always view before the manager calls back here.
                 _objCurrentCulture = new System.Globalization.CultureInfo(_objAlwaysView.GetCountryCode);

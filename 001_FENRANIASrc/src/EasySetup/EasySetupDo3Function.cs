@@ -219,9 +219,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    var objExternalRef = _objFDTManagerRef.FetchStartAlwaysView();
-
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)(objExternalRef);
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // The view registers itself by ref through an interface field because the host API
@@ -379,7 +377,6 @@ namespace FENRANIA.Src.EasySetup
         }
 
 
-        //TPDtm-5101, Fix done to Ignore IsLastControl
         void IResource.NextClickedinEasySetup(ref int nextControlIndex,ref bool IsLastControl,ref bool isError)
         {
             dtgCtrlItemHandler1.CommitDataChanges();
@@ -423,7 +420,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state is treated as "nothing to do" and returns OKAY before any item
                 // lookup.
-                if (lStateInfo == 0) return DRAVEVIO.DTM500.Library.ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return DRAVEVIO.DTM500.Library.ViewResult.OK;
                 if (_objSvItems == null) return DRAVEVIO.DTM500.Library.ViewResult.Error;
 
                 var objAppletItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
@@ -502,8 +499,6 @@ namespace FENRANIA.Src.EasySetup
                 _objAppManager = clsAppletItemManager;
 
                 var blnReturnValue = true;
-
-                var intVal = -1;
 
                 // This item collection must exist before anything below registers items or reads
                 // values. NotifyChanged, Cleanup and the help handler all depend on it.

@@ -413,7 +413,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnIsRegisterBufferArea = true;
                 int reqIndex = -1;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                DTGSequenceManager objSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
                 // This needs _objAlwaysView, which Init sets. If it is still null, the
                 // NullReferenceException is caught below and Failed is returned.
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);
@@ -546,9 +546,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objSAVCallback =
-                        _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView) objSAVCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)
@@ -677,9 +675,9 @@ namespace FENRANIA.Src.EasySetup
             // six.
             int[] bufferoctate = new int[] { 1, 1, 1, 1, 1, 1 };
             // Any nonzero value counts as enabled, for both densimass and batch flow.
-            if (uIdensimassvalue == 0)
+            if (uIdensimassvalue == (uint)OnOffMode.TC_OFF)
             {
-                if (uIbatchflow == 0)
+                if (uIbatchflow == (uint)OnOffMode.TC_OFF)
                 {
                     bufferoctate = new int[] { 1, 1, 1, 1, 0x00, 0x00 };
                 }
@@ -690,7 +688,7 @@ namespace FENRANIA.Src.EasySetup
             }
             else
             {
-                if (uIbatchflow == 0)
+                if (uIbatchflow == (uint)OnOffMode.TC_OFF)
                 {
                     bufferoctate = new int[] { 1, 1, 1, 1, 0x00, 1 };
                 }

@@ -207,8 +207,7 @@ namespace FENRANIA.Src.EasySetup
                 bool initialized = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)
@@ -327,7 +326,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is treated as no change and ignored.
-                if (lStateInfo == 0) return (ViewResult.OK);
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return (ViewResult.OK);
                 if (_objSvItems == null) return (ViewResult.Error);
 
                 DTGSVItem objUpdatedItem = _objSvItems.GetItemByHandle(lAppletItemHandle);

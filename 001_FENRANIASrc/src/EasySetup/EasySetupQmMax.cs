@@ -217,8 +217,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objStartAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objStartAlways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // Registration takes the view by ref, so the field has to hold this instance
@@ -240,7 +239,7 @@ namespace FENRANIA.Src.EasySetup
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
                 DTMHelper.AppletItemManager = _objAppManager;
 
-                eRet = (GeneralCodes)_objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupQmMax");
+                eRet = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupQmMax");
 
                 if (eRet != GeneralCodes.OK)
                     return false;
@@ -354,7 +353,7 @@ namespace FENRANIA.Src.EasySetup
             // Destroy and PrepareToRelease both funnel into Cleanup, which is guarded against
             // running twice.
             Cleanup();
-            return 0;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -363,7 +362,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns></returns>
         ViewResult IView.Hide()
         {
-            return 0;
+            return ViewResult.OK;
         }
 
         /// <summary>
@@ -381,7 +380,7 @@ namespace FENRANIA.Src.EasySetup
                 // Visibility notifications carry no value this page uses, so they are accepted
                 // without a lookup.
                 if (lStateInfo == (int)Qualifier.NoStateInfo)
-                    return 0;
+                    return ViewResult.OK;
 
                 if (_objSvItems == null) return ViewResult.Error;
 
@@ -396,25 +395,25 @@ namespace FENRANIA.Src.EasySetup
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
 
-                        bool dwRet = Convert.ToBoolean(oCurrentValue, _objCurrentCulture);
-                        if (dwRet) _objSvItems.CloseActivex(_strInvokeID);
+                        bool blnRelease = Convert.ToBoolean(oCurrentValue, _objCurrentCulture);
+                        if (blnRelease) _objSvItems.CloseActivex(_strInvokeID);
                         break;
 
                 }
                 // Every path through the try block returns success, including the catch blocks
                 // below. An unexpected item name is ignored.
-                return 0;
+                return ViewResult.OK;
 
             }
             catch (NullReferenceException nEx)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, nEx.Message + nEx.StackTrace);
-                return 0;
+                return ViewResult.OK;
             }
             catch (Exception ex)
             {
                 _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Error, ex.Message + ex.StackTrace);
-                return 0;
+                return ViewResult.OK;
             }
         }
 
@@ -470,7 +469,7 @@ namespace FENRANIA.Src.EasySetup
                 RegisterEvent();
 
                 if (!regsuccess) return ViewResult.Error;
-                return 0;
+                return ViewResult.OK;
             }
             catch (NullReferenceException nEx)
             {
@@ -490,7 +489,7 @@ namespace FENRANIA.Src.EasySetup
         /// <returns>0 if successfully loaded</returns>
         ViewResult IView.Show()
         {
-            return 0;
+            return ViewResult.OK;
         }
 
         #endregion

@@ -195,8 +195,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnResult = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback clAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)clAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // The view is held in a field because the registration calls below take it by ref.
@@ -335,7 +334,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is acknowledged without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
@@ -382,7 +381,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 bool blnSucess = true;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                var objSequenceMgr = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 // Needs _objAlwaysView from Init. If Init has not set it, the
                 // NullReferenceException is caught below and the call reports failure.

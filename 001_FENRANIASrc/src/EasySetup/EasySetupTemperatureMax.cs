@@ -287,10 +287,9 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objStart = _objFDTManagerRef.FetchStartAlwaysView();
                     // A direct cast, so a start callback that is not an always-view throws
                     // InvalidCastException, caught below as a failed Init.
-                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView) objStart;
+                    _objAlwaysView = (DORMEVIA.Src.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                
                 // Registration takes the view by ref, so it goes through a field holding this
@@ -309,9 +308,9 @@ namespace FENRANIA.Src.EasySetup
                 // here.
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
 
-                GeneralCodes intRetValue = _objAppManager.fncStartFormbyRef(ref _objIView,
+                GeneralCodes retCode = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                      "FENRANIA.Src.EasySetup.EasySetupTemperatureMax");
-                if (intRetValue != GeneralCodes.OK)
+                if (retCode != GeneralCodes.OK)
                     return false;
                 // The invoke ID is stored only on success; CloseActivex later uses it to close
                 // this control.
@@ -466,7 +465,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A zero state info is treated as no change and ignored.
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
 
                 // Fail if object is not valid
                 if (_objSvItems == null) return ViewResult.Error;
@@ -524,7 +523,7 @@ namespace FENRANIA.Src.EasySetup
                 _objCurrentCulture = new System.Globalization.CultureInfo(_objAlwaysView.GetCountryCode);
                 // The control handler binds txtTempMax to the FDT object names set in the
                 // designer, using this view as its resource source.
-                dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
 
                 if (!_objSvItems.RegisterFDTItems())
                     return ViewResult.Error;

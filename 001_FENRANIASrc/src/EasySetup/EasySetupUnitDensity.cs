@@ -236,8 +236,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback tobjStartalways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)tobjStartalways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -395,8 +394,8 @@ namespace FENRANIA.Src.EasySetup
                 // The handler reports the combined state of all bound controls; the branch taken
                 // depends on whether values are still being edited, are ready to download, or are
                 // unchanged.
-                DataState tintCyclicDataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
-                if (tintCyclicDataState == DataState.Invalid)
+                DataState dataState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
+                if (dataState == DataState.Invalid)
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
@@ -407,7 +406,7 @@ namespace FENRANIA.Src.EasySetup
                 }
                 else
                 {
-                    if (tintCyclicDataState == DataState.Modified)
+                    if (dataState == DataState.Modified)
                     {
                         // Changes must be committed through the handler before the sequence runs,
                         // so the device sequence sees the values the user entered.
@@ -477,7 +476,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state info carries no value change and is acknowledged without reading
                 // the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                 {
                     return ViewResult.OK;
                 }
@@ -530,7 +529,7 @@ namespace FENRANIA.Src.EasySetup
                             // The custom unit name is mirrored into CustomUnit_Density only while
                             // the selected unit code is 1523, the same code that enables the
                             // custom-unit group in UnitDensityChanged.
-                            if (unitselected == 1523)
+                            if (unitselected == (uint)DensityUnit.PROGRAMMABLE)
                             {
                                 UpdateCustomUnitStringForDensity();
                             }
@@ -562,7 +561,7 @@ namespace FENRANIA.Src.EasySetup
                 // returns FAIL until this has run.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                DTGSequenceManager tclsSequenceManager = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
 
                 // _objAlwaysView is set in Init, so this method relies on Init having run first; a
@@ -688,7 +687,7 @@ namespace FENRANIA.Src.EasySetup
             unitselected = DTMHelper.GetUIntObjectValue("FrontendCalcs_DensityValuesUnits", false);
             // Code 1523 selects the programmable custom unit: the name and factor fields are
             // enabled and the shown unit text comes from the device's custom-unit string.
-            if (unitselected == 1523)
+            if (unitselected == (uint)DensityUnit.PROGRAMMABLE)
             {
                 grpProgUnitDensity.Enabled = true;
                 UpdateCustomUnitStringForDensity();
@@ -707,9 +706,9 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         private void UpdateCustomUnitStringForDensity()
         {
-            string strdstrng;
-            strdstrng = DTMHelper.GetStringObjectValue("FrontendCalcs_DensityCustomUnitsStrg", false);
-            DTMHelper.UpdateStringSVDObject("CustomUnit_Density", strdstrng);
+            string strCustomUnit;
+            strCustomUnit = DTMHelper.GetStringObjectValue("FrontendCalcs_DensityCustomUnitsStrg", false);
+            DTMHelper.UpdateStringSVDObject("CustomUnit_Density", strCustomUnit);
         }
 
         /// <summary>

@@ -284,8 +284,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback dtm500StartAlwaysCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)dtm500StartAlwaysCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -518,7 +517,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A state of 0 carries no change to act on, so it is acknowledged without reading
                 // the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
@@ -550,7 +549,7 @@ namespace FENRANIA.Src.EasySetup
                         // The custom unit text is only pushed to CustomUnit_Qm while the selected
                         // unit is the user unit; for any other unit the combo text is used
                         // instead.
-                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false) == 1521)
+                        if (DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false) == (uint)MassFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQm();
                         }
@@ -582,7 +581,6 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                int index = -1;
                 _objAppManager = clsAppletItemManager;
                 bool blnClassRegistered = true;
 
@@ -710,9 +708,8 @@ namespace FENRANIA.Src.EasySetup
         private void UnitQmChanged()
         {
             uint selectedUnitQm = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false);
-            // 1521 is the value the device uses for the user unit; only then can the name and
-            // factor fields be edited.
-            if (selectedUnitQm == 1521) // selectedUnitQm will just be the value of the enum which is associated with "User Unit"
+            // Only for the user unit can the name and factor fields be edited.
+            if (selectedUnitQm == (uint)MassFlowUnit.PROGRAMMABLE) // selectedUnitQm will just be the value of the enum which is associated with "User Unit"
             {
                 grpProgUnitQm.Enabled = true;
                 UpdateCustomUnitStringForQm();

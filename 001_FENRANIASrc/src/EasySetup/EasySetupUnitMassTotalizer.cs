@@ -262,8 +262,7 @@ namespace FENRANIA.Src.EasySetup
                 bool blnresult = false;
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objIdtmcallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objIdtmcallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFDTManagerRef != null)
@@ -496,7 +495,7 @@ namespace FENRANIA.Src.EasySetup
             try
             {
                 // A notification with state 0 is acknowledged without reading the item.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
@@ -539,7 +538,7 @@ namespace FENRANIA.Src.EasySetup
                         // The custom string is mirrored only while the unit code is the one
                         // UnitTotalizerQmChanged treats as custom. For any other unit, a change to
                         // the custom string has no effect here.
-                        if (value == 1525)
+                        if (value == (uint)MassTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForTotalizerQm();
                         }
@@ -692,7 +691,7 @@ namespace FENRANIA.Src.EasySetup
 
             // This is the same code NotifyChanged checks before mirroring the custom string. Only
             // this code enables the custom name and factor group.
-            if (value == 1525)
+            if (value == (uint)MassTotalizerUnit.PROGRAMMABLE)
             {
                 grpProgUnitMassTotalizer.Enabled = true;
                 UpdateCustomUnitStringForTotalizerQm();
@@ -732,12 +731,12 @@ namespace FENRANIA.Src.EasySetup
             GeneralCodes generalCodes = _objAlwaysView.StartSequence("EASYSETUP_MASSTOTALIZER_UNIT");
             if (generalCodes != GeneralCodes.OK) //Check for sequence operation succeeded or not.
             {
-                switch ((int)generalCodes)
+                switch (generalCodes)
                 {
-                    case (int)GeneralCodes.SEQ_NOCHANGE_IN_VALUES:
+                    case GeneralCodes.SEQ_NOCHANGE_IN_VALUES:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "There is no change in the values, Sequence is no needed!");
                         break;
-                    case (int)GeneralCodes.SEQ_RUNNING_IN_BACKGROUND:
+                    case GeneralCodes.SEQ_RUNNING_IN_BACKGROUND:
                         _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Info, "Sequence is running in background, Please Wait!");
                         break;
                     default:

@@ -208,8 +208,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objDTMStartAlwaysViewCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objDTMStartAlwaysViewCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -232,8 +231,8 @@ namespace FENRANIA.Src.EasySetup
 
                 // Launch the page from FDT
                 objCode = _objAppManager.fncStartFormbyRef(ref _objIView, "FENRANIA.Src.EasySetup.EasySetupUnitTemperature");
-                // Any nonzero code from starting the form means the page was not launched.
-                if (objCode != 0)
+                // Any code other than OK from starting the form means the page was not launched.
+                if (objCode != GeneralCodes.OK)
                     return false;
                 _strInvokeID = invokeId;
                 // _objSvItems is normally still null here; it is created later in
@@ -418,7 +417,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state carries no new value, so the notification is acknowledged without
                 // reading the item.
-                if (stateInfo == 0)
+                if (stateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 if (_objSvItems == null)

@@ -188,8 +188,7 @@ namespace FENRANIA.Src.EasySetup
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback startAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)startAlways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -448,7 +447,7 @@ namespace FENRANIA.Src.EasySetup
             {
                 // A zero state means no upload, download or registration flag is set, so there is
                 // nothing to react to.
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
 
                 if (_objSvItems == null)
@@ -492,7 +491,7 @@ namespace FENRANIA.Src.EasySetup
                         // is 1522, the value this page treats as the custom unit, same as in
                         // UnitQvChanged.
                         uint intunitval = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits",false);
-                        if (intunitval == 1522u)
+                        if (intunitval == (uint)VolumeFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQv();
                         }
@@ -652,7 +651,7 @@ namespace FENRANIA.Src.EasySetup
             // comes from the user-defined name; any other value disables the group and shows the
             // combo text.
             uint uintunitval = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits",false);
-            if (uintunitval == 1522u)
+            if (uintunitval == (uint)VolumeFlowUnit.PROGRAMMABLE)
             {
                 grpProgUnitQv.Enabled = true;
                 UpdateCustomUnitStringForQv();

@@ -188,8 +188,7 @@ namespace FENRANIA.Src.EasySetup
                 var blnregresult = false;
                 if (_objFdtManagerRef != null)
                 {
-                    var alwaysViewCallback = _objFdtManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)alwaysViewCallback;
+                    _objAlwaysView = (IAlwaysView)_objFdtManagerRef.FetchStartAlwaysView();
                 }
                 _objIView = this;
                 if (_objFdtManagerRef != null)
@@ -388,16 +387,16 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                if (lStateInfo == 0)
+                if (lStateInfo == (int)Qualifier.NoStateInfo)
                     return ViewResult.OK;
                 if (_objSvItems == null)
                     return ViewResult.Error;
-                var dtgeAsvitem = _objSvItems.GetItemByHandle(lAppletItemHandle);
-                if (dtgeAsvitem == null)
+                var objSvItem = _objSvItems.GetItemByHandle(lAppletItemHandle);
+                if (objSvItem == null)
                     return ViewResult.Error;
-                var currentValue = _objSvItems.GetItemCurrentValue(dtgeAsvitem);
+                var currentValue = _objSvItems.GetItemCurrentValue(objSvItem);
 
-                switch (dtgeAsvitem.ItemName)
+                switch (objSvItem.ItemName)
                 {
                     // Either private item set to true asks this control to close its own ActiveX
                     // through the stored invoke id.
@@ -415,8 +414,8 @@ namespace FENRANIA.Src.EasySetup
                         // marshalled with BeginInvoke and not run inline.
                         if (InvokeRequired)
                         {
-                            var dowhnMthodInvoker = new MethodInvoker(UnitTotalizerQvChanged);
-                            BeginInvoke(dowhnMthodInvoker);
+                            var methodInvoker = new MethodInvoker(UnitTotalizerQvChanged);
+                            BeginInvoke(methodInvoker);
                         }
                         else
                         {
@@ -429,7 +428,7 @@ namespace FENRANIA.Src.EasySetup
                             // while the unit code is 1526, the same test UnitTotalizerQvChanged
                             // uses.
                             uint uValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-                            if (uValue == 1526)
+                            if (uValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
                             {
                                 UpdateCustomUnitStringForTotalizerQv();
                             }
@@ -462,7 +461,7 @@ namespace FENRANIA.Src.EasySetup
                 var blnregisterationstatus = true;
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
-                var objDtc = new DTGSequenceManager(_objSvItems);
+                new DTGSequenceManager(_objSvItems);
 
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);
 
@@ -571,7 +570,7 @@ namespace FENRANIA.Src.EasySetup
         private void UnitTotalizerQvChanged()
         {
             uint uValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-            if (uValue == 1526)
+            if (uValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
             {
                 grpProgUnitVolTotalizer.Enabled = true;
                 UpdateCustomUnitStringForTotalizerQv();

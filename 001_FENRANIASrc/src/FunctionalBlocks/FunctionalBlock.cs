@@ -247,8 +247,8 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 // No-op when stored data is already the source, so the item is not rewritten. The
                 // buttons switch only after the frame accepts the change.
-                if (_dblDataSet == 1) return;
-                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", 1.0);
+                if (_dblDataSet == (double)DataSource.Database) return;
+                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Database);
                 if (generalCode == GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Info,"Sucess in changing data-source to DB");
@@ -274,8 +274,8 @@ namespace FENRANIA.Src.FunctionalBlocks
             try
             {
                 // Same as the database switch, with 2 selecting the live device.
-                if (_dblDataSet == 2) return;
-                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", 2.0);
+                if (_dblDataSet == (double)DataSource.Device) return;
+                GeneralCodes generalCode = _svItems.PutItemValue("&&private&&CurrentSource", (double)DataSource.Device);
                 if (generalCode == GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,"Success in changing data-source to Device");
@@ -303,7 +303,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                 _objAlwaysView.IsPartialDownloadButtonClicked = true;
                 // A second StartSequence is tried only for this one return code. Any other failure
                 // is logged once and not retried.
-                if ((int)retCode == -2142633982)
+                if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                 {
                     retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                 }
@@ -505,24 +505,23 @@ namespace FENRANIA.Src.FunctionalBlocks
                 // skipped and Init returns false.
                 _objFdtManagerRef = dtm as IFDTManagerCallback;
 
-                bool boolFlag = false;
+                bool blnRegistered = false;
 
                 // 2. Fetch the AlwaysView iterface and other service and save the pointers to local variables.
                 if (_objFdtManagerRef != null)
                 {
                     // This is the reference to the Always View instance.
-                    IDTMStartAlwaysCallback objAlwaysViewItf = _objFdtManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objAlwaysViewItf;
+                    _objAlwaysView = (IAlwaysView)_objFdtManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
                 // 3. Register the DTM GUI to the FDT interface
                 if (_objFdtManagerRef != null)
-                    boolFlag = _objFdtManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId,
+                    blnRegistered = _objFdtManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId,
                                                                             functionCall);
                 // If unsuccessfull returns false.
 
-                if (!boolFlag)
+                if (!blnRegistered)
                 {
                     _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error,
                                                   "Returning since not registered.");
@@ -533,9 +532,9 @@ namespace FENRANIA.Src.FunctionalBlocks
                 _objAppManager = _objFdtManagerRef.FetchAppletItemmanager();
                 // The type name must match this class's full name, or the frame cannot bind the
                 // view.
-                GeneralCodes lRetCode = _objAppManager.fncStartFormbyRef(ref _objIView,
+                GeneralCodes retCode = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                          "FENRANIA.Src.FunctionalBlocks.FunctionalBlock");
-                if (lRetCode != GeneralCodes.OK)
+                if (retCode != GeneralCodes.OK)
                     return false;
 
                 // The invoke id is kept only after a successful registration. Every later
@@ -711,7 +710,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             {
                 // A state info of 0 is taken as "no change" and ignored before any item lookup. An
                 // unknown handle reports FAILED.
-                if (lStateInfo == 0) return ViewResult.OK;
+                if (lStateInfo == (int)Qualifier.NoStateInfo) return ViewResult.OK;
                 var item = _svItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null) return ViewResult.Error;
                 var currentValue = _svItems.GetItemCurrentValue(item);
@@ -741,7 +740,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                             // checks the database button and appends the OFFLINE text to the
                             // caption.
                             _dblDataSet = Convert.ToDouble(currentValue, _objAlwaysView.CurrentFrameCulture.NumberFormat);
-                            if (_dblDataSet == 2)
+                            if (_dblDataSet == (double)DataSource.Device)
                             {
                                 dtgHeaderBar1.CheckDevice = true;
                                 dtgHeaderBar1.CheckDataBase = false;
@@ -1138,19 +1137,19 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 // a tolerance because the value arrives as a double converted from
                                 // the item. When the source is stored data, Apply only compares
                                 // stored data with the device and starts no download.
-                                if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)
+                                if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
                                 // A download on Apply runs only when the device is both connected
                                 // and the selected source. In every other case Apply leaves the
                                 // edits unconfirmed and the view stays open.
-                                if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-2)<double.Epsilon)
+                                if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                                 {
                                         dtgCtrlItemHandler1.CommitDataChanges();
                                         var retCode = _svItems.StartSequence(sequenceName);
                                         // Same single retry as the header-bar download. The retry
                                         // always names "FunctionalBlocks_Download", whatever
                                         // sequenceName was passed in.
-                                        if ((int)retCode == -2142633982)
+                                        if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                                         {
                                             retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                                         }
@@ -1202,7 +1201,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             // see the new values. This happens even if the user later declines the sync.
             dtgCtrlItemHandler1.CommitDataChanges();
 
-            if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)
+            if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                 _svItems.CompareDeviceAndInstanceDataset();
             if (_objAlwaysView.IsConnected)         //Online operation.
             {
@@ -1217,7 +1216,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                     // callback under a fresh GUID as its id. When the source is the device, the
                     // edits are first saved to the database and then downloaded, so the stored
                     // copy and the device end up with the same values.
-                    if (Math.Abs(_dblDataSet - 1) < Double.Epsilon)//From Dataset
+                    if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)//From Dataset
                     {
                         bool started = _objFdtManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
                         if (!started)
@@ -1225,11 +1224,11 @@ namespace FENRANIA.Src.FunctionalBlocks
                         else
                             _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
                     }
-                    else if (Math.Abs(_dblDataSet - 2) < Double.Epsilon)//From Device
+                    else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < Double.Epsilon)//From Device
                     {
                         _svItems.SaveToDatabase("");
                         var retCode = _svItems.StartSequence(sequanceName);
-                        if ((int)retCode == -2142633982)
+                        if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                         {
                             retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                         }
@@ -1239,10 +1238,10 @@ namespace FENRANIA.Src.FunctionalBlocks
                         _objDebugger.DTGDebugMessage(StrComponentName, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
                     }
                 }
-                else if (Math.Abs(_dblDataSet-2)<double.Epsilon)
+                else if (Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                 {
                     var retCode = _svItems.StartSequence(sequanceName);
-                    if ((int)retCode == -2142633982)
+                    if (retCode == GeneralCodes.E_SEQUENCE_NOT_FOUND)
                     {
                         retCode = _svItems.StartSequence("FunctionalBlocks_Download");
                     }

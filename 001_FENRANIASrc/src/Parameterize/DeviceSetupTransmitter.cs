@@ -180,41 +180,39 @@ namespace FENRANIA.Src.Parameterize
                         // notification, because this notification carries the string item, not the
                         // unit.
                         massFlowUnit = DTMHelper.GetUIntObjectValue("FrontendCalcs_MassFlowValuesUnits", false);
-                        // 1521 is compared as it stands. It is the mass flow unit code for which
-                        // the custom text is copied.
-                        if (massFlowUnit == 1521)   // Custon Unit is selected for MassFlow
+                        if (massFlowUnit == (uint)MassFlowUnit.PROGRAMMABLE)   // Custon Unit is selected for MassFlow
                         {
                             UpdateCustomUnitStringForQm();
                         }
                         break;
                     case "FrontendCalcs_VolumeFlowCustomUnitsStrg":
                         uint volumeFlowUnit = DTMHelper.GetUIntObjectValue("FrontendCalcs_VolFlowValuesUnits", false);
-                        // Same rule as the mass flow case, for volume flow with code 1522.
-                        if (volumeFlowUnit == 1522)
+                        // Same rule as the mass flow case, for volume flow.
+                        if (volumeFlowUnit == (uint)VolumeFlowUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForQv();
                         }
                         break;
                     case "FrontendCalcs_DensityCustomUnitsStrg":
                         uint density = DTMHelper.GetUIntObjectValue("FrontendCalcs_DensityValuesUnits", false);
-                        // Same rule for density with code 1523.
-                        if (density == 1523)
+                        // Same rule for density.
+                        if (density == (uint)DensityUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForDensity();
                         }
                         break;
                     case "UnitsOfMeasure_massCustomStrg":
                         uint massTotalizerValue = DTMHelper.GetUIntObjectValue("Totalizer_totQmUnitCode", false);
-                        // Same rule for the mass totalizer with code 1525.
-                        if (massTotalizerValue == 1525)
+                        // Same rule for the mass totalizer.
+                        if (massTotalizerValue == (uint)MassTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForMassTotalizer();
                         }
                         break;
                     case "UnitsOfMeasure_volumeCustomStrg":
                         uint volumeTotalizerValue = DTMHelper.GetUIntObjectValue("Totalizer_totQvUnitCode", false);
-                        // Same rule for the volume totalizer with code 1526.
-                        if (volumeTotalizerValue == 1526)
+                        // Same rule for the volume totalizer.
+                        if (volumeTotalizerValue == (uint)VolumeTotalizerUnit.PROGRAMMABLE)
                         {
                             UpdateCustomUnitStringForVolumeTotalizer();
                         }
@@ -271,77 +269,77 @@ namespace FENRANIA.Src.Parameterize
 
                 // Only the registration is done for this item. NotifyChanged has no case for it,
                 // so its changes are ignored here.
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DampingOnOff", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DampingOnOff");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityMode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityMode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolFlowValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolFlowValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityValuesUnits", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityValuesUnits");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQmUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQmUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("Totalizer_totQvUnitCode", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object Totalizer_totQvUnitCode");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_MassFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_MassFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_VolumeFlowCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_VolumeFlowCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("FrontendCalcs_DensityCustomUnitsStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object FrontendCalcs_DensityCustomUnitsStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_massCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_massCustomStrg");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("UnitsOfMeasure_volumeCustomStrg", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object UnitsOfMeasure_volumeCustomStrg");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("PrimaryCalcs_DensiMassEnabledState", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object PrimaryCalcs_DensiMassEnabledState");
                     successIRegister = false;
                 }
-                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object dummyobjectforregistration");
                     successIRegister = false;
                 }
-				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != (int)ViewResult.OK)
+				if (_objAppItemManager.fncRegisterViewAtAppletItem("DensiMassCalc_matrixSelection", false, lViewHandle, ref m_MyHandle, 0, 0) != GeneralCodes.OK)
                 {
                     _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Failed to Register SVD Object DensiMassCalc_matrixSelection");
                     successIRegister = false;

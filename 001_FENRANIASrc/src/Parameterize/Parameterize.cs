@@ -368,8 +368,7 @@ namespace FENRANIA.Src.Parameterize
                 bool blnRegisteredView = false;
                 if (_objFDTManagerRef != null)
                 {
-                    var objAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objAlwaysView;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 _objIView = this;
@@ -547,7 +546,7 @@ namespace FENRANIA.Src.Parameterize
                         // Data source value 2 marks the device as the current source, and any
                         // other value counts as not the device. The value is a double, so it is
                         // compared within double.Epsilon rather than with ==.
-                        _blnDevice = Math.Abs(_dblDataSet - 2d) < double.Epsilon;
+                        _blnDevice = Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon;
 
                         // Frame notifications may arrive on a worker thread, so every UI update
                         // here is posted through BeginInvoke.
@@ -696,17 +695,17 @@ namespace FENRANIA.Src.Parameterize
             totalizer1.SetAlwaysView = _objAlwaysView;
             deviceInfo_Sensor1.SetAlwaysView = _objAlwaysView;
             deviceInfo_Transmitter1.SetAlwaysView = _objAlwaysView;
-            _objAppManager.fncRegisterView((IView)current_Output1);
-            _objAppManager.fncRegisterView((IView)deviceSetup_Sensor1);
-            _objAppManager.fncRegisterView((IView)deviceInfo_Sensor1);
-            _objAppManager.fncRegisterView((IView)deviceSetup_Transmitter1);
-            _objAppManager.fncRegisterView((IView)deviceInfo_Transmitter1);
-            _objAppManager.fncRegisterView((IView)digital_Input1);
-            _objAppManager.fncRegisterView((IView)adjustSetValue1);
-            _objAppManager.fncRegisterView((IView)digital_Output1);
-            _objAppManager.fncRegisterView((IView)display1);
-            _objAppManager.fncRegisterView((IView)totalizer1);
-            _objAppManager.fncRegisterView((IView)diagnostics1);
+            _objAppManager.fncRegisterView(current_Output1);
+            _objAppManager.fncRegisterView(deviceSetup_Sensor1);
+            _objAppManager.fncRegisterView(deviceInfo_Sensor1);
+            _objAppManager.fncRegisterView(deviceSetup_Transmitter1);
+            _objAppManager.fncRegisterView(deviceInfo_Transmitter1);
+            _objAppManager.fncRegisterView(digital_Input1);
+            _objAppManager.fncRegisterView(adjustSetValue1);
+            _objAppManager.fncRegisterView(digital_Output1);
+            _objAppManager.fncRegisterView(display1);
+            _objAppManager.fncRegisterView(totalizer1);
+            _objAppManager.fncRegisterView(diagnostics1);
         }
 
         private void MakeTree()
@@ -1291,10 +1290,10 @@ namespace FENRANIA.Src.Parameterize
                                 // Data source value 1 compares the device and instance datasets
                                 // before anything else. Data source value 2, with a connection,
                                 // downloads straight away through the named sequence.
-                                if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+                                if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
 
-                                if (_objAlwaysView.IsConnected && Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                                if (_objAlwaysView.IsConnected && Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                                 {
                                     GeneralCodes StartSequenceStatus = _svItems.StartSequence(sequenceName);
                                     // When the requested sequence does not exist, a fallback
@@ -1373,7 +1372,7 @@ namespace FENRANIA.Src.Parameterize
             // Edits are committed before any download is started, so that the sequence sends the
             // values as they were just edited.
             dtgCtrlItemHandler1.CommitDataChanges();
-            if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+            if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                 _svItems.CompareDeviceAndInstanceDataset();
             if (_objAlwaysView.IsConnected)
             {
@@ -1394,7 +1393,7 @@ namespace FENRANIA.Src.Parameterize
                     // On Yes with data source 1, the download goes through the frame's sequence
                     // request under a fresh GUID. With data source 2, the dataset is first saved
                     // to the database and then the download sequence is started locally.
-                    if (Math.Abs(_dblDataSet - 1d) < double.Epsilon)
+                    if (Math.Abs(_dblDataSet - (double)DataSource.Database) < double.Epsilon)
                     {
                         bool blnStartSequanceStatus = _objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(),
                                                                                            sequanceName);
@@ -1405,7 +1404,7 @@ namespace FENRANIA.Src.Parameterize
                             _objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Error, "Started Sequence " + sequanceName + " succesfully");
 
                     }
-                    else if (Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                    else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                     {
                         _svItems.SaveToDatabase(string.Empty);
                         GeneralCodes enmStartSequanceStatus = _svItems.StartSequence(sequanceName);
@@ -1429,7 +1428,7 @@ namespace FENRANIA.Src.Parameterize
                                                           sequanceName + " succesfully");
                     }
                 }
-                else if (Math.Abs(_dblDataSet - 2d) < double.Epsilon)
+                else if (Math.Abs(_dblDataSet - (double)DataSource.Device) < double.Epsilon)
                 {
 
                     GeneralCodes enmStartSequanceStatus1 = _svItems.StartSequence(sequanceName);
@@ -1594,17 +1593,17 @@ namespace FENRANIA.Src.Parameterize
                 // are always unregistered from the item manager while _svItems still exists.
                 if (_svItems != null)
                 {
-                    _objAppManager.fncUnRegisterView((IView)current_Output1);
-                    _objAppManager.fncUnRegisterView((IView)deviceSetup_Sensor1);
-                    _objAppManager.fncUnRegisterView((IView)deviceInfo_Sensor1);
-                    _objAppManager.fncUnRegisterView((IView)deviceSetup_Transmitter1);
-                    _objAppManager.fncUnRegisterView((IView)deviceInfo_Transmitter1);
-                    _objAppManager.fncUnRegisterView((IView)digital_Input1);
-                    _objAppManager.fncUnRegisterView((IView)adjustSetValue1);
-                    _objAppManager.fncUnRegisterView((IView)digital_Output1);
-                    _objAppManager.fncUnRegisterView((IView)display1);
-                    _objAppManager.fncUnRegisterView((IView)totalizer1);
-                    _objAppManager.fncUnRegisterView((IView)diagnostics1);
+                    _objAppManager.fncUnRegisterView(current_Output1);
+                    _objAppManager.fncUnRegisterView(deviceSetup_Sensor1);
+                    _objAppManager.fncUnRegisterView(deviceInfo_Sensor1);
+                    _objAppManager.fncUnRegisterView(deviceSetup_Transmitter1);
+                    _objAppManager.fncUnRegisterView(deviceInfo_Transmitter1);
+                    _objAppManager.fncUnRegisterView(digital_Input1);
+                    _objAppManager.fncUnRegisterView(adjustSetValue1);
+                    _objAppManager.fncUnRegisterView(digital_Output1);
+                    _objAppManager.fncUnRegisterView(display1);
+                    _objAppManager.fncUnRegisterView(totalizer1);
+                    _objAppManager.fncUnRegisterView(diagnostics1);
                         
                     _svItems.AppletItemManager.fncUnRegisterView(this);
                     _svItems.Dispose();

@@ -158,7 +158,6 @@ namespace FENRANIA.Src.Verification_Tools
             this._objHelp = new DlgHelp();
             this.HelpRequested += HelpDTMToolStripMenuItemClick;
 
-            // Sorted the Issue : In Customizative Sections
             splitContainer1.Panel1Collapsed = true;
             dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
             dtgHeaderBar1.ImpFileToolStripMenuItem.Visible = false;
@@ -694,8 +693,7 @@ namespace FENRANIA.Src.Verification_Tools
                 // Get Ref for the Always View Out of Start Always View
                 if (this._objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback startAlways = this._objFDTManagerRef.FetchStartAlwaysView();
-                    this._objAlwaysView = startAlways as IAlwaysView;
+                    this._objAlwaysView = this._objFDTManagerRef.FetchStartAlwaysView() as IAlwaysView;
                 }
 
                 this._objIView = this;
@@ -915,7 +913,7 @@ namespace FENRANIA.Src.Verification_Tools
             {
                 // A state info of 0, or a call before the item set exists, is answered with
                 // ViewResult.Error and no work is done.
-                if ((lStateInfo == 0) || (this._objSvItems == null))
+                if ((lStateInfo == (int)Qualifier.NoStateInfo) || (this._objSvItems == null))
                     return ViewResult.Error;
                 DTGSVItem item = this._objSvItems.GetItemByHandle(lAppletItemHandle);
                 if (item == null)
