@@ -201,8 +201,8 @@ namespace FENRANIA.Src.Diagnosis
         /// <param name="e">Provides sensor type short name and sensor value</param>
         private void objAlwaysView_UpdateNamurConfig(object sender, LoadArchiveArgs e)
         {
-            // The notification may arrive off the UI thread, so the update is marshalled with
-            // BeginInvoke. That call returns before UpdateNamur has run.
+            // The notification may arrive off the UI thread, so the update, and the disabling of
+            // the fixed slots after it, is marshalled with BeginInvoke.
             if (this.InvokeRequired)
             {
                 MethodInvoker methodInvoker = new MethodInvoker(() =>
@@ -214,12 +214,6 @@ namespace FENRANIA.Src.Diagnosis
             else
             {
                 this.UpdateNamur();
-            }
-
-            // When the update is queued, the queued delegate disables the slots on the UI thread.
-            // UpdateNamurConfiguration also disables the same slots.
-            if (!this.InvokeRequired)
-            {
                 DisableNamurConfig();
             }
         }
