@@ -467,6 +467,24 @@ namespace DORMEVIA.Src
             bWriteProtect = false;
             string message = string.Empty;
 
+            // The read commands listed end idle on 0x50 before the retry budget of the default
+            // case is touched.
+            if ((intCommand == 1 && intRespCode == 0x50) ||
+                    (intCommand == 2 && intRespCode == 0x50) ||
+                    (intCommand == 3 && intRespCode == 0x50) ||
+                    (intCommand == 11 && intRespCode == 0x50) ||
+                    (intCommand == 12 && intRespCode == 0x50) ||
+                    (intCommand == 13 && intRespCode == 0x50) ||
+                    (intCommand == 14 && intRespCode == 0x50) ||
+                    (intCommand == 15 && intRespCode == 0x50) ||
+                    (intCommand == 16 && intRespCode == 0x50) ||
+                    (intCommand == 48 && intRespCode == 0x50))
+            {
+                rState = RecordState.RecordIdle;
+                currentRecord.DoAction(rState);
+                return string.Empty;
+            }
+
             switch (intRespCode)
             {
                 case 0:
@@ -504,11 +522,6 @@ namespace DORMEVIA.Src
                     ResponseDeviceBusy(currentRecord, intRespCode, out rState);
                     break;
                 default:
-                    if (intRespCode == 0x50 && Array.IndexOf(new[] { 1, 2, 3, 11, 12, 13, 14, 15, 16, 48 }, intCommand) >= 0)
-                    {
-                        rState = RecordState.RecordIdle;
-                        break;
-                    }
                     message = DefaultResposePrepare(currentRecord, out rState, intRespCode, intCommand, resCodeReader);
                     break;
             }
@@ -519,21 +532,6 @@ namespace DORMEVIA.Src
             if ((intCommand == 3 && intRespCode == 8 && message.Contains("Update Failure")) ||
                 (intCommand == 1 && intRespCode == 8 && message.Contains("Update Failure")) ||
                 (intCommand == 2 && intRespCode == 8))
-            {
-                rState = RecordState.RecordIdle;
-                currentRecord.DoAction(rState);
-                message = string.Empty;
-            }
-            if ((intCommand == 1 && intRespCode == 0x50) ||
-                    (intCommand == 2 && intRespCode == 0x50) ||
-                    (intCommand == 3 && intRespCode == 0x50) ||
-                    (intCommand == 11 && intRespCode == 0x50) ||
-                    (intCommand == 12 && intRespCode == 0x50) ||
-                    (intCommand == 13 && intRespCode == 0x50) ||
-                    (intCommand == 14 && intRespCode == 0x50) ||
-                    (intCommand == 15 && intRespCode == 0x50) ||
-                    (intCommand == 16 && intRespCode == 0x50) ||
-                    (intCommand == 48 && intRespCode == 0x50))
             {
                 rState = RecordState.RecordIdle;
                 currentRecord.DoAction(rState);
