@@ -98,7 +98,7 @@ namespace FlowmeterDtm.Tests
                     Click(h, wizard, "Next >");
                 }
                 Assert.Equal("Language UnitMassFlowQm UnitVolumeFlowQv UnitDensity UnitTemperature UnitMassTotalizer UnitVolumeTotalizer"
-                    + " Do1Function Do1OutputValue PulsesPerUnit PulseWidth Do2Function Do3Function CurrentOutput1 QmMax QvMax"
+                    + " Do1Function Do1OutputValue PulsesPerUnit PulseWidth Do2Function Do3Function CurrentOutput1 CurrentOutput2 QmMax QvMax"
                     + " DensityMin DensityMax TemperatureMin TemperatureMax", string.Join(" ", walked));
                 Assert.Equal(180.0, h.Device["FrontendCalcs_TempMaxScaling"]);
 
@@ -169,6 +169,33 @@ namespace FlowmeterDtm.Tests
                 Harness.Pump(() => h.Closed.Contains("1"));
                 h.Idle();
                 Assert.Equal(mode, h.Device["Coordinator_digitalOut1Mode"]);
+            });
+        }
+
+        [Fact]
+        public void DigitalOutput2InLogicModeWithoutATypeThreeCardGoesOnToCurrentOutput1()
+        {
+            Run("Do2Function", (h, wizard, page) =>
+            {
+                Choose(page, "cboDO2Function", "Logic");
+                Click(h, wizard, "Next >");
+                Assert.Equal("Do5152Logic", PageName(wizard));
+                Click(h, wizard, "Next >");
+                Assert.Equal("CurrentOutput1", PageName(wizard));
+            }, h => h.Device["PhysicalBlock_optioncardSlot2"] = 0.0);
+        }
+
+        [Fact]
+        public void ARefusedDensityUnitEntryKeepsThePageAsTheOneToFollow()
+        {
+            Run("UnitDensity", (h, wizard, page) =>
+            {
+                Choose(page, "cboUnitDensity", "User unit");
+                Find(page, "txtProgUnitFactorDensity").Text = "abc";
+                int next = 0;
+                bool last = false, error = false;
+                ((IResource)page).NextClickedinEasySetup(ref next, ref last, ref error);
+                Assert.Equal(4, next);
             });
         }
 

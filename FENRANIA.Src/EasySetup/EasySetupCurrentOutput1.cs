@@ -278,14 +278,25 @@ namespace FENRANIA.Src.EasySetup
         }
 
         /// <summary>
-        /// Easy Setup always moves from this page to control index 20, and this page is never the
-        /// last one.
+        /// Easy Setup moves from this page to control index 18 for a slot 1 option card of 1, else
+        /// to 19 for a slot 2 option card of 1, else to 20, and this page is never the last one.
         /// </summary>
         void IResource.NextClickedinEasySetup(ref int nextControlIndex, ref bool IsLastControl, ref bool isError)
         {
             uint uSlot01 = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1", false);
             uint uSlot02 = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2", false);
-            nextControlIndex = 20;
+            if (uSlot01 == 1)
+            {
+                nextControlIndex = 18;
+            }
+            else if (uSlot02 == 1)
+            {
+                nextControlIndex = 19;
+            }
+            else
+            {
+                nextControlIndex = 20;
+            }
             IsLastControl = false;
         }
         #endregion

@@ -290,15 +290,19 @@ namespace FENRANIA.Src.EasySetup
             uint slot1Val = DTMHelper.GetUIntObjectValue(SVDObjectList.PhysicalBlock_optioncardSlot1.ToString(), false);
             uint slot2Val = DTMHelper.GetUIntObjectValue(SVDObjectList.PhysicalBlock_optioncardSlot2.ToString(), false);
 
-            // Either slot reporting 3 sends the wizard to page 15. Otherwise it goes to page 21.
-            // isError is left as the caller passed it.
-            if (slot1Val == 3u || slot2Val == 3u)
+            // The basic transmitter goes to page 21. Otherwise either slot reporting 3 sends the
+            // wizard to page 15, and any other card to page 17. isError is left as it was passed.
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
+            {
+                nextControlIndex = 21;
+            }
+            else if (slot1Val == 3u || slot2Val == 3u)
             {
                 nextControlIndex = 15;
             }
             else
             {
-                nextControlIndex = 21;
+                nextControlIndex = 17;
             }
             // This page is never the last one in the wizard.
             IsLastControl = false;

@@ -399,9 +399,9 @@ namespace FENRANIA.Src.EasySetup
                 {
                     Enabled = true;
                     Cursor = Cursors.Default;
-                    // While values are still being edited, the wizard is sent to index 5 without
+                    // While values are still being edited, the wizard is held at index 4 without
                     // committing or downloading anything, and _blnMovedToNextScreen stays false.
-                    nextControlIndex = 5;
+                    nextControlIndex = 4;
                     isLastControl = false;
                 }
                 else
