@@ -16,6 +16,13 @@ namespace FlowmeterDtm.Tests
         {
         }
 
+        private void Apply()
+        {
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
+            h.Idle();
+        }
+
         [Fact]
         public void EachChosenBlockShowsItsGroupAlone()
         {
@@ -100,6 +107,17 @@ namespace FlowmeterDtm.Tests
             var mode = Find<DTGLblCmbUnit>("cboActualMode3");
             Harness.Pump(() => mode.Text == "Manual");
             Assert.False(Find<DTGLblCmbUnit>("cboActualMode1").RegisterStatusCombo);
+        }
+
+        [Fact]
+        public void TotalizerTwosTargetModeReachesAI10AndLeavesAI1()
+        {
+            Open();
+            h.Put("ANALOGINPUTS", 16.0);
+            Find<DTGLblCmbUnit>("cboTargetMode10").Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+            Apply();
+            Assert.Equal(16.0, h.Device["AI10.PARAMATERIZE_TARGET_MODE"]);
+            Assert.Equal(8.0, h.Device["AI1.PARAMATERIZE_TARGET_MODE"]);
         }
 
         [Fact]

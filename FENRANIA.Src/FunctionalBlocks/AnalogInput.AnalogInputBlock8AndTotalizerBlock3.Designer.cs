@@ -498,7 +498,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode11.MaxDropDownItems = 8;
             this.cboActualMode11.MaxLength = 0;
             this.cboActualMode11.Name = "cboActualMode11";
-            this.cboActualMode11.ObjectNameCombo = "AI1.MODE_BLK.Actual_TEMP";
+            this.cboActualMode11.ObjectNameCombo = "AI11.MODE_BLK.Actual_TEMP";
             this.cboActualMode11.ObjectNameUnit = "";
             this.cboActualMode11.RegisterStatusCombo = false;
             this.cboActualMode11.RegisterStatusUnit = false;
@@ -550,7 +550,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode11.MaxDropDownItems = 8;
             this.cboManualMode11.MaxLength = 0;
             this.cboManualMode11.Name = "cboManualMode11";
-            this.cboManualMode11.ObjectNameCombo = "AI1.MODE_BLK.Normal";
+            this.cboManualMode11.ObjectNameCombo = "AI11.MODE_BLK.Normal";
             this.cboManualMode11.ObjectNameUnit = "";
             this.cboManualMode11.RegisterStatusCombo = false;
             this.cboManualMode11.RegisterStatusUnit = false;
@@ -602,7 +602,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode11.MaxDropDownItems = 8;
             this.cboTargetMode11.MaxLength = 0;
             this.cboTargetMode11.Name = "cboTargetMode11";
-            this.cboTargetMode11.ObjectNameCombo = "AI1.PARAMATERIZE_TARGET_MODE";
+            this.cboTargetMode11.ObjectNameCombo = "AI11.PARAMATERIZE_TARGET_MODE";
             this.cboTargetMode11.ObjectNameUnit = "";
             this.cboTargetMode11.RegisterStatusCombo = false;
             this.cboTargetMode11.RegisterStatusUnit = false;

@@ -31,7 +31,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboActualMode10.MaxDropDownItems = ((short)(8));
             this.cboActualMode10.MaxLength = 0;
             this.cboActualMode10.Name = "cboActualMode10";
-            this.cboActualMode10.ObjectNameCombo = "AI1.MODE_BLK.Actual_TEMP";
+            this.cboActualMode10.ObjectNameCombo = "AI10.MODE_BLK.Actual_TEMP";
             this.cboActualMode10.ObjectNameUnit = "";
             this.cboActualMode10.RegisterStatusCombo = false;
             this.cboActualMode10.RegisterStatusUnit = false;
@@ -80,7 +80,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboManualMode10.MaxDropDownItems = ((short)(8));
             this.cboManualMode10.MaxLength = 0;
             this.cboManualMode10.Name = "cboManualMode10";
-            this.cboManualMode10.ObjectNameCombo = "AI1.MODE_BLK.Normal";
+            this.cboManualMode10.ObjectNameCombo = "AI10.MODE_BLK.Normal";
             this.cboManualMode10.ObjectNameUnit = "";
             this.cboManualMode10.RegisterStatusCombo = false;
             this.cboManualMode10.RegisterStatusUnit = false;
@@ -129,7 +129,7 @@ namespace FENRANIA.Src.FunctionalBlocks
             this.cboTargetMode10.MaxDropDownItems = ((short)(8));
             this.cboTargetMode10.MaxLength = 0;
             this.cboTargetMode10.Name = "cboTargetMode10";
-            this.cboTargetMode10.ObjectNameCombo = "AI1.PARAMATERIZE_TARGET_MODE";
+            this.cboTargetMode10.ObjectNameCombo = "AI10.PARAMATERIZE_TARGET_MODE";
             this.cboTargetMode10.ObjectNameUnit = "";
             this.cboTargetMode10.RegisterStatusCombo = false;
             this.cboTargetMode10.RegisterStatusUnit = false;
