@@ -121,6 +121,15 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void AnalogOutputOnesActualModeFollowsTheDevice()
+        {
+            Open();
+            h.Device["AI12.MODE_BLK.Actual_TEMP"] = 16.0;
+            h.Put("ANALOGINPUTS", 9.0);
+            Harness.Pump(() => Find<DTGLblCmbUnit>("cboActualMode12").Text == "Manual");
+        }
+
+        [Fact]
         public void AnObserverOrALockLeavesOnlyClose()
         {
             h.Put("&&private&&UserLevel", (double)SV4USER.Observer);

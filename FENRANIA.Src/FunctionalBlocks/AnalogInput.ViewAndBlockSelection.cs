@@ -330,39 +330,39 @@ namespace FENRANIA.Src.FunctionalBlocks
                     break;
                 case 9:
                     grpAnalogOutput1.Visible = true;
-                    cboActualMode9.Register(_objAppItemManager, this);
+                    cboActualMode12.Register(_objAppItemManager, this);
                     break;
                 case 10:
                     grpAnalogOutput2.Visible = true;
-                    cboActualMode10.Register(_objAppItemManager, this);
+                    cboActualMode13.Register(_objAppItemManager, this);
                     break;
                 case 11:
                     grpDiscreteInput1.Visible = true;
-                    cboActualMode11.Register(_objAppItemManager, this);
+                    cboActualMode14.Register(_objAppItemManager, this);
                     break;
                 case 12:
                     grpDigitalOutput1.Visible = true;
-                    cboActualMode12.Register(_objAppItemManager, this);
+                    cboActualMode15.Register(_objAppItemManager, this);
                     break;
                 case 13:
                     grpDigitalOutput2.Visible = true;
-                    cboActualMode13.Register(_objAppItemManager, this);
+                    cboActualMode16.Register(_objAppItemManager, this);
                     break;
                 case 14:
                     grpDigitalOutput3.Visible = true;
-                    cboActualMode14.Register(_objAppItemManager, this);
+                    cboActualMode17.Register(_objAppItemManager, this);
                     break;
                 case 15:
                     grpTotalizerBlock1.Visible = true;
-                    cboActualMode15.Register(_objAppItemManager, this);
+                    cboActualMode9.Register(_objAppItemManager, this);
                     break;
                 case 16:
                     grpTotalizerBlock2.Visible = true;
-                    cboActualMode16.Register(_objAppItemManager, this);
+                    cboActualMode10.Register(_objAppItemManager, this);
                     break;
                 case 17:
                     grpTotalizerBlock3.Visible = true;
-                    cboActualMode17.Register(_objAppItemManager, this);
+                    cboActualMode11.Register(_objAppItemManager, this);
                     break;
                 // Any number outside 1 to 17, including 0, falls back to the first analog input
                 // panel but registers no mode reader, so no live mode value is kept up to date in
