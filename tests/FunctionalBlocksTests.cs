@@ -130,6 +130,17 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void ApplyOfflineCommitsTheEdit()
+        {
+            h.Dtm.Disconnect();
+            Open();
+            Find<DTGLabelTextUnit>("txtFilterTimeConst").Text = "2.5";
+            Apply();
+            Assert.Equal(2.5, h.Value("PV_FTIME1"));
+            Assert.Equal(0.0, h.Device["PV_FTIME1"]);
+        }
+
+        [Fact]
         public void AnObserverOrALockLeavesOnlyClose()
         {
             h.Put("&&private&&UserLevel", (double)SV4USER.Observer);

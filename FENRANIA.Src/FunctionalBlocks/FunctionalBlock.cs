@@ -1131,6 +1131,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 }
                                 break;
                             case EnumCaller.Apply:
+                                dtgCtrlItemHandler1.CommitDataChanges();
                                 // _dblDataSet holds the current data source: 1 means stored data
                                 // and 2 means the live device, as set by OnDbClicked and
                                 // OnDvcClicked and read back in NotifyChanged. The comparison uses
@@ -1140,11 +1141,9 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
                                 // A download on Apply runs only when the device is both connected
-                                // and the selected source. In every other case Apply leaves the
-                                // edits unconfirmed and the view stays open.
+                                // and the selected source. The view stays open in every case.
                                 if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                                 {
-                                        dtgCtrlItemHandler1.CommitDataChanges();
                                         var retCode = _svItems.StartSequence(sequenceName);
                                         // Same single retry as the header-bar download. The retry
                                         // always names "FunctionalBlocks_Download", whatever
