@@ -141,6 +141,14 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void AboutAsksTheFrameToOpenTheAboutView()
+        {
+            Open();
+            Find<DTGHeaderBar>("dtgHeaderBar1").AboutToolStripMenuItem.PerformClick();
+            Assert.Equal(new[] { "About" }, h.Opened);
+        }
+
+        [Fact]
         public void AnObserverOrALockLeavesOnlyClose()
         {
             h.Put("&&private&&UserLevel", (double)SV4USER.Observer);

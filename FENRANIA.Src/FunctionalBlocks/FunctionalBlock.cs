@@ -875,6 +875,10 @@ namespace FENRANIA.Src.FunctionalBlocks
                 if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item prepare to release");
 
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, lViewHandle, ref _intFdtInvokeIdHdl, 0, 0);
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false, lViewHandle, ref _intFdtActiveXViewNameHdl, 0, 0);
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, lViewHandle, ref _intFdtOperationHdl, 0, 0);
+
                 // All registrations share viewGroupId by ref and use the same mode and value 100.
                 // Each one is attempted even after an earlier one fails.
                 if (_objAppManager.fncRegisterViewAtAppletItem("AI1.MODE_BLK.Actual_TEMP", true, lViewHandle,
