@@ -16,6 +16,13 @@ namespace FlowmeterDtm.Tests
         {
         }
 
+        private void Apply()
+        {
+            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
+            buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
+            h.Idle();
+        }
+
         [Fact]
         public void EachChosenBlockShowsItsGroupAlone()
         {
@@ -100,6 +107,45 @@ namespace FlowmeterDtm.Tests
             var mode = Find<DTGLblCmbUnit>("cboActualMode3");
             Harness.Pump(() => mode.Text == "Manual");
             Assert.False(Find<DTGLblCmbUnit>("cboActualMode1").RegisterStatusCombo);
+        }
+
+        [Fact]
+        public void TotalizerTwosTargetModeReachesAI10AndLeavesAI1()
+        {
+            Open();
+            h.Put("ANALOGINPUTS", 16.0);
+            Find<DTGLblCmbUnit>("cboTargetMode10").Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+            Apply();
+            Assert.Equal(16.0, h.Device["AI10.PARAMATERIZE_TARGET_MODE"]);
+            Assert.Equal(8.0, h.Device["AI1.PARAMATERIZE_TARGET_MODE"]);
+        }
+
+        [Fact]
+        public void AnalogOutputOnesActualModeFollowsTheDevice()
+        {
+            Open();
+            h.Device["AI12.MODE_BLK.Actual_TEMP"] = 16.0;
+            h.Put("ANALOGINPUTS", 9.0);
+            Harness.Pump(() => Find<DTGLblCmbUnit>("cboActualMode12").Text == "Manual");
+        }
+
+        [Fact]
+        public void ApplyOfflineCommitsTheEdit()
+        {
+            h.Dtm.Disconnect();
+            Open();
+            Find<DTGLabelTextUnit>("txtFilterTimeConst").Text = "2.5";
+            Apply();
+            Assert.Equal(2.5, h.Value("PV_FTIME1"));
+            Assert.Equal(0.0, h.Device["PV_FTIME1"]);
+        }
+
+        [Fact]
+        public void AboutAsksTheFrameToOpenTheAboutView()
+        {
+            Open();
+            Find<DTGHeaderBar>("dtgHeaderBar1").AboutToolStripMenuItem.PerformClick();
+            Assert.Equal(new[] { "About" }, h.Opened);
         }
 
         [Fact]

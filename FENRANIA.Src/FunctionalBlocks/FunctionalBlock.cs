@@ -875,6 +875,10 @@ namespace FENRANIA.Src.FunctionalBlocks
                 if (_svItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.VIEW) == null)
                     DebugTrace.LogError(StrComponentName, "Failed to Register private applet item prepare to release");
 
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, lViewHandle, ref _intFdtInvokeIdHdl, 0, 0);
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false, lViewHandle, ref _intFdtActiveXViewNameHdl, 0, 0);
+                _objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, lViewHandle, ref _intFdtOperationHdl, 0, 0);
+
                 // All registrations share viewGroupId by ref and use the same mode and value 100.
                 // Each one is attempted even after an earlier one fails.
                 if (_objAppManager.fncRegisterViewAtAppletItem("AI1.MODE_BLK.Actual_TEMP", true, lViewHandle,
@@ -1131,6 +1135,7 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 }
                                 break;
                             case EnumCaller.Apply:
+                                dtgCtrlItemHandler1.CommitDataChanges();
                                 // _dblDataSet holds the current data source: 1 means stored data
                                 // and 2 means the live device, as set by OnDbClicked and
                                 // OnDvcClicked and read back in NotifyChanged. The comparison uses
@@ -1140,11 +1145,9 @@ namespace FENRANIA.Src.FunctionalBlocks
                                 if (Math.Abs(_dblDataSet - (double)DataSource.Database) < Double.Epsilon)
                                     _svItems.CompareDeviceAndInstanceDataset();
                                 // A download on Apply runs only when the device is both connected
-                                // and the selected source. In every other case Apply leaves the
-                                // edits unconfirmed and the view stays open.
+                                // and the selected source. The view stays open in every case.
                                 if(_objAlwaysView.IsConnected &&Math.Abs(_dblDataSet-(double)DataSource.Device)<double.Epsilon)
                                 {
-                                        dtgCtrlItemHandler1.CommitDataChanges();
                                         var retCode = _svItems.StartSequence(sequenceName);
                                         // Same single retry as the header-bar download. The retry
                                         // always names "FunctionalBlocks_Download", whatever
