@@ -84,6 +84,15 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void APickedReportDateIsWrittenAsPicked()
+        {
+            Open();
+            Show("Operator Input");
+            Find<DateTimePicker>("dateTimePicker1").Value = new DateTime(2024, 3, 7);
+            Assert.Equal("3/7/2024", h.Value("ReportDate"));
+        }
+
+        [Fact]
         public void OkSavesTheDataSetToTheDatabaseAndCloses()
         {
             Open();

@@ -160,7 +160,9 @@ namespace FENRANIA.Src.Verification_Tools
                 // This runs after the items are loaded and registered, because it writes
                 // "ReportDate" through _dtgItems. The designer sets the picker's initial value
                 // before attaching the ValueChanged handler, so no write happens before _dtgItems
-                // exists.
+                // exists. Setting today raises ValueChanged when the picker held another date, so
+                // the item may be written twice with the same string.
+                dateTimePicker1.Value = DateTime.Today;
                 UpdateOperateDateTimeField();
            
                 if (!bRegisterStatus)
@@ -197,12 +199,6 @@ namespace FENRANIA.Src.Verification_Tools
         /// </summary>
         private void UpdateOperateDateTimeField()
         {
-            // Assigning today raises ValueChanged only when the picker held another value, so the
-            // handler re-enters this method once at most. The nested call finds the value
-            // unchanged and does not recurse again, and the item is then written twice with the
-            // same string.
-            dateTimePicker1.Value = DateTime.Today;
-            
               string strDate = dateTimePicker1.Value.Day.ToString();
               string strMonth = dateTimePicker1.Value.Month.ToString();
               string strYear = dateTimePicker1.Value.Year.ToString();  
@@ -234,8 +230,6 @@ namespace FENRANIA.Src.Verification_Tools
         /// </param>
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            // Any date the user picks is immediately replaced by today, so the stored report date
-            // always ends up as the current day.
             UpdateOperateDateTimeField();
         }
 
