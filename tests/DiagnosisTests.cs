@@ -126,5 +126,21 @@ namespace FlowmeterDtm.Tests
                 Assert.Equal("200.00", massForward.Text);
             }
         }
+
+        [Fact]
+        public void OfflineBothSumsShowTheDevicesValuesNotTheDataSets()
+        {
+            using (var h = new Harness())
+            {
+                h.Dtm.Upload(null);
+                h.Idle();
+                h.Put("Totalizer_totQmComNonReset", 1.0);
+                h.Put("Totalizer_totQvComNonReset", 2.0);
+                h.Dtm.Disconnect();
+                Control view = Open(h, "Operate");
+                Assert.Equal("1523480.75", Find<DTGLabelTextUnit>(view, "txtTotalQmSum").Text);
+                Assert.Equal("1526.21", Find<DTGLabelTextUnit>(view, "txtTotalQvSum").Text);
+            }
+        }
     }
 }

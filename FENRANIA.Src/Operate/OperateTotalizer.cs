@@ -362,8 +362,7 @@ namespace FENRANIA.Src.Operate
         }
 
         /// <summary>
-        /// Sets OutputCurrent on every totalizer field except txtTotalQmSum and txtTotalQvSum;
-        /// those two keep whatever default the control has.
+        /// Sets OutputCurrent on every totalizer field.
         /// </summary>
         private void SetOutputCurrentProperty()
         {
@@ -387,6 +386,8 @@ namespace FENRANIA.Src.Operate
             txtTotalQvSumTref.OutputCurrent = true;
             txtTotBatchCurrentCount.OutputCurrent = true;
             txtCurrentBatchCounts.OutputCurrent = true;
+            txtTotalQmSum.OutputCurrent = true;
+            txtTotalQvSum.OutputCurrent = true;
         }
 
         public ViewResult Show()
