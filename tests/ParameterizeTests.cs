@@ -190,6 +190,16 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void GermanGivesOutput3sLogicAndAlarmCaptions()
+        {
+            Open();
+            h.Dtm.SetLanguage(1031);
+            Click(Node("Digitalausgang"));
+            Assert.Equal("Logikausgang", Find<GroupBox>("grpSetupLogicalOutput3").Text);
+            Assert.Equal("Alarmkonfiguration", Find<GroupBox>("grpAlarmConfig3").Text);
+        }
+
+        [Fact]
         public void TheDataSourceButtonsLoadFromTheDatabaseOrTheDevice()
         {
             Open();

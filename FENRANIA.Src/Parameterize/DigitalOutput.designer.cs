@@ -105,8 +105,10 @@ namespace FENRANIA.Src.Parameterize
             grpSetupFrequencyOutput.Text = objAlwaysView.LoadResString("SETUPFREQUENCYOUTPUT");
             grpSetupLogicalOutput1.Text = objAlwaysView.LoadResString("SETUPLOGICOUTPUT");
             grpSetupLogicalOutput2.Text = objAlwaysView.LoadResString("SETUPLOGICOUTPUT");
+            grpSetupLogicalOutput3.Text = objAlwaysView.LoadResString("SETUPLOGICOUTPUT");
             grpAlarmConfig1.Text = objAlwaysView.LoadResString("ALARMCONFIG");
             grpAlarmConfig2.Text = objAlwaysView.LoadResString("ALARMCONFIG");
+            grpAlarmConfig3.Text = objAlwaysView.LoadResString("ALARMCONFIG");
         }
 
         #region Component Designer generated code
