@@ -459,8 +459,8 @@ namespace DORMEVIA.Src
 
         /// <summary>
         /// This maps a device response code below 128 to a message and state. Codes 2–5, 7, 8, 13,
-        /// 18 and 29 also set bWriteProtect. Code 0 sets the record idle at once and returns no
-        /// message.
+        /// 18 and 29 also set bWriteProtect. Code 0 clears the retry count, sets the record idle at
+        /// once and returns no message.
         /// </summary>
         private string CheckDeviceSpecificResponse(DTGRecord currentRecord, out RecordState rState, int intRespCode, int intCommand, ResponseCodesReader resCodeReader, out bool bWriteProtect)
         {
@@ -488,6 +488,7 @@ namespace DORMEVIA.Src
             switch (intRespCode)
             {
                 case 0:
+                    intRetryCount = 0;
                     rState = RecordState.RecordIdle;
                     currentRecord.DoAction(rState);
                     return string.Empty;
@@ -542,8 +543,8 @@ namespace DORMEVIA.Src
 
         /// <summary>
         /// The shared counter allows three waits, and the fourth call aborts. For example, counts
-        /// 1, 2 and 3 give Wait, and count 4 resets to 0 and aborts. The counter is never reset on
-        /// success, so earlier retries reduce the budget left.
+        /// 1, 2 and 3 give Wait, and count 4 resets to 0 and aborts. A good answer (code 0) also
+        /// resets it, so only retries since then reduce the budget left.
         /// </summary>
         private void ResponseDeviceBusy(DTGRecord currentRecord, int intRespCode, out RecordState rState)
         {

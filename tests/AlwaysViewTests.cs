@@ -114,6 +114,22 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void AGoodAnswerGivesTheBusyWaitsBack()
+        {
+            using (var h = new Harness())
+            {
+                for (int busy = 1; busy <= 4; busy++)
+                {
+                    h.Device["TAG"] = "FT-20" + busy;
+                    h.Device.NextResponse = 32;
+                    h.Dtm.Upload(null);
+                    h.Idle();
+                    Assert.Equal("FT-20" + busy, h.Value("TAG"));
+                }
+            }
+        }
+
+        [Fact]
         public void UploadIsRefusedOffline()
         {
             using (var h = new Harness(false))

@@ -66,9 +66,19 @@ namespace FlowmeterDevice
         /// </summary>
         public bool WriteProtected { get; set; }
 
+        /// <summary>
+        /// When set, the next read is answered with this response code instead.
+        /// </summary>
+        public int? NextResponse { get; set; }
+
         public int Read(string parameter, out object value)
         {
             Advance();
+            value = null;
+            int? next = NextResponse;
+            NextResponse = null;
+            if (next.HasValue)
+                return next.Value;
             if (!values.TryGetValue(parameter, out value))
                 return INVALID_SELECTION;
             if (value is int[])
