@@ -56,9 +56,7 @@ namespace FlowmeterDtm.Tests
             DTMHelper.ObjAlwaysView = h.AlwaysView;
             DTMHelper.AbortSequenceForRecord(new DTGSequenceManager(new DTGSVItems(h.Manager, 0)), "FunctionalBlocks_Download");
             Find<DTGLabelTextUnit>("txtFilterTimeConst").Text = "2.5";
-            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
-            buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
-            h.Idle();
+            Apply();
             Assert.Equal(2.5, h.Device["PV_FTIME1"]);
         }
 
@@ -69,11 +67,9 @@ namespace FlowmeterDtm.Tests
             var filterTime = Find<DTGLabelTextUnit>("txtFilterTimeConst");
             filterTime.Text = "3,5";
             Assert.Equal(ParameterIcon.Invalid, filterTime.SetIcon);
-            var buttons = Find<DTGButtonControl>("dtgButtonControl1");
             using (var answer = new MessageBoxAnswer("No"))
             {
-                buttons.Controls[0].Controls.OfType<Button>().Single(b => b.Text == buttons.Button3Text).PerformClick();
-                h.Idle();
+                Apply();
                 Assert.Equal(new[] { "Some entries are not valid. Do you want to discard your changes?" }, answer.Texts);
             }
             Assert.Equal(0.0, h.Value("PV_FTIME1"));
