@@ -186,6 +186,19 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void TurningBatchFlowOnWhileTheV1V2LogicPageIsOpenOffersItsChoice()
+        {
+            Run("DoV1V2Logic", (h, wizard, page) =>
+            {
+                ComboBox box = Find(page, "cboDO3LogicOutputAction").Controls.OfType<ComboBox>().Single();
+                Assert.Equal(5, box.Items.Count);
+                h.Put("PrimaryCalcs_BatchFlowEnabledState", 1);
+                h.Idle();
+                Assert.Equal(6, box.Items.Count);
+            }, h => h.Device["DigitalOutput_DO3_Mode"] = 1.0);
+        }
+
+        [Fact]
         public void ARefusedDensityUnitEntryKeepsThePageAsTheOneToFollow()
         {
             Run("UnitDensity", (h, wizard, page) =>

@@ -511,6 +511,7 @@ namespace FENRANIA.Src.EasySetup
                         break;
 
                     case "PrimaryCalcs_DensiMassEnabledState":
+                    case "PrimaryCalcs_BatchFlowEnabledState":
                         if (InvokeRequired)
                             BeginInvoke(new MethodInvoker(DensiMassOnOffChanged));
                         else
