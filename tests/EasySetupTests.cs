@@ -227,6 +227,23 @@ namespace FlowmeterDtm.Tests
         }
 
         [Fact]
+        public void APageDestroyedBeforeItIsReleasedIsReleasedWithoutAFault()
+        {
+            Run("Language", (h, wizard, first) =>
+            {
+                var pages = new List<Control>();
+                for (; PageName(wizard) != "SystemZero"; Click(h, wizard, "Next >"))
+                    pages.Add(Page(wizard));
+                pages.Add(Page(wizard));
+                foreach (Control page in pages)
+                {
+                    ((IView)page).Destroy();
+                    Assert.Null(Record.Exception(() => ((IDtmActiveXControl)page).PrepareToRelease()));
+                }
+            });
+        }
+
+        [Fact]
         public void HelpShowsTheTopicOfThePageShown()
         {
             Run("Language", (h, wizard, page) =>

@@ -231,7 +231,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

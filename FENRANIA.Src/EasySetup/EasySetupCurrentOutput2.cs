@@ -199,7 +199,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // The ActiveX instance is closed only when launched from Easy Setup, and this happens
             // before Cleanup disposes _objSvItems.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
             Cleanup();

@@ -302,7 +302,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // CloseActivex must run before Cleanup, because Cleanup disposes _objSvItems and sets
             // it to null.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);            
             Cleanup();
             return true;

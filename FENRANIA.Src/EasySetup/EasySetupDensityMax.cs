@@ -188,7 +188,7 @@ namespace FENRANIA.Src.EasySetup
             // Only a page opened through Easy Setup asks the item list to close its host control
             // here, and _objSvItems must still be set at that point because Cleanup below releases
             // it.
-            if (_blnIsLaunchedfromEasySetup == true) _objSvItems.CloseActivex(_strInvokeID);
+            if (_blnIsLaunchedfromEasySetup == true && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;
         }

@@ -228,7 +228,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // The host is asked to close the control only when EasySetup launched it. This path
             // expects _objSvItems to be set already.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

@@ -145,7 +145,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // Only a page opened by the setup wizard closes its ActiveX host on release. The flag
             // is set solely by IResource.IsLaunchedFromEasySetUp.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
             {
                 _objSvItems.CloseActivex(_strInvokeID);
             }

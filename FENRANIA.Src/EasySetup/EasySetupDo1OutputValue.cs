@@ -226,7 +226,7 @@ namespace FENRANIA.Src.EasySetup
 
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            if (_blnIsLaunchedfromEasySetup) _objSvItems.CloseActivex(_strInvokeID);
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;
         }

@@ -261,7 +261,7 @@ namespace FENRANIA.Src.EasySetup
 
             // The ActiveX instance is closed here only when the control was opened from the setup
             // wizard.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
 

@@ -291,7 +291,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // Only a page launched from the easy setup wizard closes its own ActiveX host before
             // cleanup.
-            if(_blnIsLaunchedfromEasySetup)
+            if(_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex( _strInvokeID );
 
             Cleanup();

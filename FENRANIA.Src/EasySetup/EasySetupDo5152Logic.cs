@@ -600,7 +600,7 @@ namespace FENRANIA.Src.EasySetup
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // Close the activeX
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
             // Cleanup runs whether or not the control was opened from easy setup.

@@ -207,7 +207,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // The host control is closed only when the page was opened from the setup sequence. In
             // every case, Cleanup then runs.
-            if (_blnIsLaunchedfromEasySetup) _objSvItems.CloseActivex(_strInvokeID);
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true; 
         }

@@ -248,7 +248,7 @@ namespace FENRANIA.Src.EasySetup
             // The ActiveX close uses the invoke id stored by a successful Init and the items
             // created in SetAppletItemManagRef. Only pages flagged by IsLaunchedFromEasySetUp
             // close themselves here.
-            if (_blnIsLaunchedfromEasySetup) _objSvItems.CloseActivex(_strInvokeID);
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
             // Cleanup follows the close so that _objSvItems is still available for CloseActivex.
             Cleanup();
             return true;

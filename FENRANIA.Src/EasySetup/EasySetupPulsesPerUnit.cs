@@ -564,7 +564,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // Only a page started from the easy setup wizard closes its own ActiveX here. Cleanup
             // runs in every case.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

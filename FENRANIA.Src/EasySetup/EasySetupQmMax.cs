@@ -271,7 +271,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // The ActiveX close has to run before Cleanup, because Cleanup sets _objSvItems to
             // null. It is only requested when the page was opened from the easy setup sequence.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
             Cleanup();

@@ -253,7 +253,7 @@ namespace FENRANIA.Src.EasySetup
             // The ActiveX is closed only when the page was opened from Easy Setup. This must
             // happen before Cleanup, because Cleanup nulls _objSvItems and the stored invoke ID
             // would have nothing left to close it through.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

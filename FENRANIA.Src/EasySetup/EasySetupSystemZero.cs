@@ -292,7 +292,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // CloseActivex runs before Cleanup because Cleanup disposes and clears _objSvItems.
             // The method always reports that it is ready to close.
-            if (_blnIsLaunchedfromEasySetup) _objSvItems.CloseActivex(_strInvokeID);
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
             // release the objects which are under use in the code so that the main thread will process
             Cleanup();
             return true;

@@ -338,7 +338,7 @@ namespace FENRANIA.Src.EasySetup
             
             // Only a page launched from Easy Setup asks the host to close its ActiveX before
             // cleanup.
-            if(_blnIsLaunchedfromEasySetup)
+            if(_blnIsLaunchedfromEasySetup && _objSvItems != null)
                _objSvItems.CloseActivex(_strInvokeID);
 
             Cleanup();

@@ -232,7 +232,7 @@ public sealed class EasySetupTemperatureMin : UserControl, IView, IResource, IDt
     {
         // When the page was started from the easy setup wizard, the ActiveX instance is closed
         // through the item collection before that collection is released by Cleanup.
-        if (_blnIsLaunchedfromEasySetup) _objSvItems.CloseActivex(_strInvokeID);
+        if (_blnIsLaunchedfromEasySetup && _objSvItems != null) _objSvItems.CloseActivex(_strInvokeID);
         Cleanup();
         return true;
     }

@@ -287,7 +287,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // When hosted by the wizard, the control closes itself through its invoke ID before
             // cleanup; this needs _objSvItems to exist.
-            if (_blnIsLaunchedfromEasySetup == true)
+            if (_blnIsLaunchedfromEasySetup == true && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

@@ -335,7 +335,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // Only a page opened from the wizard closes its ActiveX host here; Cleanup runs in
             // both cases.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
             Cleanup();

@@ -303,7 +303,7 @@ namespace FENRANIA.Src.EasySetup
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // This must run before Cleanup, which disposes and nulls _objSvItems.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

@@ -256,7 +256,7 @@ namespace FENRANIA.Src.EasySetup
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // Only a page launched from Easy Setup closes its ActiveX host before cleaning up.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
             return true;

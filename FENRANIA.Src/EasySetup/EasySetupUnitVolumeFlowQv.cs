@@ -235,7 +235,7 @@ namespace FENRANIA.Src.EasySetup
         {
             // Only an instance launched from Easy Setup closes its ActiveX through the item
             // collection before the cleanup.
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeID);
 
             Cleanup();

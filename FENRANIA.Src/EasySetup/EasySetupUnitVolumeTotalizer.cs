@@ -236,7 +236,7 @@ namespace FENRANIA.Src.EasySetup
         /// </summary>
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            if (_blnIsLaunchedfromEasySetup)
+            if (_blnIsLaunchedfromEasySetup && _objSvItems != null)
                 _objSvItems.CloseActivex(_strInvokeId);
             Cleanup();
             return true;

@@ -250,7 +250,7 @@ namespace FENRANIA.Src.EasySetup
 		{
 		    // The easy-setup launcher is told to close this ActiveX only when the page was opened
 		    // from easy setup; in every case Cleanup runs afterwards.
-		    if(_blnIsLaunchedfromEasySetup)
+		    if(_blnIsLaunchedfromEasySetup && _objSvItems != null)
                  _objSvItems.CloseActivex(_strInvokeID);
             Cleanup();
 
