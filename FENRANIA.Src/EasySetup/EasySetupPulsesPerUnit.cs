@@ -144,9 +144,11 @@ namespace FENRANIA.Src.EasySetup
                 if (_objSvItems == null)
                     return ViewResult.Error;
                 // The unit labels are refreshed on every notification that carries a change,
-                // before the handle is checked. This runs on the calling thread, not through
-                // BeginInvoke.
-                PulseOutputValueChanged();
+                // before the handle is checked, on the UI thread like the cases below.
+                if (InvokeRequired)
+                    BeginInvoke(new MethodInvoker(PulseOutputValueChanged));
+                else
+                    PulseOutputValueChanged();
                 DTGSVItem objSVItem;
                 //To check if Item Handler is correct or not 
                 if ((objSVItem = _objSvItems.GetItemByHandle(lAppletItemHandle)) == null)

@@ -186,7 +186,10 @@ namespace FENRANIA.Src.Verification_Tools
                         break;
                     case "PrimaryCalcs_SxDriverCurrentBaseLineCalibrated":
                     case "PrimaryCalcs_SxDriverCurrentBaseLineCalculated":
-                        SetGraph();
+                        if (InvokeRequired)
+                            BeginInvoke(new MethodInvoker(SetGraph));
+                        else
+                            SetGraph();
                         break;
                 }
             }
