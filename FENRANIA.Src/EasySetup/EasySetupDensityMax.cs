@@ -505,7 +505,7 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                // The handler stays attached to the always-view and is not removed in Cleanup.
+                // The handler stays attached to the always-view until Cleanup removes it.
                 _objAlwaysView.OnCultureChanged += new EventHandler<CultureArgsEventArgs>(objAlwaysView_OnCultureChanged);
             }
             catch (ThreadAbortException)

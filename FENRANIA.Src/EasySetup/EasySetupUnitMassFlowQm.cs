@@ -683,8 +683,7 @@ namespace FENRANIA.Src.EasySetup
         {
             try
             {
-                // Subscribed once per SetAppletItemManagRef call; the subscription is never
-                // removed in Cleanup.
+                // Subscribed once per SetAppletItemManagRef call; Cleanup removes the subscription.
                 _objAlwaysView.OnCultureChanged += objAlwaysView_OnCultureChanged;
             }
             catch (ThreadAbortException)
